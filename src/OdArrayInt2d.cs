@@ -4,6 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
+using OdArrayInt = QUALENIX.Kernel.TD_RootIntegrated.OdIntArray;
 
 public class OdArrayInt2d : IDisposable, IEnumerable 
     , IList<OdArrayInt>

@@ -1,6 +1,5 @@
 using System;
 using QUALENIX;
-using QUALENIX.Kernel.TD_Root;
 using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;

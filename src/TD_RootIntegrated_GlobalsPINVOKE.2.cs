@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 
 /// <summary>
-/// Native entry points for OdRxClassPtrArray in TD_RootIntegrated_NET, plus the per-thread slot
+/// Native entry points for OdRxClassPtrArray in TD_RootIntegrated_GlobalsCS, plus the per-thread slot
 /// that carries native errors back to managed callers.
 /// </summary>
-class TD_RootIntegrated_GlobalsPINVOKE {
+partial class TD_RootIntegrated_GlobalsPINVOKE {
   /// <summary>
   /// Holds at most one exception per thread, set while native code runs and rethrown by the wrapper
   /// once the call returns.
@@ -62,91 +62,1990 @@ class TD_RootIntegrated_GlobalsPINVOKE {
   }
 
   /// <summary>
+  /// Registers with the native library the callbacks through which it reports an error: each one
+  /// sets the pending exception of the calling thread, which the wrapper throws once the native
+  /// call returns.
+  /// </summary>
+  protected class SWIGExceptionHelper {
+    public delegate void ExceptionDelegate([MarshalAs(UnmanagedType.LPWStr)] string message);
+    public delegate void ExceptionArgumentDelegate([MarshalAs(UnmanagedType.LPWStr)] string message, [MarshalAs(UnmanagedType.LPWStr)] string paramName);
+    public delegate void ExceptionObjectDelegate(IntPtr gcHandle);
+
+    static ExceptionDelegate applicationDelegate = SetPendingApplicationException;
+    static ExceptionDelegate invalidCastDelegate = SetPendingInvalidCastException;
+    static ExceptionDelegate invalidOperationDelegate = SetPendingInvalidOperationException;
+    static ExceptionDelegate ioDelegate = SetPendingIOException;
+    static ExceptionDelegate nullReferenceDelegate = SetPendingNullReferenceException;
+    static ExceptionDelegate outOfMemoryDelegate = SetPendingOutOfMemoryException;
+    static ExceptionArgumentDelegate argumentDelegate = SetPendingArgumentException;
+    static ExceptionArgumentDelegate argumentNullDelegate = SetPendingArgumentNullException;
+    static ExceptionArgumentDelegate argumentOutOfRangeDelegate = SetPendingArgumentOutOfRangeException;
+    static ExceptionObjectDelegate objectDelegate = SetPendingObjectException;
+
+    [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals")]
+    public static extern void SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals(ExceptionDelegate applicationDelegate, ExceptionDelegate invalidCastDelegate, ExceptionDelegate invalidOperationDelegate, ExceptionDelegate ioDelegate, ExceptionDelegate nullReferenceDelegate, ExceptionDelegate outOfMemoryDelegate, ExceptionObjectDelegate objectDelegate);
+
+    [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_TD_RootIntegrated_Globals")]
+    public static extern void SWIGRegisterExceptionArgumentCallbacks_TD_RootIntegrated_Globals(ExceptionArgumentDelegate argumentDelegate, ExceptionArgumentDelegate argumentNullDelegate, ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    static void SetPendingApplicationException(string message) { SWIGPendingException.Set(new ApplicationException(message, SWIGPendingException.Retrieve())); }
+    static void SetPendingInvalidCastException(string message) { SWIGPendingException.Set(new InvalidCastException(message, SWIGPendingException.Retrieve())); }
+    static void SetPendingInvalidOperationException(string message) { SWIGPendingException.Set(new InvalidOperationException(message, SWIGPendingException.Retrieve())); }
+    static void SetPendingIOException(string message) { SWIGPendingException.Set(new System.IO.IOException(message, SWIGPendingException.Retrieve())); }
+    static void SetPendingNullReferenceException(string message) { SWIGPendingException.Set(new NullReferenceException(message, SWIGPendingException.Retrieve())); }
+    static void SetPendingOutOfMemoryException(string message) { SWIGPendingException.Set(new OutOfMemoryException(message, SWIGPendingException.Retrieve())); }
+    static void SetPendingArgumentException(string message, string paramName) { SWIGPendingException.Set(new ArgumentException(message, paramName, SWIGPendingException.Retrieve())); }
+    static void SetPendingArgumentNullException(string message, string paramName) {
+      Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      SWIGPendingException.Set(new ArgumentNullException(paramName, message));
+    }
+    static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
+      Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      SWIGPendingException.Set(new ArgumentOutOfRangeException(paramName, message));
+    }
+    /// <summary>
+    /// A managed exception that a director callback handed to the native side comes back as itself.
+    /// </summary>
+    static void SetPendingObjectException(IntPtr gcHandle) {
+      GCHandle handle = GCHandle.FromIntPtr(gcHandle);
+      Exception e = (Exception)handle.Target;
+      handle.Free();
+      SWIGPendingException.Retrieve();
+      SWIGPendingException.Set(e);
+    }
+
+    static SWIGExceptionHelper() {
+      SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals(applicationDelegate, invalidCastDelegate, invalidOperationDelegate, ioDelegate, nullReferenceDelegate, outOfMemoryDelegate, objectDelegate);
+      SWIGRegisterExceptionArgumentCallbacks_TD_RootIntegrated_Globals(argumentDelegate, argumentNullDelegate, argumentOutOfRangeDelegate);
+    }
+  }
+
+  protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
+
+  /// <summary>
   /// Frees the native array. The wrapper calls this only while it owns the memory.
   /// </summary>
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_delete_OdRxClassPtrArray")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdRxClassPtrArray")]
   public static extern void delete_OdRxClassPtrArray(HandleRef jarg1);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_new_OdRxClassPtrArray__SWIG_0")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdRxClassPtrArray__SWIG_0")]
   public static extern IntPtr new_OdRxClassPtrArray__SWIG_0();
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_new_OdRxClassPtrArray__SWIG_1")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdRxClassPtrArray__SWIG_1")]
   public static extern IntPtr new_OdRxClassPtrArray__SWIG_1(HandleRef jarg1);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_new_OdRxClassPtrArray__SWIG_2")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdRxClassPtrArray__SWIG_2")]
   public static extern IntPtr new_OdRxClassPtrArray__SWIG_2(int jarg1);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_size")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_size")]
   public static extern uint OdRxClassPtrArray_size(HandleRef jarg1);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_capacity")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_capacity")]
   public static extern uint OdRxClassPtrArray_capacity(HandleRef jarg1);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_reserve")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_reserve")]
   public static extern void OdRxClassPtrArray_reserve(HandleRef jarg1, uint jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_resize")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_resize")]
   public static extern void OdRxClassPtrArray_resize(HandleRef jarg1, uint jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_Clear")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_Clear")]
   public static extern void OdRxClassPtrArray_Clear(HandleRef jarg1);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_Add")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_Add")]
   public static extern void OdRxClassPtrArray_Add(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_getitemcopy")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_getitemcopy")]
   public static extern IntPtr OdRxClassPtrArray_getitemcopy(HandleRef jarg1, int jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_getitem")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_getitem")]
   public static extern IntPtr OdRxClassPtrArray_getitem(HandleRef jarg1, int jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_setitem")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_setitem")]
   public static extern void OdRxClassPtrArray_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_AddRange")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_AddRange")]
   public static extern void OdRxClassPtrArray_AddRange(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_GetRange")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_GetRange")]
   public static extern IntPtr OdRxClassPtrArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_Insert")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_Insert")]
   public static extern void OdRxClassPtrArray_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_InsertRange")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_InsertRange")]
   public static extern void OdRxClassPtrArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_RemoveAt")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_RemoveAt")]
   public static extern void OdRxClassPtrArray_RemoveAt(HandleRef jarg1, int jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_RemoveRange")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_RemoveRange")]
   public static extern void OdRxClassPtrArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_Repeat")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_Repeat")]
   public static extern IntPtr OdRxClassPtrArray_Repeat(HandleRef jarg1, int jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_Reverse__SWIG_0")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_Reverse__SWIG_0")]
   public static extern void OdRxClassPtrArray_Reverse__SWIG_0(HandleRef jarg1);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_Reverse__SWIG_1")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_Reverse__SWIG_1")]
   public static extern void OdRxClassPtrArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_SetRange")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_SetRange")]
   public static extern void OdRxClassPtrArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
   /// <summary>
   /// The bool result uses the default P/Invoke marshalling, a 4-byte BOOL.
   /// </summary>
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_Contains")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_Contains")]
   public static extern bool OdRxClassPtrArray_Contains(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_IndexOf")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_IndexOf")]
   public static extern int OdRxClassPtrArray_IndexOf(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_LastIndexOf")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_LastIndexOf")]
   public static extern int OdRxClassPtrArray_LastIndexOf(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("TD_RootIntegrated_NET", EntryPoint="CSharp_OdRxClassPtrArray_Remove")]
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClassPtrArray_Remove")]
   public static extern bool OdRxClassPtrArray_Remove(HandleRef jarg1, HandleRef jarg2);
+  // OdArrayInt2d
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdArrayInt2d__SWIG_0")]
+  public static extern IntPtr new_OdArrayInt2d__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdArrayInt2d__SWIG_1")]
+  public static extern IntPtr new_OdArrayInt2d__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdArrayInt2d__SWIG_2")]
+  public static extern IntPtr new_OdArrayInt2d__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdArrayInt2d")]
+  public static extern void delete_OdArrayInt2d(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_size")]
+  public static extern uint OdArrayInt2d_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_capacity")]
+  public static extern uint OdArrayInt2d_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_reserve")]
+  public static extern void OdArrayInt2d_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_resize")]
+  public static extern void OdArrayInt2d_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_Clear")]
+  public static extern void OdArrayInt2d_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_Add")]
+  public static extern void OdArrayInt2d_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_getitemcopy")]
+  public static extern IntPtr OdArrayInt2d_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_getitem")]
+  public static extern IntPtr OdArrayInt2d_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_setitem")]
+  public static extern void OdArrayInt2d_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_AddRange")]
+  public static extern void OdArrayInt2d_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_GetRange")]
+  public static extern IntPtr OdArrayInt2d_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_Insert")]
+  public static extern void OdArrayInt2d_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_InsertRange")]
+  public static extern void OdArrayInt2d_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_RemoveAt")]
+  public static extern void OdArrayInt2d_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_RemoveRange")]
+  public static extern void OdArrayInt2d_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_Repeat")]
+  public static extern IntPtr OdArrayInt2d_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_Reverse__SWIG_0")]
+  public static extern void OdArrayInt2d_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_Reverse__SWIG_1")]
+  public static extern void OdArrayInt2d_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_SetRange")]
+  public static extern void OdArrayInt2d_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_Contains")]
+  public static extern bool OdArrayInt2d_Contains(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_IndexOf")]
+  public static extern int OdArrayInt2d_IndexOf(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_LastIndexOf")]
+  public static extern int OdArrayInt2d_LastIndexOf(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArrayInt2d_Remove")]
+  public static extern bool OdArrayInt2d_Remove(HandleRef jarg1, HandleRef jarg2);
+
+  // OdArray_OdInt8_OdObjectsAllocator
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdArray_OdInt8_OdObjectsAllocator__SWIG_0")]
+  public static extern IntPtr new_OdArray_OdInt8_OdObjectsAllocator__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdArray_OdInt8_OdObjectsAllocator__SWIG_1")]
+  public static extern IntPtr new_OdArray_OdInt8_OdObjectsAllocator__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdArray_OdInt8_OdObjectsAllocator__SWIG_2")]
+  public static extern IntPtr new_OdArray_OdInt8_OdObjectsAllocator__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdArray_OdInt8_OdObjectsAllocator")]
+  public static extern void delete_OdArray_OdInt8_OdObjectsAllocator(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_size")]
+  public static extern uint OdArray_OdInt8_OdObjectsAllocator_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_capacity")]
+  public static extern uint OdArray_OdInt8_OdObjectsAllocator_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_reserve")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_resize")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_Clear")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_Add")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_Add(HandleRef jarg1, sbyte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_getitemcopy")]
+  public static extern sbyte OdArray_OdInt8_OdObjectsAllocator_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_getitem")]
+  public static extern sbyte OdArray_OdInt8_OdObjectsAllocator_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_setitem")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_setitem(HandleRef jarg1, int jarg2, sbyte jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_AddRange")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_GetRange")]
+  public static extern IntPtr OdArray_OdInt8_OdObjectsAllocator_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_Insert")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_Insert(HandleRef jarg1, int jarg2, sbyte jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_InsertRange")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_RemoveAt")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_RemoveRange")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_Repeat")]
+  public static extern IntPtr OdArray_OdInt8_OdObjectsAllocator_Repeat(sbyte jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_Reverse__SWIG_0")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_Reverse__SWIG_1")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_SetRange")]
+  public static extern void OdArray_OdInt8_OdObjectsAllocator_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_Contains")]
+  public static extern bool OdArray_OdInt8_OdObjectsAllocator_Contains(HandleRef jarg1, sbyte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_IndexOf")]
+  public static extern int OdArray_OdInt8_OdObjectsAllocator_IndexOf(HandleRef jarg1, sbyte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_LastIndexOf")]
+  public static extern int OdArray_OdInt8_OdObjectsAllocator_LastIndexOf(HandleRef jarg1, sbyte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdArray_OdInt8_OdObjectsAllocator_Remove")]
+  public static extern bool OdArray_OdInt8_OdObjectsAllocator_Remove(HandleRef jarg1, sbyte jarg2);
+
+  // OdBoolArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdBoolArray__SWIG_0")]
+  public static extern IntPtr new_OdBoolArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdBoolArray__SWIG_1")]
+  public static extern IntPtr new_OdBoolArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdBoolArray__SWIG_2")]
+  public static extern IntPtr new_OdBoolArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdBoolArray")]
+  public static extern void delete_OdBoolArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_size")]
+  public static extern uint OdBoolArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_capacity")]
+  public static extern uint OdBoolArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_reserve")]
+  public static extern void OdBoolArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_resize")]
+  public static extern void OdBoolArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_Clear")]
+  public static extern void OdBoolArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_Add")]
+  public static extern void OdBoolArray_Add(HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_getitemcopy")]
+  public static extern bool OdBoolArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_getitem")]
+  public static extern bool OdBoolArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_setitem")]
+  public static extern void OdBoolArray_setitem(HandleRef jarg1, int jarg2, bool jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_AddRange")]
+  public static extern void OdBoolArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_GetRange")]
+  public static extern IntPtr OdBoolArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_Insert")]
+  public static extern void OdBoolArray_Insert(HandleRef jarg1, int jarg2, bool jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_InsertRange")]
+  public static extern void OdBoolArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_RemoveAt")]
+  public static extern void OdBoolArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_RemoveRange")]
+  public static extern void OdBoolArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_Repeat")]
+  public static extern IntPtr OdBoolArray_Repeat(bool jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_Reverse__SWIG_0")]
+  public static extern void OdBoolArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_Reverse__SWIG_1")]
+  public static extern void OdBoolArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_SetRange")]
+  public static extern void OdBoolArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_Contains")]
+  public static extern bool OdBoolArray_Contains(HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_IndexOf")]
+  public static extern int OdBoolArray_IndexOf(HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_LastIndexOf")]
+  public static extern int OdBoolArray_LastIndexOf(HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolArray_Remove")]
+  public static extern bool OdBoolArray_Remove(HandleRef jarg1, bool jarg2);
+
+  // OdBoolValuesArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdBoolValuesArray__SWIG_0")]
+  public static extern IntPtr new_OdBoolValuesArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdBoolValuesArray__SWIG_1")]
+  public static extern IntPtr new_OdBoolValuesArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdBoolValuesArray__SWIG_2")]
+  public static extern IntPtr new_OdBoolValuesArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdBoolValuesArray")]
+  public static extern void delete_OdBoolValuesArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_size")]
+  public static extern uint OdBoolValuesArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_capacity")]
+  public static extern uint OdBoolValuesArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_reserve")]
+  public static extern void OdBoolValuesArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_resize")]
+  public static extern void OdBoolValuesArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_Clear")]
+  public static extern void OdBoolValuesArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_Add")]
+  public static extern void OdBoolValuesArray_Add(HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_getitemcopy")]
+  public static extern bool OdBoolValuesArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_getitem")]
+  public static extern bool OdBoolValuesArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_setitem")]
+  public static extern void OdBoolValuesArray_setitem(HandleRef jarg1, int jarg2, bool jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_AddRange")]
+  public static extern void OdBoolValuesArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_GetRange")]
+  public static extern IntPtr OdBoolValuesArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_Insert")]
+  public static extern void OdBoolValuesArray_Insert(HandleRef jarg1, int jarg2, bool jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_InsertRange")]
+  public static extern void OdBoolValuesArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_RemoveAt")]
+  public static extern void OdBoolValuesArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_RemoveRange")]
+  public static extern void OdBoolValuesArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_Repeat")]
+  public static extern IntPtr OdBoolValuesArray_Repeat(bool jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_Reverse__SWIG_0")]
+  public static extern void OdBoolValuesArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_Reverse__SWIG_1")]
+  public static extern void OdBoolValuesArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_SetRange")]
+  public static extern void OdBoolValuesArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_Contains")]
+  public static extern bool OdBoolValuesArray_Contains(HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_IndexOf")]
+  public static extern int OdBoolValuesArray_IndexOf(HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_LastIndexOf")]
+  public static extern int OdBoolValuesArray_LastIndexOf(HandleRef jarg1, bool jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdBoolValuesArray_Remove")]
+  public static extern bool OdBoolValuesArray_Remove(HandleRef jarg1, bool jarg2);
+
+  // OdCharArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdCharArray__SWIG_0", CharSet=CharSet.Unicode)]
+  public static extern IntPtr new_OdCharArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdCharArray__SWIG_1", CharSet=CharSet.Unicode)]
+  public static extern IntPtr new_OdCharArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdCharArray__SWIG_2", CharSet=CharSet.Unicode)]
+  public static extern IntPtr new_OdCharArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdCharArray", CharSet=CharSet.Unicode)]
+  public static extern void delete_OdCharArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_size", CharSet=CharSet.Unicode)]
+  public static extern uint OdCharArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_capacity", CharSet=CharSet.Unicode)]
+  public static extern uint OdCharArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_reserve", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_resize", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_Clear", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_Add", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_Add(HandleRef jarg1, char jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_getitemcopy", CharSet=CharSet.Unicode)]
+  public static extern char OdCharArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_getitem", CharSet=CharSet.Unicode)]
+  public static extern char OdCharArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_setitem", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_setitem(HandleRef jarg1, int jarg2, char jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_AddRange", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_GetRange", CharSet=CharSet.Unicode)]
+  public static extern IntPtr OdCharArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_Insert", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_Insert(HandleRef jarg1, int jarg2, char jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_InsertRange", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_RemoveAt", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_RemoveRange", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_Repeat", CharSet=CharSet.Unicode)]
+  public static extern IntPtr OdCharArray_Repeat(char jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_Reverse__SWIG_0", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_Reverse__SWIG_1", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_SetRange", CharSet=CharSet.Unicode)]
+  public static extern void OdCharArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_Contains", CharSet=CharSet.Unicode)]
+  public static extern bool OdCharArray_Contains(HandleRef jarg1, char jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_IndexOf", CharSet=CharSet.Unicode)]
+  public static extern int OdCharArray_IndexOf(HandleRef jarg1, char jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_LastIndexOf", CharSet=CharSet.Unicode)]
+  public static extern int OdCharArray_LastIndexOf(HandleRef jarg1, char jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCharArray_Remove", CharSet=CharSet.Unicode)]
+  public static extern bool OdCharArray_Remove(HandleRef jarg1, char jarg2);
+
+  // OdDoubleArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdDoubleArray__SWIG_0")]
+  public static extern IntPtr new_OdDoubleArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdDoubleArray__SWIG_1")]
+  public static extern IntPtr new_OdDoubleArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdDoubleArray__SWIG_2")]
+  public static extern IntPtr new_OdDoubleArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdDoubleArray")]
+  public static extern void delete_OdDoubleArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_size")]
+  public static extern uint OdDoubleArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_capacity")]
+  public static extern uint OdDoubleArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_reserve")]
+  public static extern void OdDoubleArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_resize")]
+  public static extern void OdDoubleArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_Clear")]
+  public static extern void OdDoubleArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_Add")]
+  public static extern void OdDoubleArray_Add(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_getitemcopy")]
+  public static extern double OdDoubleArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_getitem")]
+  public static extern double OdDoubleArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_setitem")]
+  public static extern void OdDoubleArray_setitem(HandleRef jarg1, int jarg2, double jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_AddRange")]
+  public static extern void OdDoubleArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_GetRange")]
+  public static extern IntPtr OdDoubleArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_Insert")]
+  public static extern void OdDoubleArray_Insert(HandleRef jarg1, int jarg2, double jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_InsertRange")]
+  public static extern void OdDoubleArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_RemoveAt")]
+  public static extern void OdDoubleArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_RemoveRange")]
+  public static extern void OdDoubleArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_Repeat")]
+  public static extern IntPtr OdDoubleArray_Repeat(double jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_Reverse__SWIG_0")]
+  public static extern void OdDoubleArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_Reverse__SWIG_1")]
+  public static extern void OdDoubleArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_SetRange")]
+  public static extern void OdDoubleArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_Contains")]
+  public static extern bool OdDoubleArray_Contains(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_IndexOf")]
+  public static extern int OdDoubleArray_IndexOf(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_LastIndexOf")]
+  public static extern int OdDoubleArray_LastIndexOf(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleArray_Remove")]
+  public static extern bool OdDoubleArray_Remove(HandleRef jarg1, double jarg2);
+
+  // OdDoubleValuesArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdDoubleValuesArray__SWIG_0")]
+  public static extern IntPtr new_OdDoubleValuesArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdDoubleValuesArray__SWIG_1")]
+  public static extern IntPtr new_OdDoubleValuesArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdDoubleValuesArray__SWIG_2")]
+  public static extern IntPtr new_OdDoubleValuesArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdDoubleValuesArray")]
+  public static extern void delete_OdDoubleValuesArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_size")]
+  public static extern uint OdDoubleValuesArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_capacity")]
+  public static extern uint OdDoubleValuesArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_reserve")]
+  public static extern void OdDoubleValuesArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_resize")]
+  public static extern void OdDoubleValuesArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_Clear")]
+  public static extern void OdDoubleValuesArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_Add")]
+  public static extern void OdDoubleValuesArray_Add(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_getitemcopy")]
+  public static extern double OdDoubleValuesArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_getitem")]
+  public static extern double OdDoubleValuesArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_setitem")]
+  public static extern void OdDoubleValuesArray_setitem(HandleRef jarg1, int jarg2, double jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_AddRange")]
+  public static extern void OdDoubleValuesArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_GetRange")]
+  public static extern IntPtr OdDoubleValuesArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_Insert")]
+  public static extern void OdDoubleValuesArray_Insert(HandleRef jarg1, int jarg2, double jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_InsertRange")]
+  public static extern void OdDoubleValuesArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_RemoveAt")]
+  public static extern void OdDoubleValuesArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_RemoveRange")]
+  public static extern void OdDoubleValuesArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_Repeat")]
+  public static extern IntPtr OdDoubleValuesArray_Repeat(double jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_Reverse__SWIG_0")]
+  public static extern void OdDoubleValuesArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_Reverse__SWIG_1")]
+  public static extern void OdDoubleValuesArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_SetRange")]
+  public static extern void OdDoubleValuesArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_Contains")]
+  public static extern bool OdDoubleValuesArray_Contains(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_IndexOf")]
+  public static extern int OdDoubleValuesArray_IndexOf(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_LastIndexOf")]
+  public static extern int OdDoubleValuesArray_LastIndexOf(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDoubleValuesArray_Remove")]
+  public static extern bool OdDoubleValuesArray_Remove(HandleRef jarg1, double jarg2);
+
+  // OdFloatArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdFloatArray__SWIG_0")]
+  public static extern IntPtr new_OdFloatArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdFloatArray__SWIG_1")]
+  public static extern IntPtr new_OdFloatArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdFloatArray__SWIG_2")]
+  public static extern IntPtr new_OdFloatArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdFloatArray")]
+  public static extern void delete_OdFloatArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_size")]
+  public static extern uint OdFloatArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_capacity")]
+  public static extern uint OdFloatArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_reserve")]
+  public static extern void OdFloatArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_resize")]
+  public static extern void OdFloatArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_Clear")]
+  public static extern void OdFloatArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_Add")]
+  public static extern void OdFloatArray_Add(HandleRef jarg1, float jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_getitemcopy")]
+  public static extern float OdFloatArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_getitem")]
+  public static extern float OdFloatArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_setitem")]
+  public static extern void OdFloatArray_setitem(HandleRef jarg1, int jarg2, float jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_AddRange")]
+  public static extern void OdFloatArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_GetRange")]
+  public static extern IntPtr OdFloatArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_Insert")]
+  public static extern void OdFloatArray_Insert(HandleRef jarg1, int jarg2, float jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_InsertRange")]
+  public static extern void OdFloatArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_RemoveAt")]
+  public static extern void OdFloatArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_RemoveRange")]
+  public static extern void OdFloatArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_Repeat")]
+  public static extern IntPtr OdFloatArray_Repeat(float jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_Reverse__SWIG_0")]
+  public static extern void OdFloatArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_Reverse__SWIG_1")]
+  public static extern void OdFloatArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_SetRange")]
+  public static extern void OdFloatArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_Contains")]
+  public static extern bool OdFloatArray_Contains(HandleRef jarg1, float jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_IndexOf")]
+  public static extern int OdFloatArray_IndexOf(HandleRef jarg1, float jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_LastIndexOf")]
+  public static extern int OdFloatArray_LastIndexOf(HandleRef jarg1, float jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatArray_Remove")]
+  public static extern bool OdFloatArray_Remove(HandleRef jarg1, float jarg2);
+
+  // OdFloatValuesArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdFloatValuesArray__SWIG_0")]
+  public static extern IntPtr new_OdFloatValuesArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdFloatValuesArray__SWIG_1")]
+  public static extern IntPtr new_OdFloatValuesArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdFloatValuesArray__SWIG_2")]
+  public static extern IntPtr new_OdFloatValuesArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdFloatValuesArray")]
+  public static extern void delete_OdFloatValuesArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_size")]
+  public static extern uint OdFloatValuesArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_capacity")]
+  public static extern uint OdFloatValuesArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_reserve")]
+  public static extern void OdFloatValuesArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_resize")]
+  public static extern void OdFloatValuesArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_Clear")]
+  public static extern void OdFloatValuesArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_Add")]
+  public static extern void OdFloatValuesArray_Add(HandleRef jarg1, float jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_getitemcopy")]
+  public static extern float OdFloatValuesArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_getitem")]
+  public static extern float OdFloatValuesArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_setitem")]
+  public static extern void OdFloatValuesArray_setitem(HandleRef jarg1, int jarg2, float jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_AddRange")]
+  public static extern void OdFloatValuesArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_GetRange")]
+  public static extern IntPtr OdFloatValuesArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_Insert")]
+  public static extern void OdFloatValuesArray_Insert(HandleRef jarg1, int jarg2, float jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_InsertRange")]
+  public static extern void OdFloatValuesArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_RemoveAt")]
+  public static extern void OdFloatValuesArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_RemoveRange")]
+  public static extern void OdFloatValuesArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_Repeat")]
+  public static extern IntPtr OdFloatValuesArray_Repeat(float jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_Reverse__SWIG_0")]
+  public static extern void OdFloatValuesArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_Reverse__SWIG_1")]
+  public static extern void OdFloatValuesArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_SetRange")]
+  public static extern void OdFloatValuesArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_Contains")]
+  public static extern bool OdFloatValuesArray_Contains(HandleRef jarg1, float jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_IndexOf")]
+  public static extern int OdFloatValuesArray_IndexOf(HandleRef jarg1, float jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_LastIndexOf")]
+  public static extern int OdFloatValuesArray_LastIndexOf(HandleRef jarg1, float jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdFloatValuesArray_Remove")]
+  public static extern bool OdFloatValuesArray_Remove(HandleRef jarg1, float jarg2);
+
+  // OdHandleArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdHandleArray__SWIG_0")]
+  public static extern IntPtr new_OdHandleArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdHandleArray__SWIG_1")]
+  public static extern IntPtr new_OdHandleArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdHandleArray__SWIG_2")]
+  public static extern IntPtr new_OdHandleArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdHandleArray")]
+  public static extern void delete_OdHandleArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_size")]
+  public static extern uint OdHandleArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_capacity")]
+  public static extern uint OdHandleArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_reserve")]
+  public static extern void OdHandleArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_resize")]
+  public static extern void OdHandleArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_Clear")]
+  public static extern void OdHandleArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_Add")]
+  public static extern void OdHandleArray_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_getitemcopy")]
+  public static extern IntPtr OdHandleArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_getitem")]
+  public static extern IntPtr OdHandleArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_setitem")]
+  public static extern void OdHandleArray_setitem(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_AddRange")]
+  public static extern void OdHandleArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_GetRange")]
+  public static extern IntPtr OdHandleArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_Insert")]
+  public static extern void OdHandleArray_Insert(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_InsertRange")]
+  public static extern void OdHandleArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_RemoveAt")]
+  public static extern void OdHandleArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_RemoveRange")]
+  public static extern void OdHandleArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_Repeat")]
+  public static extern IntPtr OdHandleArray_Repeat(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_Reverse__SWIG_0")]
+  public static extern void OdHandleArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_Reverse__SWIG_1")]
+  public static extern void OdHandleArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_SetRange")]
+  public static extern void OdHandleArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_Contains")]
+  public static extern bool OdHandleArray_Contains(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_IndexOf")]
+  public static extern int OdHandleArray_IndexOf(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_LastIndexOf")]
+  public static extern int OdHandleArray_LastIndexOf(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdHandleArray_Remove")]
+  public static extern bool OdHandleArray_Remove(HandleRef jarg1, HandleRef jarg2);
+
+  // OdInt16Array
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt16Array__SWIG_0")]
+  public static extern IntPtr new_OdInt16Array__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt16Array__SWIG_1")]
+  public static extern IntPtr new_OdInt16Array__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt16Array__SWIG_2")]
+  public static extern IntPtr new_OdInt16Array__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdInt16Array")]
+  public static extern void delete_OdInt16Array(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_size")]
+  public static extern uint OdInt16Array_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_capacity")]
+  public static extern uint OdInt16Array_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_reserve")]
+  public static extern void OdInt16Array_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_resize")]
+  public static extern void OdInt16Array_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_Clear")]
+  public static extern void OdInt16Array_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_Add")]
+  public static extern void OdInt16Array_Add(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_getitemcopy")]
+  public static extern short OdInt16Array_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_getitem")]
+  public static extern short OdInt16Array_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_setitem")]
+  public static extern void OdInt16Array_setitem(HandleRef jarg1, int jarg2, short jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_AddRange")]
+  public static extern void OdInt16Array_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_GetRange")]
+  public static extern IntPtr OdInt16Array_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_Insert")]
+  public static extern void OdInt16Array_Insert(HandleRef jarg1, int jarg2, short jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_InsertRange")]
+  public static extern void OdInt16Array_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_RemoveAt")]
+  public static extern void OdInt16Array_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_RemoveRange")]
+  public static extern void OdInt16Array_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_Repeat")]
+  public static extern IntPtr OdInt16Array_Repeat(short jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_Reverse__SWIG_0")]
+  public static extern void OdInt16Array_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_Reverse__SWIG_1")]
+  public static extern void OdInt16Array_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_SetRange")]
+  public static extern void OdInt16Array_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_Contains")]
+  public static extern bool OdInt16Array_Contains(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_IndexOf")]
+  public static extern int OdInt16Array_IndexOf(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_LastIndexOf")]
+  public static extern int OdInt16Array_LastIndexOf(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16Array_Remove")]
+  public static extern bool OdInt16Array_Remove(HandleRef jarg1, short jarg2);
+
+  // OdInt16ValuesArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt16ValuesArray__SWIG_0")]
+  public static extern IntPtr new_OdInt16ValuesArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt16ValuesArray__SWIG_1")]
+  public static extern IntPtr new_OdInt16ValuesArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt16ValuesArray__SWIG_2")]
+  public static extern IntPtr new_OdInt16ValuesArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdInt16ValuesArray")]
+  public static extern void delete_OdInt16ValuesArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_size")]
+  public static extern uint OdInt16ValuesArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_capacity")]
+  public static extern uint OdInt16ValuesArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_reserve")]
+  public static extern void OdInt16ValuesArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_resize")]
+  public static extern void OdInt16ValuesArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_Clear")]
+  public static extern void OdInt16ValuesArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_Add")]
+  public static extern void OdInt16ValuesArray_Add(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_getitemcopy")]
+  public static extern short OdInt16ValuesArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_getitem")]
+  public static extern short OdInt16ValuesArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_setitem")]
+  public static extern void OdInt16ValuesArray_setitem(HandleRef jarg1, int jarg2, short jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_AddRange")]
+  public static extern void OdInt16ValuesArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_GetRange")]
+  public static extern IntPtr OdInt16ValuesArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_Insert")]
+  public static extern void OdInt16ValuesArray_Insert(HandleRef jarg1, int jarg2, short jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_InsertRange")]
+  public static extern void OdInt16ValuesArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_RemoveAt")]
+  public static extern void OdInt16ValuesArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_RemoveRange")]
+  public static extern void OdInt16ValuesArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_Repeat")]
+  public static extern IntPtr OdInt16ValuesArray_Repeat(short jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_Reverse__SWIG_0")]
+  public static extern void OdInt16ValuesArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_Reverse__SWIG_1")]
+  public static extern void OdInt16ValuesArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_SetRange")]
+  public static extern void OdInt16ValuesArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_Contains")]
+  public static extern bool OdInt16ValuesArray_Contains(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_IndexOf")]
+  public static extern int OdInt16ValuesArray_IndexOf(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_LastIndexOf")]
+  public static extern int OdInt16ValuesArray_LastIndexOf(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt16ValuesArray_Remove")]
+  public static extern bool OdInt16ValuesArray_Remove(HandleRef jarg1, short jarg2);
+
+  // OdInt32ValuesArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt32ValuesArray__SWIG_0")]
+  public static extern IntPtr new_OdInt32ValuesArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt32ValuesArray__SWIG_1")]
+  public static extern IntPtr new_OdInt32ValuesArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt32ValuesArray__SWIG_2")]
+  public static extern IntPtr new_OdInt32ValuesArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdInt32ValuesArray")]
+  public static extern void delete_OdInt32ValuesArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_size")]
+  public static extern uint OdInt32ValuesArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_capacity")]
+  public static extern uint OdInt32ValuesArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_reserve")]
+  public static extern void OdInt32ValuesArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_resize")]
+  public static extern void OdInt32ValuesArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_Clear")]
+  public static extern void OdInt32ValuesArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_Add")]
+  public static extern void OdInt32ValuesArray_Add(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_getitemcopy")]
+  public static extern int OdInt32ValuesArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_getitem")]
+  public static extern int OdInt32ValuesArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_setitem")]
+  public static extern void OdInt32ValuesArray_setitem(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_AddRange")]
+  public static extern void OdInt32ValuesArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_GetRange")]
+  public static extern IntPtr OdInt32ValuesArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_Insert")]
+  public static extern void OdInt32ValuesArray_Insert(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_InsertRange")]
+  public static extern void OdInt32ValuesArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_RemoveAt")]
+  public static extern void OdInt32ValuesArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_RemoveRange")]
+  public static extern void OdInt32ValuesArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_Repeat")]
+  public static extern IntPtr OdInt32ValuesArray_Repeat(int jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_Reverse__SWIG_0")]
+  public static extern void OdInt32ValuesArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_Reverse__SWIG_1")]
+  public static extern void OdInt32ValuesArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_SetRange")]
+  public static extern void OdInt32ValuesArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_Contains")]
+  public static extern bool OdInt32ValuesArray_Contains(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_IndexOf")]
+  public static extern int OdInt32ValuesArray_IndexOf(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_LastIndexOf")]
+  public static extern int OdInt32ValuesArray_LastIndexOf(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt32ValuesArray_Remove")]
+  public static extern bool OdInt32ValuesArray_Remove(HandleRef jarg1, int jarg2);
+
+  // OdInt64Array
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt64Array__SWIG_0")]
+  public static extern IntPtr new_OdInt64Array__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt64Array__SWIG_1")]
+  public static extern IntPtr new_OdInt64Array__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdInt64Array__SWIG_2")]
+  public static extern IntPtr new_OdInt64Array__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdInt64Array")]
+  public static extern void delete_OdInt64Array(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_size")]
+  public static extern uint OdInt64Array_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_capacity")]
+  public static extern uint OdInt64Array_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_reserve")]
+  public static extern void OdInt64Array_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_resize")]
+  public static extern void OdInt64Array_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_Clear")]
+  public static extern void OdInt64Array_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_Add")]
+  public static extern void OdInt64Array_Add(HandleRef jarg1, long jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_getitemcopy")]
+  public static extern long OdInt64Array_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_getitem")]
+  public static extern long OdInt64Array_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_setitem")]
+  public static extern void OdInt64Array_setitem(HandleRef jarg1, int jarg2, long jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_AddRange")]
+  public static extern void OdInt64Array_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_GetRange")]
+  public static extern IntPtr OdInt64Array_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_Insert")]
+  public static extern void OdInt64Array_Insert(HandleRef jarg1, int jarg2, long jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_InsertRange")]
+  public static extern void OdInt64Array_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_RemoveAt")]
+  public static extern void OdInt64Array_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_RemoveRange")]
+  public static extern void OdInt64Array_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_Repeat")]
+  public static extern IntPtr OdInt64Array_Repeat(long jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_Reverse__SWIG_0")]
+  public static extern void OdInt64Array_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_Reverse__SWIG_1")]
+  public static extern void OdInt64Array_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_SetRange")]
+  public static extern void OdInt64Array_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_Contains")]
+  public static extern bool OdInt64Array_Contains(HandleRef jarg1, long jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_IndexOf")]
+  public static extern int OdInt64Array_IndexOf(HandleRef jarg1, long jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_LastIndexOf")]
+  public static extern int OdInt64Array_LastIndexOf(HandleRef jarg1, long jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdInt64Array_Remove")]
+  public static extern bool OdInt64Array_Remove(HandleRef jarg1, long jarg2);
+
+  // OdIntArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdIntArray__SWIG_0")]
+  public static extern IntPtr new_OdIntArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdIntArray__SWIG_1")]
+  public static extern IntPtr new_OdIntArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdIntArray__SWIG_2")]
+  public static extern IntPtr new_OdIntArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdIntArray")]
+  public static extern void delete_OdIntArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_size")]
+  public static extern uint OdIntArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_capacity")]
+  public static extern uint OdIntArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_reserve")]
+  public static extern void OdIntArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_resize")]
+  public static extern void OdIntArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_Clear")]
+  public static extern void OdIntArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_Add")]
+  public static extern void OdIntArray_Add(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_getitemcopy")]
+  public static extern int OdIntArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_getitem")]
+  public static extern int OdIntArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_setitem")]
+  public static extern void OdIntArray_setitem(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_AddRange")]
+  public static extern void OdIntArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_GetRange")]
+  public static extern IntPtr OdIntArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_Insert")]
+  public static extern void OdIntArray_Insert(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_InsertRange")]
+  public static extern void OdIntArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_RemoveAt")]
+  public static extern void OdIntArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_RemoveRange")]
+  public static extern void OdIntArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_Repeat")]
+  public static extern IntPtr OdIntArray_Repeat(int jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_Reverse__SWIG_0")]
+  public static extern void OdIntArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_Reverse__SWIG_1")]
+  public static extern void OdIntArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_SetRange")]
+  public static extern void OdIntArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_Contains")]
+  public static extern bool OdIntArray_Contains(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_IndexOf")]
+  public static extern int OdIntArray_IndexOf(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_LastIndexOf")]
+  public static extern int OdIntArray_LastIndexOf(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdIntArray_Remove")]
+  public static extern bool OdIntArray_Remove(HandleRef jarg1, int jarg2);
+
+  // OdShortArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdShortArray__SWIG_0")]
+  public static extern IntPtr new_OdShortArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdShortArray__SWIG_1")]
+  public static extern IntPtr new_OdShortArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdShortArray__SWIG_2")]
+  public static extern IntPtr new_OdShortArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdShortArray")]
+  public static extern void delete_OdShortArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_size")]
+  public static extern uint OdShortArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_capacity")]
+  public static extern uint OdShortArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_reserve")]
+  public static extern void OdShortArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_resize")]
+  public static extern void OdShortArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_Clear")]
+  public static extern void OdShortArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_Add")]
+  public static extern void OdShortArray_Add(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_getitemcopy")]
+  public static extern short OdShortArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_getitem")]
+  public static extern short OdShortArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_setitem")]
+  public static extern void OdShortArray_setitem(HandleRef jarg1, int jarg2, short jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_AddRange")]
+  public static extern void OdShortArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_GetRange")]
+  public static extern IntPtr OdShortArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_Insert")]
+  public static extern void OdShortArray_Insert(HandleRef jarg1, int jarg2, short jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_InsertRange")]
+  public static extern void OdShortArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_RemoveAt")]
+  public static extern void OdShortArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_RemoveRange")]
+  public static extern void OdShortArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_Repeat")]
+  public static extern IntPtr OdShortArray_Repeat(short jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_Reverse__SWIG_0")]
+  public static extern void OdShortArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_Reverse__SWIG_1")]
+  public static extern void OdShortArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_SetRange")]
+  public static extern void OdShortArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_Contains")]
+  public static extern bool OdShortArray_Contains(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_IndexOf")]
+  public static extern int OdShortArray_IndexOf(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_LastIndexOf")]
+  public static extern int OdShortArray_LastIndexOf(HandleRef jarg1, short jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdShortArray_Remove")]
+  public static extern bool OdShortArray_Remove(HandleRef jarg1, short jarg2);
+
+  // OdStringArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdStringArray__SWIG_0", CharSet=CharSet.Unicode)]
+  public static extern IntPtr new_OdStringArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdStringArray__SWIG_1", CharSet=CharSet.Unicode)]
+  public static extern IntPtr new_OdStringArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdStringArray__SWIG_2", CharSet=CharSet.Unicode)]
+  public static extern IntPtr new_OdStringArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdStringArray", CharSet=CharSet.Unicode)]
+  public static extern void delete_OdStringArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_size", CharSet=CharSet.Unicode)]
+  public static extern uint OdStringArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_capacity", CharSet=CharSet.Unicode)]
+  public static extern uint OdStringArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_reserve", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_resize", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_Clear", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_Add", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_Add(HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_getitemcopy", CharSet=CharSet.Unicode)]
+  public static extern string OdStringArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_getitem", CharSet=CharSet.Unicode)]
+  public static extern string OdStringArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_setitem", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_setitem(HandleRef jarg1, int jarg2, string jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_AddRange", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_GetRange", CharSet=CharSet.Unicode)]
+  public static extern IntPtr OdStringArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_Insert", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_Insert(HandleRef jarg1, int jarg2, string jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_InsertRange", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_RemoveAt", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_RemoveRange", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_Repeat", CharSet=CharSet.Unicode)]
+  public static extern IntPtr OdStringArray_Repeat(string jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_Reverse__SWIG_0", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_Reverse__SWIG_1", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_SetRange", CharSet=CharSet.Unicode)]
+  public static extern void OdStringArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_Contains", CharSet=CharSet.Unicode)]
+  public static extern bool OdStringArray_Contains(HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_IndexOf", CharSet=CharSet.Unicode)]
+  public static extern int OdStringArray_IndexOf(HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_LastIndexOf", CharSet=CharSet.Unicode)]
+  public static extern int OdStringArray_LastIndexOf(HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStringArray_Remove", CharSet=CharSet.Unicode)]
+  public static extern bool OdStringArray_Remove(HandleRef jarg1, string jarg2);
+
+  // OdUInt16ValuesArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt16ValuesArray__SWIG_0")]
+  public static extern IntPtr new_OdUInt16ValuesArray__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt16ValuesArray__SWIG_1")]
+  public static extern IntPtr new_OdUInt16ValuesArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt16ValuesArray__SWIG_2")]
+  public static extern IntPtr new_OdUInt16ValuesArray__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdUInt16ValuesArray")]
+  public static extern void delete_OdUInt16ValuesArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_size")]
+  public static extern uint OdUInt16ValuesArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_capacity")]
+  public static extern uint OdUInt16ValuesArray_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_reserve")]
+  public static extern void OdUInt16ValuesArray_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_resize")]
+  public static extern void OdUInt16ValuesArray_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_Clear")]
+  public static extern void OdUInt16ValuesArray_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_Add")]
+  public static extern void OdUInt16ValuesArray_Add(HandleRef jarg1, ushort jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_getitemcopy")]
+  public static extern ushort OdUInt16ValuesArray_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_getitem")]
+  public static extern ushort OdUInt16ValuesArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_setitem")]
+  public static extern void OdUInt16ValuesArray_setitem(HandleRef jarg1, int jarg2, ushort jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_AddRange")]
+  public static extern void OdUInt16ValuesArray_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_GetRange")]
+  public static extern IntPtr OdUInt16ValuesArray_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_Insert")]
+  public static extern void OdUInt16ValuesArray_Insert(HandleRef jarg1, int jarg2, ushort jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_InsertRange")]
+  public static extern void OdUInt16ValuesArray_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_RemoveAt")]
+  public static extern void OdUInt16ValuesArray_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_RemoveRange")]
+  public static extern void OdUInt16ValuesArray_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_Repeat")]
+  public static extern IntPtr OdUInt16ValuesArray_Repeat(ushort jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_Reverse__SWIG_0")]
+  public static extern void OdUInt16ValuesArray_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_Reverse__SWIG_1")]
+  public static extern void OdUInt16ValuesArray_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_SetRange")]
+  public static extern void OdUInt16ValuesArray_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_Contains")]
+  public static extern bool OdUInt16ValuesArray_Contains(HandleRef jarg1, ushort jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_IndexOf")]
+  public static extern int OdUInt16ValuesArray_IndexOf(HandleRef jarg1, ushort jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_LastIndexOf")]
+  public static extern int OdUInt16ValuesArray_LastIndexOf(HandleRef jarg1, ushort jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt16ValuesArray_Remove")]
+  public static extern bool OdUInt16ValuesArray_Remove(HandleRef jarg1, ushort jarg2);
+
+  // OdUInt32Array
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt32Array__SWIG_0")]
+  public static extern IntPtr new_OdUInt32Array__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt32Array__SWIG_1")]
+  public static extern IntPtr new_OdUInt32Array__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt32Array__SWIG_2")]
+  public static extern IntPtr new_OdUInt32Array__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdUInt32Array")]
+  public static extern void delete_OdUInt32Array(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_size")]
+  public static extern uint OdUInt32Array_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_capacity")]
+  public static extern uint OdUInt32Array_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_reserve")]
+  public static extern void OdUInt32Array_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_resize")]
+  public static extern void OdUInt32Array_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_Clear")]
+  public static extern void OdUInt32Array_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_Add")]
+  public static extern void OdUInt32Array_Add(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_getitemcopy")]
+  public static extern uint OdUInt32Array_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_getitem")]
+  public static extern uint OdUInt32Array_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_setitem")]
+  public static extern void OdUInt32Array_setitem(HandleRef jarg1, int jarg2, uint jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_AddRange")]
+  public static extern void OdUInt32Array_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_GetRange")]
+  public static extern IntPtr OdUInt32Array_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_Insert")]
+  public static extern void OdUInt32Array_Insert(HandleRef jarg1, int jarg2, uint jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_InsertRange")]
+  public static extern void OdUInt32Array_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_RemoveAt")]
+  public static extern void OdUInt32Array_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_RemoveRange")]
+  public static extern void OdUInt32Array_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_Repeat")]
+  public static extern IntPtr OdUInt32Array_Repeat(uint jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_Reverse__SWIG_0")]
+  public static extern void OdUInt32Array_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_Reverse__SWIG_1")]
+  public static extern void OdUInt32Array_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_SetRange")]
+  public static extern void OdUInt32Array_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_Contains")]
+  public static extern bool OdUInt32Array_Contains(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_IndexOf")]
+  public static extern int OdUInt32Array_IndexOf(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_LastIndexOf")]
+  public static extern int OdUInt32Array_LastIndexOf(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt32Array_Remove")]
+  public static extern bool OdUInt32Array_Remove(HandleRef jarg1, uint jarg2);
+
+  // OdUInt64Array
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt64Array__SWIG_0")]
+  public static extern IntPtr new_OdUInt64Array__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt64Array__SWIG_1")]
+  public static extern IntPtr new_OdUInt64Array__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt64Array__SWIG_2")]
+  public static extern IntPtr new_OdUInt64Array__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdUInt64Array")]
+  public static extern void delete_OdUInt64Array(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_size")]
+  public static extern uint OdUInt64Array_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_capacity")]
+  public static extern uint OdUInt64Array_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_reserve")]
+  public static extern void OdUInt64Array_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_resize")]
+  public static extern void OdUInt64Array_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_Clear")]
+  public static extern void OdUInt64Array_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_Add")]
+  public static extern void OdUInt64Array_Add(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_getitemcopy")]
+  public static extern ulong OdUInt64Array_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_getitem")]
+  public static extern ulong OdUInt64Array_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_setitem")]
+  public static extern void OdUInt64Array_setitem(HandleRef jarg1, int jarg2, ulong jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_AddRange")]
+  public static extern void OdUInt64Array_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_GetRange")]
+  public static extern IntPtr OdUInt64Array_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_Insert")]
+  public static extern void OdUInt64Array_Insert(HandleRef jarg1, int jarg2, ulong jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_InsertRange")]
+  public static extern void OdUInt64Array_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_RemoveAt")]
+  public static extern void OdUInt64Array_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_RemoveRange")]
+  public static extern void OdUInt64Array_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_Repeat")]
+  public static extern IntPtr OdUInt64Array_Repeat(ulong jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_Reverse__SWIG_0")]
+  public static extern void OdUInt64Array_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_Reverse__SWIG_1")]
+  public static extern void OdUInt64Array_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_SetRange")]
+  public static extern void OdUInt64Array_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_Contains")]
+  public static extern bool OdUInt64Array_Contains(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_IndexOf")]
+  public static extern int OdUInt64Array_IndexOf(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_LastIndexOf")]
+  public static extern int OdUInt64Array_LastIndexOf(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Array_Remove")]
+  public static extern bool OdUInt64Array_Remove(HandleRef jarg1, ulong jarg2);
+
+  // OdUInt8Array
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt8Array__SWIG_0")]
+  public static extern IntPtr new_OdUInt8Array__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt8Array__SWIG_1")]
+  public static extern IntPtr new_OdUInt8Array__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt8Array__SWIG_2")]
+  public static extern IntPtr new_OdUInt8Array__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdUInt8Array")]
+  public static extern void delete_OdUInt8Array(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_size")]
+  public static extern uint OdUInt8Array_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_capacity")]
+  public static extern uint OdUInt8Array_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_reserve")]
+  public static extern void OdUInt8Array_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_resize")]
+  public static extern void OdUInt8Array_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_Clear")]
+  public static extern void OdUInt8Array_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_Add")]
+  public static extern void OdUInt8Array_Add(HandleRef jarg1, byte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_getitemcopy")]
+  public static extern byte OdUInt8Array_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_getitem")]
+  public static extern byte OdUInt8Array_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_setitem")]
+  public static extern void OdUInt8Array_setitem(HandleRef jarg1, int jarg2, byte jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_AddRange")]
+  public static extern void OdUInt8Array_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_GetRange")]
+  public static extern IntPtr OdUInt8Array_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_Insert")]
+  public static extern void OdUInt8Array_Insert(HandleRef jarg1, int jarg2, byte jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_InsertRange")]
+  public static extern void OdUInt8Array_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_RemoveAt")]
+  public static extern void OdUInt8Array_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_RemoveRange")]
+  public static extern void OdUInt8Array_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_Repeat")]
+  public static extern IntPtr OdUInt8Array_Repeat(byte jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_Reverse__SWIG_0")]
+  public static extern void OdUInt8Array_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_Reverse__SWIG_1")]
+  public static extern void OdUInt8Array_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_SetRange")]
+  public static extern void OdUInt8Array_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_Contains")]
+  public static extern bool OdUInt8Array_Contains(HandleRef jarg1, byte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_IndexOf")]
+  public static extern int OdUInt8Array_IndexOf(HandleRef jarg1, byte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_LastIndexOf")]
+  public static extern int OdUInt8Array_LastIndexOf(HandleRef jarg1, byte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt8Array_Remove")]
+  public static extern bool OdUInt8Array_Remove(HandleRef jarg1, byte jarg2);
+
+  // OdUInt64Vector
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt64Vector__SWIG_0")]
+  public static extern IntPtr new_OdUInt64Vector__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt64Vector__SWIG_1")]
+  public static extern IntPtr new_OdUInt64Vector__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdUInt64Vector__SWIG_2")]
+  public static extern IntPtr new_OdUInt64Vector__SWIG_2(int jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdUInt64Vector")]
+  public static extern void delete_OdUInt64Vector(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_size")]
+  public static extern uint OdUInt64Vector_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_capacity")]
+  public static extern uint OdUInt64Vector_capacity(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_reserve")]
+  public static extern void OdUInt64Vector_reserve(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_resize")]
+  public static extern void OdUInt64Vector_resize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_Clear")]
+  public static extern void OdUInt64Vector_Clear(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_Add")]
+  public static extern void OdUInt64Vector_Add(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_getitemcopy")]
+  public static extern ulong OdUInt64Vector_getitemcopy(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_getitem")]
+  public static extern ulong OdUInt64Vector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_setitem")]
+  public static extern void OdUInt64Vector_setitem(HandleRef jarg1, int jarg2, ulong jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_AddRange")]
+  public static extern void OdUInt64Vector_AddRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_GetRange")]
+  public static extern IntPtr OdUInt64Vector_GetRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_Insert")]
+  public static extern void OdUInt64Vector_Insert(HandleRef jarg1, int jarg2, ulong jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_InsertRange")]
+  public static extern void OdUInt64Vector_InsertRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_RemoveAt")]
+  public static extern void OdUInt64Vector_RemoveAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_RemoveRange")]
+  public static extern void OdUInt64Vector_RemoveRange(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_Repeat")]
+  public static extern IntPtr OdUInt64Vector_Repeat(ulong jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_Reverse__SWIG_0")]
+  public static extern void OdUInt64Vector_Reverse__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_Reverse__SWIG_1")]
+  public static extern void OdUInt64Vector_Reverse__SWIG_1(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_SetRange")]
+  public static extern void OdUInt64Vector_SetRange(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_Contains")]
+  public static extern bool OdUInt64Vector_Contains(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_IndexOf")]
+  public static extern int OdUInt64Vector_IndexOf(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_LastIndexOf")]
+  public static extern int OdUInt64Vector_LastIndexOf(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdUInt64Vector_Remove")]
+  public static extern bool OdUInt64Vector_Remove(HandleRef jarg1, ulong jarg2);
+
+  // OdDbHandle
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdDbHandle")]
+  public static extern IntPtr new_OdDbHandle(ulong jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdDbHandle")]
+  public static extern void delete_OdDbHandle(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDbHandle_ToUInt64")]
+  public static extern ulong OdDbHandle_ToUInt64(HandleRef jarg1);
 }
 
 }

@@ -1,6 +1,6 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 
-class TD_RootIntegrated_GlobalsPINVOKE {
+partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdLongArray_size")]
   public static extern uint OdLongArray_size(global::System.Runtime.InteropServices.HandleRef jarg1);
