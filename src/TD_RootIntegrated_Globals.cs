@@ -75,3 +75,20 @@ public static class CastHelper {
   }
 }
 }
+
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+/// <summary>
+/// Module-level functions. The throw_native functions are called from director callbacks, which no
+/// managed exception may leave: they hand the error to the native side, which stops the native
+/// call that reached the callback and raises the error again to that call's managed caller.
+/// </summary>
+public static class TD_RootIntegrated_Globals {
+  public static void throw_native_OdError(Exception e) {
+    TD_RootIntegrated_GlobalsPINVOKE.throw_native_OdError(GCHandle.ToIntPtr(GCHandle.Alloc(e)));
+  }
+
+  public static void throw_native_exception_string(string text) {
+    TD_RootIntegrated_GlobalsPINVOKE.throw_native_exception_string(text);
+  }
+}
+}

@@ -2046,6 +2046,64 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDbHandle_ToUInt64")]
   public static extern ulong OdDbHandle_ToUInt64(HandleRef jarg1);
+  // OdRxObject
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdRxObject")]
+  public static extern void delete_OdRxObject(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxObject_cast")]
+  public static extern IntPtr OdRxObject_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxObject_desc")]
+  public static extern IntPtr OdRxObject_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxObject_isA")]
+  public static extern IntPtr OdRxObject_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxObject_queryX")]
+  public static extern IntPtr OdRxObject_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxObject_copyFrom")]
+  public static extern void OdRxObject_copyFrom(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxObject_clone")]
+  public static extern IntPtr OdRxObject_clone(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxObject_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdRxObject_getRealClassName(IntPtr jarg1);
+
+  // OdRxClass
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClass_SWIGUpcast")]
+  public static extern IntPtr OdRxClass_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdRxClass")]
+  public static extern void delete_OdRxClass(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxClass_name", CharSet=CharSet.Unicode)]
+  public static extern string OdRxClass_name(HandleRef jarg1);
+
+  // TD_RootIntegrated_Globals
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_throw_native_OdError")]
+  public static extern void throw_native_OdError(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_throw_native_exception_string", CharSet=CharSet.Unicode)]
+  public static extern void throw_native_exception_string(string jarg1);
+
+  // AllocatorArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_AllocatorArray")]
+  public static extern IntPtr new_AllocatorArray(uint jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_AllocatorArray")]
+  public static extern void delete_AllocatorArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_AllocatorArray_size")]
+  public static extern uint AllocatorArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_AllocatorArray_getAt")]
+  public static extern IntPtr AllocatorArray_getAt(HandleRef jarg1, uint jarg2);
 }
 
 }

@@ -3,7 +3,7 @@
 // each over a std::vector, with the bounds checks that the managed wrappers leave to the native side.
 #include <algorithm>
 #include <vector>
-#include "stand_in.h"
+#include "rx.h"
 
 struct OdDbHandle {
   uint64_t value;
@@ -47,6 +47,25 @@ template <class T, bool OwnedCopy> struct ByPointer {
   static Elem in(Param p) { return *p; }
   static Ret item(Elem& e) { return &e; }
   static Ret copy(Elem& e) { return OwnedCopy ? new T(e) : &e; }
+};
+
+// Shared runtime objects: the list holds a reference to each; they compare by identity, and a
+// result that the wrapper owns carries a reference of its own.
+struct OdRef {
+  OdRxObj* p = nullptr;
+  OdRef() {}
+  OdRef(OdRxObj* q) : p(od_addref(q)) {}
+  OdRef(const OdRef& o) : p(od_addref(o.p)) {}
+  OdRef& operator=(const OdRef& o) { OdRxObj* q = od_addref(o.p); od_release(p); p = q; return *this; }
+  ~OdRef() { od_release(p); }
+  bool operator==(const OdRef& o) const { return p == o.p; }
+};
+template <bool Owned> struct ByRef {
+  typedef OdRef Elem; typedef OdRxObj* Param; typedef OdRxObj* Ret;
+  static bool null(Param) { return false; }
+  static Elem in(Param p) { return OdRef(p); }
+  static Ret item(Elem& e) { return Owned ? od_addref(e.p) : e.p; }
+  static Ret copy(Elem& e) { return Owned ? od_addref(e.p) : e.p; }
 };
 
 template <class Tr> struct List {
@@ -169,7 +188,6 @@ template <class Tr> struct List {
   }
 };
 
-#define G(R, body) return od_guard<R>([&]() -> R { body; })
 #define OD_LIST(X, TR)                                                                                           \
   typedef List<TR> L_##X;                                                                                        \
   typedef L_##X::V V_##X;                                                                                        \
@@ -229,6 +247,8 @@ OD_LIST(OdStringArray, ByString)
 typedef ByPointer<OdDbHandle, true> ByHandle;
 typedef ByPointer<OdIntVec, false> ByIntList;
 OD_LIST(OdHandleArray, ByHandle)
+typedef ByRef<true> ByOwnedRef;
+OD_LIST(OdRxClassPtrArray, ByOwnedRef)
 OD_LIST(OdArrayInt2d, ByIntList)
 
 OD_EXPORT void* CSharp_new_OdDbHandle(uint64_t value) { G(void*, return new OdDbHandle{value}); }

@@ -31,9 +31,12 @@ static std::u16string widen(const char* s) {
 }
 
 void od_raise(OdEx kind, const char* message, const char* param) {
+  od_raise(kind, widen(message), widen(param));
+}
+
+void od_raise(OdEx kind, const std::u16string& m, const std::u16string& p) {
   if (t_failed) return;  // one error per call: the first one is the one the caller sees
   t_failed = true;
-  std::u16string m = widen(message), p = widen(param);
   int k = (int)kind;
   if (k < 6) {
     if (g_plain[k]) g_plain[k](m.c_str());

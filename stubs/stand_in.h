@@ -16,6 +16,7 @@ enum class OdEx { Application, InvalidCast, InvalidOperation, IO, NullReference,
 // Reports an error to the managed caller of the running entry point: the registered callback
 // sets the pending exception of the calling thread, which the wrapper throws after the call.
 void od_raise(OdEx kind, const char* message, const char* param = "");
+void od_raise(OdEx kind, const std::u16string& message, const std::u16string& param);
 // Hands back a managed exception object (a GCHandle) that a director callback gave the native side.
 void od_raise_object(void* gcHandle);
 // True once an error has been reported during the current entry point on this thread.
@@ -29,6 +30,7 @@ std::u16string od_str(const char16_t* s);  // null reads as empty
 // Runs an entry point's body: a C++ exception never leaves it; on one, the error is reported and
 // the entry returns its zero value. An entry reached from a managed callback inside another one
 // leaves the outer entry's error state as it found it.
+#define G(R, body) return od_guard<R>([&]() -> R { body; })
 template <class R, class F> R od_guard(F f) {
   struct Scope {
     bool saved = od_failed();
