@@ -2104,6 +2104,137 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_AllocatorArray_getAt")]
   public static extern IntPtr AllocatorArray_getAt(HandleRef jarg1, uint jarg2);
+  // OdGePoint2d
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGePoint2d__SWIG_0")]
+  public static extern IntPtr new_OdGePoint2d__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGePoint2d__SWIG_1")]
+  public static extern IntPtr new_OdGePoint2d__SWIG_1(double jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGePoint2d")]
+  public static extern void delete_OdGePoint2d(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint2d_x_set")]
+  public static extern void OdGePoint2d_x_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint2d_x_get")]
+  public static extern double OdGePoint2d_x_get(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint2d_y_set")]
+  public static extern void OdGePoint2d_y_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint2d_y_get")]
+  public static extern double OdGePoint2d_y_get(HandleRef jarg1);
+
+  // OdGePoint3d
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGePoint3d__SWIG_0")]
+  public static extern IntPtr new_OdGePoint3d__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGePoint3d__SWIG_1")]
+  public static extern IntPtr new_OdGePoint3d__SWIG_1(double jarg1, double jarg2, double jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGePoint3d")]
+  public static extern void delete_OdGePoint3d(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint3d_x_set")]
+  public static extern void OdGePoint3d_x_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint3d_x_get")]
+  public static extern double OdGePoint3d_x_get(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint3d_y_set")]
+  public static extern void OdGePoint3d_y_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint3d_y_get")]
+  public static extern double OdGePoint3d_y_get(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint3d_z_set")]
+  public static extern void OdGePoint3d_z_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint3d_z_get")]
+  public static extern double OdGePoint3d_z_get(HandleRef jarg1);
+
+  // OdGeVector2d
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGeVector2d__SWIG_0")]
+  public static extern IntPtr new_OdGeVector2d__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGeVector2d__SWIG_1")]
+  public static extern IntPtr new_OdGeVector2d__SWIG_1(double jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGeVector2d")]
+  public static extern void delete_OdGeVector2d(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector2d_x_set")]
+  public static extern void OdGeVector2d_x_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector2d_x_get")]
+  public static extern double OdGeVector2d_x_get(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector2d_y_set")]
+  public static extern void OdGeVector2d_y_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector2d_y_get")]
+  public static extern double OdGeVector2d_y_get(HandleRef jarg1);
+
+  // OdGeVector3d
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGeVector3d__SWIG_0")]
+  public static extern IntPtr new_OdGeVector3d__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGeVector3d__SWIG_1")]
+  public static extern IntPtr new_OdGeVector3d__SWIG_1(double jarg1, double jarg2, double jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGeVector3d")]
+  public static extern void delete_OdGeVector3d(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector3d_x_set")]
+  public static extern void OdGeVector3d_x_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector3d_x_get")]
+  public static extern double OdGeVector3d_x_get(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector3d_y_set")]
+  public static extern void OdGeVector3d_y_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector3d_y_get")]
+  public static extern double OdGeVector3d_y_get(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector3d_z_set")]
+  public static extern void OdGeVector3d_z_set(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeVector3d_z_get")]
+  public static extern double OdGeVector3d_z_get(HandleRef jarg1);
+
+  // OdGeMatrix2d
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGeMatrix2d")]
+  public static extern IntPtr new_OdGeMatrix2d();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGeMatrix2d")]
+  public static extern void delete_OdGeMatrix2d(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeMatrix2d_entry_set")]
+  public static extern void OdGeMatrix2d_entry_set(HandleRef jarg1, int jarg2, int jarg3, double jarg4);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeMatrix2d_entry_get")]
+  public static extern double OdGeMatrix2d_entry_get(HandleRef jarg1, int jarg2, int jarg3);
+
+  // OdGeMatrix3d
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGeMatrix3d")]
+  public static extern IntPtr new_OdGeMatrix3d();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGeMatrix3d")]
+  public static extern void delete_OdGeMatrix3d(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeMatrix3d_entry_set")]
+  public static extern void OdGeMatrix3d_entry_set(HandleRef jarg1, int jarg2, int jarg3, double jarg4);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeMatrix3d_entry_get")]
+  public static extern double OdGeMatrix3d_entry_get(HandleRef jarg1, int jarg2, int jarg3);
 }
 
 }

@@ -30,7 +30,7 @@ std::u16string od_str(const char16_t* s);  // null reads as empty
 // Runs an entry point's body: a C++ exception never leaves it; on one, the error is reported and
 // the entry returns its zero value. An entry reached from a managed callback inside another one
 // leaves the outer entry's error state as it found it.
-#define G(R, body) return od_guard<R>([&]() -> R { body; })
+#define G(R, ...) return od_guard<R>([&]() -> R { __VA_ARGS__; })
 template <class R, class F> R od_guard(F f) {
   struct Scope {
     bool saved = od_failed();

@@ -1,0 +1,90 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+
+/// <summary>
+/// A point in 3D space, a native value copied in and out by the lists and the geometry that take it.
+/// </summary>
+public class OdGePoint3d : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdGePoint3d(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdGePoint3d obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdGePoint3d() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_RootIntegrated_GlobalsPINVOKE.delete_OdGePoint3d(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public double x {
+    set {
+      TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_x_set(swigCPtr, value);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_x_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double y {
+    set {
+      TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_y_set(swigCPtr, value);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_y_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double z {
+    set {
+      TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_z_set(swigCPtr, value);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      double ret = TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3d_z_get(swigCPtr);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public OdGePoint3d() : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGePoint3d__SWIG_0(), true) {
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OdGePoint3d(double x, double y, double z) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGePoint3d__SWIG_1(x, y, z), true) {
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+}
