@@ -1,14 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using Teigha.Core;
-using Teigha.Geometry;
-using Teigha.Runtime;
-using Teigha.Custom;
-using Teigha.DatabaseServices;
-using Teigha.GraphicsInterface;
-using Teigha.GraphicsSystem;
-using Teigha.LayoutManager;
 
 namespace QUALENIX.Kernel.TD_RootIntegrated
 {

@@ -2235,6 +2235,52 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGeMatrix3d_entry_get")]
   public static extern double OdGeMatrix3d_entry_get(HandleRef jarg1, int jarg2, int jarg3);
+  // OdError and the editor errors
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdError")]
+  public static extern void delete_OdError(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdError_description", CharSet=CharSet.Unicode)]
+  public static extern string OdError_description(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdError_code")]
+  public static extern int OdError_code(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdErrorContext")]
+  public static extern void delete_OdErrorContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdException_SWIGUpcast")]
+  public static extern IntPtr OdEdException_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdException")]
+  public static extern void delete_OdEdException(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdCancel_SWIGUpcast")]
+  public static extern IntPtr OdEdCancel_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdCancel")]
+  public static extern void delete_OdEdCancel(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdEdCancel__SWIG_0")]
+  public static extern IntPtr new_OdEdCancel__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdEdCancel__SWIG_1")]
+  public static extern IntPtr new_OdEdCancel__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdEmptyInput_SWIGUpcast")]
+  public static extern IntPtr OdEdEmptyInput_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdEmptyInput")]
+  public static extern void delete_OdEdEmptyInput(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdEdEmptyInput")]
+  public static extern IntPtr new_OdEdEmptyInput();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdOtherInput_SWIGUpcast")]
+  public static extern IntPtr OdEdOtherInput_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdOtherInput")]
+  public static extern void delete_OdEdOtherInput(HandleRef jarg1);
 }
 
 }

@@ -1,0 +1,43 @@
+// Stand-in for the native library TD_RootIntegrated_GlobalsCS: the native error objects behind the
+// managed exceptions (OdError and the editor errors), each with its code and description.
+#include "rx.h"
+
+struct OdErrorContextObj {
+  int code = 0;
+  std::u16string description;
+};
+
+struct OdErrorObj : OdRxData<OdErrorObj> {
+  int code;
+  std::u16string description;
+  OdErrorObj(const char* cls, int c, std::u16string d) : OdRxData(cls), code(c), description(std::move(d)) {}
+};
+
+enum { eOk = 0, eNotImplementedYet, eNotApplicable, eInvalidInput, eNotThatKindOfClass, eKeyNotFound, eUserBreak };
+
+OD_RX_REG(OdError, OdError)
+OD_RX_REG(OdEdException, OdError)
+OD_RX_REG(OdEdCancel, OdEdException)
+OD_RX_REG(OdEdEmptyInput, OdEdCancel)
+OD_RX_REG(OdEdOtherInput, OdError)
+
+static OdErrorObj* od_error(OdRxObj* p) {
+  auto e = dynamic_cast<OdErrorObj*>(p);
+  if (!e) od_raise(OdEx::NullReference, "Attempt to use a disposed or null error");
+  return e;
+}
+
+OD_RX_DELETE(OdError)
+OD_EXPORT char16_t* CSharp_OdError_description(OdRxObj* p) { G(char16_t*, auto e = od_error(p); return e ? od_ret_string(e->description) : nullptr); }
+OD_EXPORT int CSharp_OdError_code(OdRxObj* p) { G(int, auto e = od_error(p); return e ? e->code : 0); }
+OD_EXPORT void CSharp_delete_OdErrorContext(OdErrorContextObj* c) { delete c; }
+
+OD_RX_UPCAST(OdEdException) OD_RX_DELETE(OdEdException)
+OD_RX_UPCAST(OdEdCancel) OD_RX_DELETE(OdEdCancel)
+OD_RX_UPCAST(OdEdEmptyInput) OD_RX_DELETE(OdEdEmptyInput)
+OD_RX_UPCAST(OdEdOtherInput) OD_RX_DELETE(OdEdOtherInput)
+OD_EXPORT void* CSharp_new_OdEdCancel__SWIG_0() { G(void*, return new OdErrorObj("OdEdCancel", eUserBreak, u"User break")); }
+OD_EXPORT void* CSharp_new_OdEdCancel__SWIG_1(OdErrorContextObj* c) {
+  G(void*, return c ? new OdErrorObj("OdEdCancel", c->code, c->description) : new OdErrorObj("OdEdCancel", eUserBreak, u"User break"));
+}
+OD_EXPORT void* CSharp_new_OdEdEmptyInput() { G(void*, return new OdErrorObj("OdEdEmptyInput", eUserBreak, u"Empty input")); }
