@@ -2281,6 +2281,22 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdOtherInput")]
   public static extern void delete_OdEdOtherInput(HandleRef jarg1);
+  // OdGePoint2dArray
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGePoint2dArray")]
+  public static extern IntPtr new_OdGePoint2dArray();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGePoint2dArray")]
+  public static extern void delete_OdGePoint2dArray(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint2dArray_size")]
+  public static extern uint OdGePoint2dArray_size(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint2dArray_getitem")]
+  public static extern IntPtr OdGePoint2dArray_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGePoint2dArray_Add")]
+  public static extern void OdGePoint2dArray_Add(HandleRef jarg1, HandleRef jarg2);
 }
 
 }

@@ -39,3 +39,11 @@ template <class M, int N> static bool od_entry(M* m, int r, int c) {
   OD_EXPORT double CSharp_##T##_entry_get(T* m, int r, int c) { G(double, return od_entry<T, N>(m, r, c) ? m->entry[r][c] : 0); }
 OD_MATRIX(OdGeMatrix2d, 3)
 OD_MATRIX(OdGeMatrix3d, 4)
+
+// OdGePoint2dArray: a caller fills it and reads it.
+typedef List<ByPointer<OdGePoint2d, true>> OdGePoint2dList;
+OD_EXPORT void* CSharp_new_OdGePoint2dArray() { G(void*, return new OdGePoint2dArray()); }
+OD_EXPORT void CSharp_delete_OdGePoint2dArray(OdGePoint2dArray* a) { OdGePoint2dList::release(a); }
+OD_EXPORT uint32_t CSharp_OdGePoint2dArray_size(OdGePoint2dArray* a) { G(uint32_t, return OdGePoint2dList::size(a)); }
+OD_EXPORT void* CSharp_OdGePoint2dArray_getitem(OdGePoint2dArray* a, int i) { G(void*, return OdGePoint2dList::getitem(a, i, false)); }
+OD_EXPORT void CSharp_OdGePoint2dArray_Add(OdGePoint2dArray* a, OdGePoint2d* p) { G(void, OdGePoint2dList::add(a, p)); }

@@ -26,3 +26,6 @@ inline OdGePoint2d od_apply(const OdGeMatrix2d& m, const OdGePoint2d& p) {
 inline OdGeVector2d od_apply(const OdGeMatrix2d& m, const OdGeVector2d& v) {
   return {m.entry[0][0] * v.x + m.entry[0][1] * v.y, m.entry[1][0] * v.x + m.entry[1][1] * v.y};
 }
+
+#include "list.h"
+typedef Store<OdGePoint2d> OdGePoint2dArray;  // also the element of OdGePoint2dArrayArray
