@@ -1,5 +1,4 @@
 namespace QUALENIX.Kernel.TD_RootIntegrated {
-using Helpers = global::QUALENIX.Kernel.TD_RootIntegrated.Helpers;
 using System;
 using System.Runtime.InteropServices;
 

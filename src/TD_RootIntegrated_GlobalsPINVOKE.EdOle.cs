@@ -80,6 +80,140 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdUnknownCommand")]
   public static extern void delete_OdEdUnknownCommand(HandleRef jarg1);
+
+  // OdGsView
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsView_SWIGUpcast")]
+  public static extern IntPtr OdGsView_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGsView")]
+  public static extern void delete_OdGsView(HandleRef jarg1);
+
+  // OdEdInputTracker
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdInputTracker_SWIGUpcast")]
+  public static extern IntPtr OdEdInputTracker_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdInputTracker")]
+  public static extern void delete_OdEdInputTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdInputTracker_addDrawables")]
+  public static extern int OdEdInputTracker_addDrawables(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdInputTracker_removeDrawables")]
+  public static extern void OdEdInputTracker_removeDrawables(HandleRef jarg1, HandleRef jarg2);
+
+  // OdEdIntegerTracker
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_SWIGUpcast")]
+  public static extern IntPtr OdEdIntegerTracker_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdIntegerTracker")]
+  public static extern void delete_OdEdIntegerTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_cast")]
+  public static extern IntPtr OdEdIntegerTracker_cast(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_desc")]
+  public static extern IntPtr OdEdIntegerTracker_desc();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_isA")]
+  public static extern IntPtr OdEdIntegerTracker_isA(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_isASwigExplicitOdEdIntegerTracker")]
+  public static extern IntPtr OdEdIntegerTracker_isASwigExplicitOdEdIntegerTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_queryX")]
+  public static extern IntPtr OdEdIntegerTracker_queryX(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_queryXSwigExplicitOdEdIntegerTracker")]
+  public static extern IntPtr OdEdIntegerTracker_queryXSwigExplicitOdEdIntegerTracker(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_createObject")]
+  public static extern IntPtr OdEdIntegerTracker_createObject();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_setValue")]
+  public static extern void OdEdIntegerTracker_setValue(HandleRef jarg1, int jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdEdIntegerTracker_getRealClassName(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdEdIntegerTracker")]
+  public static extern IntPtr new_OdEdIntegerTracker();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdIntegerTracker_director_connect")]
+  public static extern void OdEdIntegerTracker_director_connect(HandleRef jarg1, OdEdIntegerTracker.SwigDelegateOdEdIntegerTracker_0 delegate0, OdEdIntegerTracker.SwigDelegateOdEdIntegerTracker_1 delegate1, OdEdIntegerTracker.SwigDelegateOdEdIntegerTracker_2 delegate2, OdEdIntegerTracker.SwigDelegateOdEdIntegerTracker_3 delegate3, OdEdIntegerTracker.SwigDelegateOdEdIntegerTracker_4 delegate4, OdEdIntegerTracker.SwigDelegateOdEdIntegerTracker_5 delegate5);
+
+  // OdEdRealTracker
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_SWIGUpcast")]
+  public static extern IntPtr OdEdRealTracker_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdRealTracker")]
+  public static extern void delete_OdEdRealTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_cast")]
+  public static extern IntPtr OdEdRealTracker_cast(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_desc")]
+  public static extern IntPtr OdEdRealTracker_desc();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_isA")]
+  public static extern IntPtr OdEdRealTracker_isA(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_isASwigExplicitOdEdRealTracker")]
+  public static extern IntPtr OdEdRealTracker_isASwigExplicitOdEdRealTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_queryX")]
+  public static extern IntPtr OdEdRealTracker_queryX(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_queryXSwigExplicitOdEdRealTracker")]
+  public static extern IntPtr OdEdRealTracker_queryXSwigExplicitOdEdRealTracker(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_createObject")]
+  public static extern IntPtr OdEdRealTracker_createObject();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_setValue")]
+  public static extern void OdEdRealTracker_setValue(HandleRef jarg1, double jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdEdRealTracker_getRealClassName(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdEdRealTracker")]
+  public static extern IntPtr new_OdEdRealTracker();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdRealTracker_director_connect")]
+  public static extern void OdEdRealTracker_director_connect(HandleRef jarg1, OdEdRealTracker.SwigDelegateOdEdRealTracker_0 delegate0, OdEdRealTracker.SwigDelegateOdEdRealTracker_1 delegate1, OdEdRealTracker.SwigDelegateOdEdRealTracker_2 delegate2, OdEdRealTracker.SwigDelegateOdEdRealTracker_3 delegate3, OdEdRealTracker.SwigDelegateOdEdRealTracker_4 delegate4, OdEdRealTracker.SwigDelegateOdEdRealTracker_5 delegate5);
+
+  // OdEdPointTracker
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_SWIGUpcast")]
+  public static extern IntPtr OdEdPointTracker_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdPointTracker")]
+  public static extern void delete_OdEdPointTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_cast")]
+  public static extern IntPtr OdEdPointTracker_cast(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_desc")]
+  public static extern IntPtr OdEdPointTracker_desc();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_isA")]
+  public static extern IntPtr OdEdPointTracker_isA(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_isASwigExplicitOdEdPointTracker")]
+  public static extern IntPtr OdEdPointTracker_isASwigExplicitOdEdPointTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_queryX")]
+  public static extern IntPtr OdEdPointTracker_queryX(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_queryXSwigExplicitOdEdPointTracker")]
+  public static extern IntPtr OdEdPointTracker_queryXSwigExplicitOdEdPointTracker(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_createObject")]
+  public static extern IntPtr OdEdPointTracker_createObject();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_setValue")]
+  public static extern void OdEdPointTracker_setValue(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdEdPointTracker_getRealClassName(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdEdPointTracker")]
+  public static extern IntPtr new_OdEdPointTracker();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointTracker_director_connect")]
+  public static extern void OdEdPointTracker_director_connect(HandleRef jarg1, OdEdPointTracker.SwigDelegateOdEdPointTracker_0 delegate0, OdEdPointTracker.SwigDelegateOdEdPointTracker_1 delegate1, OdEdPointTracker.SwigDelegateOdEdPointTracker_2 delegate2, OdEdPointTracker.SwigDelegateOdEdPointTracker_3 delegate3, OdEdPointTracker.SwigDelegateOdEdPointTracker_4 delegate4, OdEdPointTracker.SwigDelegateOdEdPointTracker_5 delegate5);
+
+  // OdEdPointDefTracker
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_SWIGUpcast")]
+  public static extern IntPtr OdEdPointDefTracker_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdPointDefTracker")]
+  public static extern void delete_OdEdPointDefTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_cast")]
+  public static extern IntPtr OdEdPointDefTracker_cast(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_desc")]
+  public static extern IntPtr OdEdPointDefTracker_desc();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_isA")]
+  public static extern IntPtr OdEdPointDefTracker_isA(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_isASwigExplicitOdEdPointDefTracker")]
+  public static extern IntPtr OdEdPointDefTracker_isASwigExplicitOdEdPointDefTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_queryX")]
+  public static extern IntPtr OdEdPointDefTracker_queryX(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_queryXSwigExplicitOdEdPointDefTracker")]
+  public static extern IntPtr OdEdPointDefTracker_queryXSwigExplicitOdEdPointDefTracker(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_createObject")]
+  public static extern IntPtr OdEdPointDefTracker_createObject();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_basePoint")]
+  public static extern IntPtr OdEdPointDefTracker_basePoint(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdEdPointDefTracker_getRealClassName(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdEdPointDefTracker")]
+  public static extern IntPtr new_OdEdPointDefTracker();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_director_connect")]
+  public static extern void OdEdPointDefTracker_director_connect(HandleRef jarg1, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_0 delegate0, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_1 delegate1, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_2 delegate2, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_3 delegate3, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_4 delegate4, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_5 delegate5, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_6 delegate6);
 }
 
 }

@@ -11,6 +11,51 @@ public class EdOleOverrideTests {
   // The host program that hands out storages, played by the stand-in.
   [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newOleStorage();
 
+  // The editor that runs a tracker while the user picks a value, played by the stand-in.
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern int OdHost_track(HandleRef tracker, double x, double y, double z, [Out] double[] basePoint);
+
+  static int Track(OdEdInputTracker tracker, double x, double y, double z, double[] basePoint = null) {
+    return OdHost_track(OdEdInputTracker.getCPtr(tracker), x, y, z, basePoint);
+  }
+
+  class IntegerSpy : OdEdIntegerTracker {
+    public string log = "";
+    public override int addDrawables(OdGsView view) { log += "add " + view.isA().name() + ";"; return 2; }
+    public override void removeDrawables(OdGsView view) { log += "remove;"; }
+    public override void setValue(int value) { log += "value " + value + ";"; }
+  }
+  class RealSpy : OdEdRealTracker { public double value; public override void setValue(double v) { value = v; } }
+  class PointSpy : OdEdPointTracker { public double[] value; public override void setValue(OdGePoint3d p) { value = new[] { p.x, p.y, p.z }; } }
+  class BasePointSpy : OdEdPointDefTracker { public override OdGePoint3d basePoint() { return new OdGePoint3d(4, 5, 6); } }
+  class PassOnSpy : OdEdPointDefTracker {
+    public int calls;
+    public override void setValue(OdGePoint3d p) { calls++; base.setValue(p); }
+  }
+
+  [Fact]
+  public void J31_InputTrackers() {
+    using (var tracker = new IntegerSpy()) {
+      Assert.Equal(2, Track(tracker, 7, 0, 0));
+      Assert.Equal("add OdGsView;value 7;remove;", tracker.log);
+    }
+    using (var tracker = new RealSpy()) { Assert.Equal(0, Track(tracker, 2.5, 0, 0)); Assert.Equal(2.5, tracker.value); }
+    using (var tracker = new PointSpy()) { Track(tracker, 1, 2, 3); Assert.Equal(new[] { 1.0, 2, 3 }, tracker.value); }
+    var basePoint = new double[3];
+    using (var tracker = new BasePointSpy()) { Track(tracker, 1, 2, 3, basePoint); Assert.Equal(new[] { 4.0, 5, 6 }, basePoint); }
+  }
+
+  [Fact]
+  public void TrackerWithoutOverrideKeepsTheLastValue() {
+    var basePoint = new double[3];
+    using (var tracker = new OdEdPointDefTracker()) { Track(tracker, 8, 9, 10, basePoint); Assert.Equal(new[] { 8.0, 9, 10 }, basePoint); }
+    // An override that passes the value on to its base reaches the native default, not itself again.
+    using (var tracker = new PassOnSpy()) {
+      Track(tracker, -1, 0, 1, basePoint);
+      Assert.Equal(1, tracker.calls);
+      Assert.Equal(new[] { -1.0, 0, 1 }, basePoint);
+    }
+  }
+
   static OdOleStorage NewStorage(byte[] bytes) {
     var storage = new OdOleStorage(OdHost_newOleStorage(), true);
     using (var data = new OdByteData(bytes)) storage.init(data);
