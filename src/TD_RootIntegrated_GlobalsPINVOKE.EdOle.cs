@@ -214,6 +214,81 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   public static extern IntPtr new_OdEdPointDefTracker();
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdPointDefTracker_director_connect")]
   public static extern void OdEdPointDefTracker_director_connect(HandleRef jarg1, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_0 delegate0, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_1 delegate1, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_2 delegate2, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_3 delegate3, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_4 delegate4, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_5 delegate5, OdEdPointDefTracker.SwigDelegateOdEdPointDefTracker_6 delegate6);
+
+  // OdEdUserIO
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdUserIO_SWIGUpcast")]
+  public static extern IntPtr OdEdUserIO_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdUserIO")]
+  public static extern void delete_OdEdUserIO(HandleRef jarg1);
+
+  // OdEdFunctionIO
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdFunctionIO_SWIGUpcast")]
+  public static extern IntPtr OdEdFunctionIO_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdFunctionIO")]
+  public static extern void delete_OdEdFunctionIO(HandleRef jarg1);
+
+  // OdEdCommandContext
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdCommandContext_SWIGUpcast")]
+  public static extern IntPtr OdEdCommandContext_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdCommandContext")]
+  public static extern void delete_OdEdCommandContext(HandleRef jarg1);
+
+  // OdRxOverrule
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxOverrule_SWIGUpcast")]
+  public static extern IntPtr OdRxOverrule_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdRxOverrule")]
+  public static extern void delete_OdRxOverrule(HandleRef jarg1);
+
+  // OdDbLibraryInfo
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdDbLibraryInfo")]
+  public static extern void delete_OdDbLibraryInfo(HandleRef jarg1);
+
+  // OdGsCullingVolume
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsCullingVolume_SWIGUpcast")]
+  public static extern IntPtr OdGsCullingVolume_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGsCullingVolume")]
+  public static extern void delete_OdGsCullingVolume(HandleRef jarg1);
+
+  // OdGiMaterialItem
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_SWIGUpcast")]
+  public static extern IntPtr OdGiMaterialItem_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiMaterialItem")]
+  public static extern void delete_OdGiMaterialItem(HandleRef jarg1);
+
+  // OdGiMaterialTextureEntry
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTextureEntry_SWIGUpcast")]
+  public static extern IntPtr OdGiMaterialTextureEntry_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiMaterialTextureEntry")]
+  public static extern void delete_OdGiMaterialTextureEntry(HandleRef jarg1);
+
+  // OdGiMapperItemEntry
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItemEntry_SWIGUpcast")]
+  public static extern IntPtr OdGiMapperItemEntry_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiMapperItemEntry")]
+  public static extern void delete_OdGiMapperItemEntry(HandleRef jarg1);
+
+  // OdGiMaterialTraitsData
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiMaterialTraitsData")]
+  public static extern void delete_OdGiMaterialTraitsData(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiMaterialTraitsData")]
+  public static extern IntPtr new_OdGiMaterialTraitsData();
+
+  // OdGiMapperItem
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_SWIGUpcast")]
+  public static extern IntPtr OdGiMapperItem_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiMapperItem")]
+  public static extern void delete_OdGiMapperItem(HandleRef jarg1);
 }
 
 }

@@ -1,0 +1,36 @@
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// The diffuse mapper of a mapper item, as the item holds it.
+/// </summary>
+public class OdGiMapperItemEntry : OdRxObject {
+  private HandleRef swigCPtr;
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public OdGiMapperItemEntry(IntPtr cPtr, bool cMemoryOwn) : base(TD_RootIntegrated_GlobalsPINVOKE.OdGiMapperItemEntry_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdGiMapperItemEntry obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_RootIntegrated_GlobalsPINVOKE.delete_OdGiMapperItemEntry(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+
+}

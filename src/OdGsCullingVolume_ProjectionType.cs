@@ -1,0 +1,8 @@
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+
+public enum OdGsCullingVolume_ProjectionType {
+  kParallel,
+  kPerspective
+}
+
+}
