@@ -333,16 +333,16 @@ public class ModuleRefArray : IDisposable, System.Collections.IEnumerable
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void AddRange(OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator values) {
-    TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_AddRange(swigCPtr, OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator.getCPtr(values));
+  public void AddRange(ModuleRefArray values) {
+    TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_AddRange(swigCPtr, ModuleRefArray.getCPtr(values));
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator GetRange(int index, int count) {
+  public ModuleRefArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_GetRange(swigCPtr, index, count);
     // The result does not own its native memory, so disposing it never frees that range. A zero
     // pointer yields null.
-    OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator(cPtr, false);
+    ModuleRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ModuleRefArray(cPtr, false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -352,8 +352,8 @@ public class ModuleRefArray : IDisposable, System.Collections.IEnumerable
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void InsertRange(int index, OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator values) {
-    TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_InsertRange(swigCPtr, index, OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator.getCPtr(values));
+  public void InsertRange(int index, ModuleRefArray values) {
+    TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_InsertRange(swigCPtr, index, ModuleRefArray.getCPtr(values));
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -367,10 +367,10 @@ public class ModuleRefArray : IDisposable, System.Collections.IEnumerable
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public static OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator Repeat(ModuleRef value, int count) {
+  public static ModuleRefArray Repeat(ModuleRef value, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_Repeat(ModuleRef.getCPtr(value), count);
     // Unlike GetRange, the result owns its native memory and frees it on disposal.
-    OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator(cPtr, true);
+    ModuleRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ModuleRefArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -385,8 +385,8 @@ public class ModuleRefArray : IDisposable, System.Collections.IEnumerable
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetRange(int index, OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator values) {
-    TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_SetRange(swigCPtr, index, OdArray_std_pair_const_OdGsBaseModule__p_OdUInt32_OdMemoryAllocator.getCPtr(values));
+  public void SetRange(int index, ModuleRefArray values) {
+    TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_SetRange(swigCPtr, index, ModuleRefArray.getCPtr(values));
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -88,9 +88,9 @@ public class OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocato
   /// the same handle is given to the current transaction. Only that second wrapper will delete the
   /// array when it is disposed or finalized, so this one may be dropped freely.
   /// </summary>
-  public OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator__SWIG_0(), bGCMemory_Own || OdUtilities.MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+  public OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator__SWIG_0(), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
       // bCMemoryOwn only bGCMemory_Own true added only if  memory alocation manager has no transaction and must own object before it can not been owned
-      OdUtilities.MemoryTransaction my_transaction = OdUtilities.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      MemoryTransaction my_transaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
       // Skipping this registration while not owning would leave no wrapper responsible for
       // deleting the native array.
       if (!bGCMemory_Own && my_transaction!=null)
@@ -102,9 +102,9 @@ public class OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocato
   /// Same ownership rule as the parameterless constructor. The native array is built from other,
   /// and a null other arrives on the native side as a zero handle.
   /// </summary>
-  public OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator other, bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator__SWIG_1(OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator.getCPtr(other)), bGCMemory_Own || OdUtilities.MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+  public OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator other, bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator__SWIG_1(OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator.getCPtr(other)), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
       // bCMemoryOwn only bGCMemory_Own true added only if  memory alocation manager has no transaction and must own object before it can not been owned
-      OdUtilities.MemoryTransaction my_transaction = OdUtilities.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      MemoryTransaction my_transaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if (!bGCMemory_Own && my_transaction!=null)
          my_transaction.AddObject(new OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(swigCPtr.Handle,true));
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -114,9 +114,9 @@ public class OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocato
   /// Same ownership rule as the parameterless constructor, with the native array created for the
   /// given capacity.
   /// </summary>
-  public OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(int capacity, bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator__SWIG_2(capacity), bGCMemory_Own || OdUtilities.MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+  public OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(int capacity, bool bGCMemory_Own = false) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator__SWIG_2(capacity), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
       // bCMemoryOwn only bGCMemory_Own true added only if  memory alocation manager has no transaction and must own object before it can not been owned
-      OdUtilities.MemoryTransaction my_transaction = OdUtilities.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      MemoryTransaction my_transaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if (!bGCMemory_Own && my_transaction!=null)
          my_transaction.AddObject(new OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(swigCPtr.Handle,true));
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -2,7 +2,6 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
 using System;
 using System.Runtime.InteropServices;
-using QUALENIX.Base;
 
 public class OdCertificateDescription : OdCertificateShortDesc {
   private HandleRef swigCPtr;

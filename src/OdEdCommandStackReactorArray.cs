@@ -3,14 +3,6 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Teigha.Core;
-using Teigha.Geometry;
-using Teigha.Runtime;
-using Teigha.Custom;
-using Teigha.DatabaseServices;
-using Teigha.GraphicsInterface;
-using Teigha.GraphicsSystem;
-using Teigha.LayoutManager;
 
 namespace QUALENIX.Kernel.TD_RootIntegrated
 {
@@ -89,7 +81,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     /// Otherwise ownership passes to the transaction through a second wrapper.
     /// </summary>
     public OdEdCommandStackReactorArray(bool bGCMemory_Own = false): this(TD_RootIntegrated_GlobalsPINVOKE.new_OdEdCommandStackReactorArray__SWIG_0(), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction()==null) {
-      Teigha.Core.MemoryTransaction memory_tr = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      MemoryTransaction memory_tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if((bGCMemory_Own == false) && (memory_tr != null))
       {
         // The second wrapper shares the same native pointer but owns it. The active transaction
@@ -102,7 +94,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     }
 
     public OdEdCommandStackReactorArray(OdEdCommandStackReactorArray other, bool bGCMemory_Own = false): this(TD_RootIntegrated_GlobalsPINVOKE.new_OdEdCommandStackReactorArray__SWIG_1(OdEdCommandStackReactorArray.getCPtr(other)), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction()==null) {
-      Teigha.Core.MemoryTransaction memory_tr = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      MemoryTransaction memory_tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if((bGCMemory_Own == false) && (memory_tr != null))
       {
         memory_tr.AddObject(new OdEdCommandStackReactorArray(swigCPtr.Handle, true));
@@ -111,7 +103,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     }
 
     public OdEdCommandStackReactorArray(int capacity, bool bGCMemory_Own = false): this(TD_RootIntegrated_GlobalsPINVOKE.new_OdEdCommandStackReactorArray__SWIG_2(capacity), bGCMemory_Own || MemoryManager.GetMemoryManager().GetCurrentTransaction()==null) {
-      Teigha.Core.MemoryTransaction memory_tr = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      MemoryTransaction memory_tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
       if((bGCMemory_Own == false) && (memory_tr != null))
       {
         memory_tr.AddObject(new OdEdCommandStackReactorArray(swigCPtr.Handle, true));
@@ -331,17 +323,17 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     /// With no transaction, the returned wrapper owns the pointer itself.
     /// </summary>
     private OdEdCommandStackReactor getitemcopy(int index) {
-      Teigha.Core.MemoryTransaction memory_tr = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      MemoryTransaction memory_tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
       global::System.IntPtr refPtr = TD_RootIntegrated_GlobalsPINVOKE.OdEdCommandStackReactorArray_getitemcopy(swigCPtr, index);
       OdEdCommandStackReactor res;
       if(memory_tr != null)
       {
-        memory_tr.AddObject((OdEdCommandStackReactor)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, true));
-        res = (OdEdCommandStackReactor)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, false);
+        memory_tr.AddObject((OdEdCommandStackReactor)Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, true));
+        res = (OdEdCommandStackReactor)Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, false);
       }
       else
       {
-        res = (OdEdCommandStackReactor)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, true);
+        res = (OdEdCommandStackReactor)Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, true);
       }
       // Checked after the wrappers are created and registered, so an exception here still leaves a
       // registered owner.
@@ -354,17 +346,17 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     /// call.
     /// </summary>
     private OdEdCommandStackReactor getitem(int index) {
-      Teigha.Core.MemoryTransaction memory_tr = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      MemoryTransaction memory_tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
       global::System.IntPtr refPtr = TD_RootIntegrated_GlobalsPINVOKE.OdEdCommandStackReactorArray_getitem(swigCPtr, index);
       OdEdCommandStackReactor res;
       if(memory_tr != null)
       {
-        memory_tr.AddObject((OdEdCommandStackReactor)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, true));
-        res = (OdEdCommandStackReactor)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, false);
+        memory_tr.AddObject((OdEdCommandStackReactor)Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, true));
+        res = (OdEdCommandStackReactor)Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, false);
       }
       else
       {
-        res = (OdEdCommandStackReactor)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, true);
+        res = (OdEdCommandStackReactor)Helpers.odrxCreateObjectInternalUniversal(typeof(OdEdCommandStackReactor), refPtr, true);
       }
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return res;

@@ -293,7 +293,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     }
 
     public void Add(OdGsEntityNode val) {
-      TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Add(swigCPtr, val);
+      TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Add(swigCPtr, OdGsEntityNode.getCPtr(val));
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -304,13 +304,13 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     }
 
     private OdGsEntityNode getitem(int index) {
-      OdGsEntityNode ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_getitem(swigCPtr, index);
+      OdGsEntityNode ret = (OdGsEntityNode)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGsEntityNode), TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_getitem(swigCPtr, index), false);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private void setitem(int index, OdGsEntityNode val) {
-      TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_setitem(swigCPtr, index, val);
+      TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_setitem(swigCPtr, index, OdGsEntityNode.getCPtr(val));
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -323,7 +323,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     }
 
     public void Insert(int index, OdGsEntityNode x) {
-      TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Insert(swigCPtr, index, x);
+      TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Insert(swigCPtr, index, OdGsEntityNode.getCPtr(x));
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -340,7 +340,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     public static OdGsEntityNodeArray Repeat(OdGsEntityNode value, int count) {
       // Like GetRange, the result is wrapped with cMemoryOwn false and bypasses the transaction
       // ownership rule.
-      OdGsEntityNodeArray ret = new OdGsEntityNodeArray(TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Repeat(value, count), false);
+      OdGsEntityNodeArray ret = new OdGsEntityNodeArray(TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Repeat(OdGsEntityNode.getCPtr(value), count), false);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -352,25 +352,25 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     }
 
     public bool Contains(OdGsEntityNode value) {
-      bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Contains(swigCPtr, value);
+      bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Contains(swigCPtr, OdGsEntityNode.getCPtr(value));
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public int IndexOf(OdGsEntityNode value) {
-      int ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_IndexOf(swigCPtr, value);
+      int ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_IndexOf(swigCPtr, OdGsEntityNode.getCPtr(value));
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public int LastIndexOf(OdGsEntityNode value) {
-      int ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_LastIndexOf(swigCPtr, value);
+      int ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_LastIndexOf(swigCPtr, OdGsEntityNode.getCPtr(value));
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public bool Remove(OdGsEntityNode value) {
-      bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Remove(swigCPtr, value);
+      bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Remove(swigCPtr, OdGsEntityNode.getCPtr(value));
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
-using QUALENIX.Interop;
 
 /// <summary>
 /// List of ViewRef backed by a native array. Each call goes through P/Invoke and rethrows any
@@ -318,16 +317,16 @@ public class ViewRefArray : IDisposable, IEnumerable, IList<ViewRef>
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void AddRange(OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator values) {
-    TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_AddRange(swigCPtr, OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator.getCPtr(values));
+  public void AddRange(ViewRefArray values) {
+    TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_AddRange(swigCPtr, ViewRefArray.getCPtr(values));
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator GetRange(int index, int count) {
+  public ViewRefArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_GetRange(swigCPtr, index, count);
     // A zero pointer becomes null. The result does not own its native array, unlike the one from
     // Repeat, which does.
-    OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator(cPtr, false);
+    ViewRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ViewRefArray(cPtr, false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -337,8 +336,8 @@ public class ViewRefArray : IDisposable, IEnumerable, IList<ViewRef>
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void InsertRange(int index, OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator values) {
-    TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_InsertRange(swigCPtr, index, OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator.getCPtr(values));
+  public void InsertRange(int index, ViewRefArray values) {
+    TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_InsertRange(swigCPtr, index, ViewRefArray.getCPtr(values));
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -352,9 +351,9 @@ public class ViewRefArray : IDisposable, IEnumerable, IList<ViewRef>
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public static OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator Repeat(ViewRef value, int count) {
+  public static ViewRefArray Repeat(ViewRef value, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_Repeat(ViewRef.getCPtr(value), count);
-    OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator(cPtr, true);
+    ViewRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ViewRefArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -369,8 +368,8 @@ public class ViewRefArray : IDisposable, IEnumerable, IList<ViewRef>
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetRange(int index, OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator values) {
-    TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_SetRange(swigCPtr, index, OdArray_std_pair_OdGsViewImpl__p_OdUInt32_OdMemoryAllocator.getCPtr(values));
+  public void SetRange(int index, ViewRefArray values) {
+    TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_SetRange(swigCPtr, index, ViewRefArray.getCPtr(values));
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

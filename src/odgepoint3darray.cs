@@ -309,7 +309,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
         }
 
         private OdGePoint3d getitem(int index) {
-          OdGePoint3d ret = new OdGePoint3d(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArray_getitem(swigCPtr, index), true);
+          OdGePoint3d ret = new OdGePoint3d(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArray_getitem(swigCPtr, index), false);
           if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }

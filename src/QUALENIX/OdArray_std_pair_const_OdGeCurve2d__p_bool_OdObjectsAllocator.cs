@@ -236,7 +236,9 @@ public class OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator : Sys
     /// valid only while the array is alive and the element is neither removed nor moved.
     /// </summary>
     private std_pair_const_OdGeCurve2d__p_bool getitem(int index) {
-      return new std_pair_const_OdGeCurve2d__p_bool(TD_RootIntegrated_GlobalsPINVOKE.OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator_getitem(swigCPtr, index), false);
+      std_pair_const_OdGeCurve2d__p_bool ret = new std_pair_const_OdGeCurve2d__p_bool(TD_RootIntegrated_GlobalsPINVOKE.OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator_getitem(swigCPtr, index), false);
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
     }
 
     private void setitem(int index, std_pair_const_OdGeCurve2d__p_bool val) {
