@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 
 /// <summary>
-/// One dash of a linetype pattern: its length (a negative length is a gap).
+/// One dash of a linetype pattern, by its length.
 /// </summary>
 public class OdGiLinetypeDash : IDisposable {
   private HandleRef swigCPtr;
