@@ -51,6 +51,31 @@ public static class Helpers {
       return null;
     return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { cPtr, cMemoryOwn }, null);
   }
+
+  /// <summary>
+  /// A native copy of bytes, in memory of the COM task allocator that the caller frees: the length
+  /// as a 32-bit int, then the bytes. Native code that fills such a buffer writes no more than
+  /// that length. Zero for null.
+  /// </summary>
+  public static IntPtr MarshalbyteFixedArray(byte[] bytes) {
+    if (bytes == null)
+      return IntPtr.Zero;
+    IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(4 + bytes.Length);
+    System.Runtime.InteropServices.Marshal.WriteInt32(buffer, bytes.Length);
+    System.Runtime.InteropServices.Marshal.Copy(bytes, 0, buffer + 4, bytes.Length);
+    return buffer;
+  }
+
+  /// <summary>
+  /// The bytes of a buffer in the format of MarshalbyteFixedArray; null for zero.
+  /// </summary>
+  public static byte[] UnMarshalbyteFixedArray(IntPtr buffer) {
+    if (buffer == IntPtr.Zero)
+      return null;
+    byte[] bytes = new byte[System.Runtime.InteropServices.Marshal.ReadInt32(buffer)];
+    System.Runtime.InteropServices.Marshal.Copy(buffer + 4, bytes, 0, bytes.Length);
+    return bytes;
+  }
 }
 
 }

@@ -41,6 +41,12 @@ public class OdGiRasterImageBGRA32Holder : OdGiRasterImageBGRA32 {
     }
   }
 
+  public OdGiRasterImageBGRA32Holder() : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGiRasterImageBGRA32Holder(), true) {
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    DelegateHolder.OnHoldSwigDirectorDelegates(this);
+  }
+
   /// <summary>
   /// The transparency mode goes to native code as its int value.
   /// </summary>

@@ -335,6 +335,306 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGeExtents3d")]
   public static extern void delete_OdGeExtents3d(HandleRef jarg1);
+
+  // OdGiRasterImage
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_SWIGUpcast")]
+  public static extern IntPtr OdGiRasterImage_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiRasterImage")]
+  public static extern void delete_OdGiRasterImage(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_pixelWidth")]
+  public static extern uint OdGiRasterImage_pixelWidth(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_pixelHeight")]
+  public static extern uint OdGiRasterImage_pixelHeight(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_colorDepth")]
+  public static extern uint OdGiRasterImage_colorDepth(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_numColors")]
+  public static extern uint OdGiRasterImage_numColors(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_transparentColor")]
+  public static extern int OdGiRasterImage_transparentColor(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_paletteDataSize")]
+  public static extern uint OdGiRasterImage_paletteDataSize(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_scanLineSize")]
+  public static extern uint OdGiRasterImage_scanLineSize(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_scanLines__SWIG_2")]
+  public static extern IntPtr OdGiRasterImage_scanLines__SWIG_2(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_pixelFormat")]
+  public static extern IntPtr OdGiRasterImage_pixelFormat(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_scanLinesAlignment")]
+  public static extern uint OdGiRasterImage_scanLinesAlignment(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_imageSource")]
+  public static extern int OdGiRasterImage_imageSource(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_sourceFileName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiRasterImage_sourceFileName(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_transparencyMode")]
+  public static extern int OdGiRasterImage_transparencyMode(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_imp")]
+  public static extern IntPtr OdGiRasterImage_imp(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_supportedParams")]
+  public static extern uint OdGiRasterImage_supportedParams(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_defaultResolution")]
+  public static extern int OdGiRasterImage_defaultResolution(HandleRef jarg1, out double jarg2, out double jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_color")]
+  public static extern uint OdGiRasterImage_color(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_paletteData")]
+  public static extern void OdGiRasterImage_paletteData(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_scanLines__SWIG_0")]
+  public static extern void OdGiRasterImage_scanLines__SWIG_0(HandleRef jarg1, IntPtr jarg2, uint jarg3, uint jarg4);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_scanLines__SWIG_1")]
+  public static extern void OdGiRasterImage_scanLines__SWIG_1(HandleRef jarg1, IntPtr jarg2, uint jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_crop")]
+  public static extern IntPtr OdGiRasterImage_crop(HandleRef jarg1, uint jarg2, uint jarg3, uint jarg4, uint jarg5);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_setImageSource")]
+  public static extern void OdGiRasterImage_setImageSource(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_setSourceFileName", CharSet=CharSet.Unicode)]
+  public static extern void OdGiRasterImage_setSourceFileName(HandleRef jarg1, string jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_setTransparencyMode")]
+  public static extern void OdGiRasterImage_setTransparencyMode(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiRasterImage_PixelFormatInfo")]
+  public static extern void delete_OdGiRasterImage_PixelFormatInfo(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImage_PixelFormatInfo_isBGRA")]
+  public static extern bool OdGiRasterImage_PixelFormatInfo_isBGRA(HandleRef jarg1);
+
+  // OdGiRasterImageWrapper
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageWrapper_SWIGUpcast")]
+  public static extern IntPtr OdGiRasterImageWrapper_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiRasterImageWrapper")]
+  public static extern void delete_OdGiRasterImageWrapper(HandleRef jarg1);
+
+  // OdGiGrayscaleRasterTransformer
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiGrayscaleRasterTransformer_SWIGUpcast")]
+  public static extern IntPtr OdGiGrayscaleRasterTransformer_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiGrayscaleRasterTransformer")]
+  public static extern void delete_OdGiGrayscaleRasterTransformer(HandleRef jarg1);
+
+  // OdGiRasterImageBGRA32
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32_SWIGUpcast")]
+  public static extern IntPtr OdGiRasterImageBGRA32_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiRasterImageBGRA32")]
+  public static extern void delete_OdGiRasterImageBGRA32(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiGrayscaleRasterTransformer_colorXform")]
+  public static extern uint OdGiGrayscaleRasterTransformer_colorXform(HandleRef jarg1, uint jarg2);
+
+  // OdGiImageBGRA32
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiImageBGRA32")]
+  public static extern IntPtr new_OdGiImageBGRA32();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiImageBGRA32")]
+  public static extern void delete_OdGiImageBGRA32(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiImageBGRA32_create")]
+  public static extern void OdGiImageBGRA32_create(HandleRef jarg1, uint jarg2, uint jarg3, IntPtr jarg4);
+
+  // OdGiRasterImageBGRA32Copy
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_SWIGUpcast")]
+  public static extern IntPtr OdGiRasterImageBGRA32Copy_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiRasterImageBGRA32Copy")]
+  public static extern void delete_OdGiRasterImageBGRA32Copy(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiRasterImageBGRA32Copy")]
+  public static extern IntPtr new_OdGiRasterImageBGRA32Copy();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_createObject__SWIG_0")]
+  public static extern IntPtr OdGiRasterImageBGRA32Copy_createObject__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_createObject__SWIG_1")]
+  public static extern IntPtr OdGiRasterImageBGRA32Copy_createObject__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_clone")]
+  public static extern IntPtr OdGiRasterImageBGRA32Copy_clone(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_copyFromSwigExplicitOdGiRasterImageBGRA32Copy")]
+  public static extern void OdGiRasterImageBGRA32Copy_copyFromSwigExplicitOdGiRasterImageBGRA32Copy(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_copyFrom")]
+  public static extern void OdGiRasterImageBGRA32Copy_copyFrom(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiRasterImageBGRA32Copy_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_createObject__SWIG_2")]
+  public static extern IntPtr OdGiRasterImageBGRA32Copy_createObject__SWIG_2();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Copy_director_connect")]
+  public static extern void OdGiRasterImageBGRA32Copy_director_connect(HandleRef jarg1, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_0 delegate0, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_1 delegate1, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_2 delegate2, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_3 delegate3, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_4 delegate4, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_5 delegate5, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_6 delegate6, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_7 delegate7, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_8 delegate8, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_9 delegate9, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_10 delegate10, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_11 delegate11, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_12 delegate12, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_13 delegate13, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_14 delegate14, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_15 delegate15, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_16 delegate16, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_17 delegate17, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_18 delegate18, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_19 delegate19, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_20 delegate20, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_21 delegate21, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_22 delegate22, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_23 delegate23, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_24 delegate24, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_25 delegate25, OdGiRasterImageBGRA32Copy.SwigDelegateOdGiRasterImageBGRA32Copy_26 delegate26);
+
+  // OdGiRasterImageBGRA32Holder
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_SWIGUpcast")]
+  public static extern IntPtr OdGiRasterImageBGRA32Holder_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiRasterImageBGRA32Holder")]
+  public static extern void delete_OdGiRasterImageBGRA32Holder(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_createObject__SWIG_0")]
+  public static extern IntPtr OdGiRasterImageBGRA32Holder_createObject__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_createObject__SWIG_1")]
+  public static extern IntPtr OdGiRasterImageBGRA32Holder_createObject__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_clone")]
+  public static extern IntPtr OdGiRasterImageBGRA32Holder_clone(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_copyFromSwigExplicitOdGiRasterImageBGRA32Holder")]
+  public static extern void OdGiRasterImageBGRA32Holder_copyFromSwigExplicitOdGiRasterImageBGRA32Holder(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_copyFrom")]
+  public static extern void OdGiRasterImageBGRA32Holder_copyFrom(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_createObject__SWIG_2")]
+  public static extern IntPtr OdGiRasterImageBGRA32Holder_createObject__SWIG_2();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiRasterImageBGRA32Holder_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiRasterImageBGRA32Holder_director_connect")]
+  public static extern void OdGiRasterImageBGRA32Holder_director_connect(HandleRef jarg1, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_0 delegate0, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_1 delegate1, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_2 delegate2, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_3 delegate3, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_4 delegate4, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_5 delegate5, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_6 delegate6, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_7 delegate7, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_8 delegate8, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_9 delegate9, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_10 delegate10, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_11 delegate11, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_12 delegate12, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_13 delegate13, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_14 delegate14, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_15 delegate15, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_16 delegate16, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_17 delegate17, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_18 delegate18, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_19 delegate19, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_20 delegate20, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_21 delegate21, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_22 delegate22, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_23 delegate23, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_24 delegate24, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_25 delegate25, OdGiRasterImageBGRA32Holder.SwigDelegateOdGiRasterImageBGRA32Holder_26 delegate26);
+
+  // OdGiInversionRasterTransformer
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_SWIGUpcast")]
+  public static extern IntPtr OdGiInversionRasterTransformer_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiInversionRasterTransformer")]
+  public static extern void delete_OdGiInversionRasterTransformer(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiInversionRasterTransformer")]
+  public static extern IntPtr new_OdGiInversionRasterTransformer();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_createObject__SWIG_0")]
+  public static extern IntPtr OdGiInversionRasterTransformer_createObject__SWIG_0(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_colorSwigExplicitOdGiInversionRasterTransformer")]
+  public static extern uint OdGiInversionRasterTransformer_colorSwigExplicitOdGiInversionRasterTransformer(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_color")]
+  public static extern uint OdGiInversionRasterTransformer_color(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_paletteDataSwigExplicitOdGiInversionRasterTransformer")]
+  public static extern void OdGiInversionRasterTransformer_paletteDataSwigExplicitOdGiInversionRasterTransformer(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_paletteData")]
+  public static extern void OdGiInversionRasterTransformer_paletteData(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_scanLinesSwigExplicitOdGiInversionRasterTransformer__SWIG_0")]
+  public static extern void OdGiInversionRasterTransformer_scanLinesSwigExplicitOdGiInversionRasterTransformer__SWIG_0(HandleRef jarg1, IntPtr jarg2, uint jarg3, uint jarg4);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_scanLines__SWIG_0")]
+  public static extern void OdGiInversionRasterTransformer_scanLines__SWIG_0(HandleRef jarg1, IntPtr jarg2, uint jarg3, uint jarg4);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_scanLinesSwigExplicitOdGiInversionRasterTransformer__SWIG_1")]
+  public static extern void OdGiInversionRasterTransformer_scanLinesSwigExplicitOdGiInversionRasterTransformer__SWIG_1(HandleRef jarg1, IntPtr jarg2, uint jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_scanLines__SWIG_1")]
+  public static extern void OdGiInversionRasterTransformer_scanLines__SWIG_1(HandleRef jarg1, IntPtr jarg2, uint jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_scanLinesSwigExplicitOdGiInversionRasterTransformer__SWIG_2")]
+  public static extern IntPtr OdGiInversionRasterTransformer_scanLinesSwigExplicitOdGiInversionRasterTransformer__SWIG_2(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_scanLines__SWIG_2")]
+  public static extern IntPtr OdGiInversionRasterTransformer_scanLines__SWIG_2(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_clone")]
+  public static extern IntPtr OdGiInversionRasterTransformer_clone(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_copyFromSwigExplicitOdGiInversionRasterTransformer")]
+  public static extern void OdGiInversionRasterTransformer_copyFromSwigExplicitOdGiInversionRasterTransformer(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_copyFrom")]
+  public static extern void OdGiInversionRasterTransformer_copyFrom(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_colorXformSwigExplicitOdGiInversionRasterTransformer")]
+  public static extern uint OdGiInversionRasterTransformer_colorXformSwigExplicitOdGiInversionRasterTransformer(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_colorXform")]
+  public static extern uint OdGiInversionRasterTransformer_colorXform(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiInversionRasterTransformer_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_createObject__SWIG_1")]
+  public static extern IntPtr OdGiInversionRasterTransformer_createObject__SWIG_1();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiInversionRasterTransformer_director_connect")]
+  public static extern void OdGiInversionRasterTransformer_director_connect(HandleRef jarg1, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_0 delegate0, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_1 delegate1, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_2 delegate2, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_3 delegate3, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_4 delegate4, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_5 delegate5, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_6 delegate6, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_7 delegate7, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_8 delegate8, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_9 delegate9, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_10 delegate10, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_11 delegate11, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_12 delegate12, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_13 delegate13, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_14 delegate14, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_15 delegate15, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_16 delegate16, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_17 delegate17, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_18 delegate18, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_19 delegate19, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_20 delegate20, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_21 delegate21, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_22 delegate22, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_23 delegate23, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_24 delegate24, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_25 delegate25, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_26 delegate26, OdGiInversionRasterTransformer.SwigDelegateOdGiInversionRasterTransformer_27 delegate27);
+
+  // OdGiMonochromaticRasterTransformer
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_SWIGUpcast")]
+  public static extern IntPtr OdGiMonochromaticRasterTransformer_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiMonochromaticRasterTransformer")]
+  public static extern void delete_OdGiMonochromaticRasterTransformer(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiMonochromaticRasterTransformer")]
+  public static extern IntPtr new_OdGiMonochromaticRasterTransformer();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_createObject__SWIG_0")]
+  public static extern IntPtr OdGiMonochromaticRasterTransformer_createObject__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_createObject__SWIG_1")]
+  public static extern IntPtr OdGiMonochromaticRasterTransformer_createObject__SWIG_1(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_clone")]
+  public static extern IntPtr OdGiMonochromaticRasterTransformer_clone(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_copyFromSwigExplicitOdGiMonochromaticRasterTransformer")]
+  public static extern void OdGiMonochromaticRasterTransformer_copyFromSwigExplicitOdGiMonochromaticRasterTransformer(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_copyFrom")]
+  public static extern void OdGiMonochromaticRasterTransformer_copyFrom(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_setThreshold")]
+  public static extern void OdGiMonochromaticRasterTransformer_setThreshold(HandleRef jarg1, byte jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_threshold")]
+  public static extern int OdGiMonochromaticRasterTransformer_threshold(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_colorXformSwigExplicitOdGiMonochromaticRasterTransformer")]
+  public static extern uint OdGiMonochromaticRasterTransformer_colorXformSwigExplicitOdGiMonochromaticRasterTransformer(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_colorXform")]
+  public static extern uint OdGiMonochromaticRasterTransformer_colorXform(HandleRef jarg1, uint jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiMonochromaticRasterTransformer_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_createObject__SWIG_2")]
+  public static extern IntPtr OdGiMonochromaticRasterTransformer_createObject__SWIG_2();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMonochromaticRasterTransformer_director_connect")]
+  public static extern void OdGiMonochromaticRasterTransformer_director_connect(HandleRef jarg1, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_0 delegate0, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_1 delegate1, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_2 delegate2, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_3 delegate3, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_4 delegate4, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_5 delegate5, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_6 delegate6, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_7 delegate7, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_8 delegate8, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_9 delegate9, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_10 delegate10, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_11 delegate11, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_12 delegate12, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_13 delegate13, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_14 delegate14, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_15 delegate15, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_16 delegate16, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_17 delegate17, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_18 delegate18, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_19 delegate19, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_20 delegate20, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_21 delegate21, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_22 delegate22, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_23 delegate23, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_24 delegate24, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_25 delegate25, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_26 delegate26, OdGiMonochromaticRasterTransformer.SwigDelegateOdGiMonochromaticRasterTransformer_27 delegate27);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiRasterImageBGRA32Holder")]
+  public static extern IntPtr new_OdGiRasterImageBGRA32Holder();
 }
 
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -13,6 +14,98 @@ public class GiRasterDrawableTests {
   static OdGiWorldDraw WorldDraw() => new OdGiWorldDraw(OdHost_newWorldDraw(), true);
   static OdGiViewportDraw ViewportDraw() => new OdGiViewportDraw(OdHost_newViewportDraw(), true);
   static OdGiSubEntityTraits Traits(uint flags) => new OdGiSubEntityTraits(OdHost_newSubEntityTraits(flags), true);
+
+  static byte[] Pixels() => new byte[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 };
+  static OdGiImageBGRA32 Image(uint width, uint height, byte[] pixels) {
+    var image = new OdGiImageBGRA32();
+    image.create(width, height, pixels);
+    return image;
+  }
+
+  [Fact]
+  public void J23_RasterCopyAndHolderOfCallerPixels() {
+    var image = Image(2, 2, Pixels());
+    OdGiRasterImage copy = OdGiRasterImageBGRA32Copy.createObject(image, OdGiRasterImage_TransparencyMode.kTransparency8Bit);
+    OdGiRasterImage holder = OdGiRasterImageBGRA32Holder.createObject(image);
+    Assert.IsType<OdGiRasterImageBGRA32Copy>(copy);
+    foreach (OdGiRasterImage raster in new[] { copy, holder }) {
+      Assert.Equal(new uint[] { 2, 2, 32, 0, 8, 4 }, new[] { raster.pixelWidth(), raster.pixelHeight(), raster.colorDepth(), raster.numColors(), raster.scanLineSize(), raster.scanLinesAlignment() });
+      Assert.True(raster.pixelFormat().isBGRA());
+      Assert.Equal(Pixels(), raster.scanLines());
+    }
+    Assert.Equal(OdGiRasterImage_TransparencyMode.kTransparency8Bit, copy.transparencyMode());
+    Assert.Equal(OdGiRasterImage_TransparencyMode.kTransparencyDef, holder.transparencyMode());
+    var row = new byte[8];
+    holder.scanLines(ref row, 1, 1);
+    Assert.Equal(Pixels().Skip(8), row);
+
+    var changed = Pixels();
+    changed[0] = 99;
+    image.create(2, 2, changed);
+    Assert.Equal(changed, holder.scanLines());
+    Assert.Equal(Pixels(), copy.scanLines());
+    var copyOfCopy = (OdGiRasterImage)copy.clone();
+    copy.copyFrom(holder);
+    Assert.Equal(changed, copy.scanLines());
+    Assert.Equal(Pixels(), copyOfCopy.scanLines());
+  }
+
+  [Fact]
+  public void J24_ColourInvertedView() {
+    OdGiRasterImage inverted = OdGiInversionRasterTransformer.createObject(OdGiRasterImageBGRA32Copy.createObject(Image(2, 2, Pixels())));
+    Assert.IsType<OdGiInversionRasterTransformer>(inverted);
+    Assert.Equal(2u, inverted.pixelHeight());
+    Assert.True(inverted.pixelFormat().isBGRA());
+    Assert.Equal(Pixels().Select((b, i) => i % 4 == 3 ? b : (byte)(255 - b)), inverted.scanLines());
+  }
+
+  [Fact]
+  public void J25_BlackAndWhiteViewWithThreshold() {
+    var greys = new byte[] { 50, 50, 50, 7, 200, 200, 200, 9 };
+    var mono = (OdGiMonochromaticRasterTransformer)OdGiMonochromaticRasterTransformer.createObject(OdGiRasterImageBGRA32Copy.createObject(Image(2, 1, greys)), 100);
+    Assert.Equal(100, mono.threshold());
+    Assert.Equal(new byte[] { 0, 0, 0, 7, 255, 255, 255, 9 }, mono.scanLines());
+    mono.setThreshold(220);
+    Assert.Equal(220, mono.threshold());
+    Assert.Equal(new byte[] { 0, 0, 0, 7, 0, 0, 0, 9 }, mono.scanLines());
+  }
+
+  class TwoPixels : OdGiRasterImageBGRA32Copy {
+    public override uint pixelWidth() => 2;
+    public override uint pixelHeight() => 1;
+    public override byte[] scanLines() => new byte[] { 10, 20, 30, 255, 0, 0, 0, 128 };
+  }
+  class KeepRed : OdGiInversionRasterTransformer {
+    protected override uint colorXform(uint color) => color & 0xFF0000FF;
+  }
+
+  [Fact]
+  public void J26_ManagedRasterImages() {
+    OdGiRasterImage inverted = OdGiInversionRasterTransformer.createObject(new TwoPixels());
+    Assert.Equal(2u, inverted.pixelWidth());
+    Assert.Equal(new byte[] { 245, 235, 225, 255, 255, 255, 255, 128 }, inverted.scanLines());
+    var keepRed = new KeepRed();
+    keepRed.copyFrom(inverted);
+    Assert.Equal(new byte[] { 0, 0, 30, 255, 0, 0, 0, 128 }, keepRed.scanLines());
+  }
+
+  [Fact]
+  public void RasterErrorsReachTheCaller() {
+    var image = new OdGiImageBGRA32();
+    Assert.Throws<ArgumentException>(() => image.create(2, 2, new byte[15]));
+    Assert.Throws<ArgumentNullException>(() => image.create(0, 0, null));
+    OdGiRasterImage copy = OdGiRasterImageBGRA32Copy.createObject(Image(2, 2, Pixels()));
+    var row = new byte[8];
+    Assert.Throws<ArgumentOutOfRangeException>(() => copy.scanLines(ref row, 1, 2));
+    row = new byte[7];
+    Assert.Throws<ArgumentException>(() => copy.scanLines(ref row, 0));
+    Assert.Throws<ArgumentOutOfRangeException>(() => copy.color(0));
+    Assert.Throws<ArgumentOutOfRangeException>(() => copy.crop(1, 1, 2, 1));
+    Assert.Throws<ArgumentNullException>(() => OdGiInversionRasterTransformer.createObject(null));
+    Assert.Throws<ArgumentOutOfRangeException>(() => OdGiMonochromaticRasterTransformer.createObject(copy, 256));
+    OdGiRasterImage mono = OdGiMonochromaticRasterTransformer.createObject(copy);
+    Assert.Throws<ArgumentException>(() => mono.copyFrom(OdGiInversionRasterTransformer.createObject(copy)));
+  }
 
   class Shape : OdGiDrawable {
     public int worldDraws, viewportDraws;
