@@ -635,6 +635,187 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiRasterImageBGRA32Holder")]
   public static extern IntPtr new_OdGiRasterImageBGRA32Holder();
+
+  // OdGiFill
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_SWIGUpcast")]
+  public static extern IntPtr OdGiFill_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiFill")]
+  public static extern void delete_OdGiFill(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_cast")]
+  public static extern IntPtr OdGiFill_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_desc")]
+  public static extern IntPtr OdGiFill_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_isASwigExplicitOdGiFill")]
+  public static extern IntPtr OdGiFill_isASwigExplicitOdGiFill(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_isA")]
+  public static extern IntPtr OdGiFill_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_queryXSwigExplicitOdGiFill")]
+  public static extern IntPtr OdGiFill_queryXSwigExplicitOdGiFill(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_queryX")]
+  public static extern IntPtr OdGiFill_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiFill")]
+  public static extern IntPtr new_OdGiFill();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_deviation")]
+  public static extern double OdGiFill_deviation(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_setDeviation")]
+  public static extern void OdGiFill_setDeviation(HandleRef jarg1, double jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_copyFromSwigExplicitOdGiFill")]
+  public static extern void OdGiFill_copyFromSwigExplicitOdGiFill(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_copyFrom")]
+  public static extern void OdGiFill_copyFrom(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_IsEqual")]
+  public static extern bool OdGiFill_IsEqual(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_IsNotEqual")]
+  public static extern bool OdGiFill_IsNotEqual(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_saveBytesSwigExplicitOdGiFill")]
+  public static extern void OdGiFill_saveBytesSwigExplicitOdGiFill(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_saveBytes")]
+  public static extern void OdGiFill_saveBytes(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiFill_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_createObject")]
+  public static extern IntPtr OdGiFill_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiFill_director_connect")]
+  public static extern void OdGiFill_director_connect(HandleRef jarg1, OdGiFill.SwigDelegateOdGiFill_0 delegate0, OdGiFill.SwigDelegateOdGiFill_1 delegate1, OdGiFill.SwigDelegateOdGiFill_2 delegate2, OdGiFill.SwigDelegateOdGiFill_3 delegate3);
+
+  // OdGiLayerOverrides
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_SWIGUpcast")]
+  public static extern IntPtr OdGiLayerOverrides_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiLayerOverrides")]
+  public static extern void delete_OdGiLayerOverrides(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_cast")]
+  public static extern IntPtr OdGiLayerOverrides_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_desc")]
+  public static extern IntPtr OdGiLayerOverrides_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_isASwigExplicitOdGiLayerOverrides")]
+  public static extern IntPtr OdGiLayerOverrides_isASwigExplicitOdGiLayerOverrides(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_isA")]
+  public static extern IntPtr OdGiLayerOverrides_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_queryXSwigExplicitOdGiLayerOverrides")]
+  public static extern IntPtr OdGiLayerOverrides_queryXSwigExplicitOdGiLayerOverrides(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_queryX")]
+  public static extern IntPtr OdGiLayerOverrides_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_createObject")]
+  public static extern IntPtr OdGiLayerOverrides_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_getLayerOverride")]
+  public static extern IntPtr OdGiLayerOverrides_getLayerOverride(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiLayerOverrides_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiLayerOverrides")]
+  public static extern IntPtr new_OdGiLayerOverrides();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiLayerOverrides_director_connect")]
+  public static extern void OdGiLayerOverrides_director_connect(HandleRef jarg1, OdGiLayerOverrides.SwigDelegateOdGiLayerOverrides_0 delegate0, OdGiLayerOverrides.SwigDelegateOdGiLayerOverrides_1 delegate1, OdGiLayerOverrides.SwigDelegateOdGiLayerOverrides_2 delegate2, OdGiLayerOverrides.SwigDelegateOdGiLayerOverrides_3 delegate3);
+
+  // OdGiMaterialTexture
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_SWIGUpcast")]
+  public static extern IntPtr OdGiMaterialTexture_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_deletePD_OdGiMaterialTexture")]
+  public static extern void deletePD_OdGiMaterialTexture(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_cast")]
+  public static extern IntPtr OdGiMaterialTexture_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_desc")]
+  public static extern IntPtr OdGiMaterialTexture_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_isASwigExplicitOdGiMaterialTexture")]
+  public static extern IntPtr OdGiMaterialTexture_isASwigExplicitOdGiMaterialTexture(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_isA")]
+  public static extern IntPtr OdGiMaterialTexture_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_queryXSwigExplicitOdGiMaterialTexture")]
+  public static extern IntPtr OdGiMaterialTexture_queryXSwigExplicitOdGiMaterialTexture(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_queryX")]
+  public static extern IntPtr OdGiMaterialTexture_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_createObject")]
+  public static extern IntPtr OdGiMaterialTexture_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_IsEqual")]
+  public static extern bool OdGiMaterialTexture_IsEqual(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiMaterialTexture")]
+  public static extern IntPtr new_OdGiMaterialTexture();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiMaterialTexture_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialTexture_director_connect")]
+  public static extern void OdGiMaterialTexture_director_connect(HandleRef jarg1, OdGiMaterialTexture.SwigDelegateOdGiMaterialTexture_0 delegate0, OdGiMaterialTexture.SwigDelegateOdGiMaterialTexture_1 delegate1, OdGiMaterialTexture.SwigDelegateOdGiMaterialTexture_2 delegate2);
+
+  // OdGiProceduralTexture
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_SWIGUpcast")]
+  public static extern IntPtr OdGiProceduralTexture_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_deletePD_OdGiProceduralTexture")]
+  public static extern void deletePD_OdGiProceduralTexture(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_cast")]
+  public static extern IntPtr OdGiProceduralTexture_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_desc")]
+  public static extern IntPtr OdGiProceduralTexture_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_isASwigExplicitOdGiProceduralTexture")]
+  public static extern IntPtr OdGiProceduralTexture_isASwigExplicitOdGiProceduralTexture(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_isA")]
+  public static extern IntPtr OdGiProceduralTexture_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_queryXSwigExplicitOdGiProceduralTexture")]
+  public static extern IntPtr OdGiProceduralTexture_queryXSwigExplicitOdGiProceduralTexture(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_queryX")]
+  public static extern IntPtr OdGiProceduralTexture_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_createObject")]
+  public static extern IntPtr OdGiProceduralTexture_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_type")]
+  public static extern int OdGiProceduralTexture_type(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiProceduralTexture")]
+  public static extern IntPtr new_OdGiProceduralTexture();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiProceduralTexture_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_director_connect")]
+  public static extern void OdGiProceduralTexture_director_connect(HandleRef jarg1, OdGiProceduralTexture.SwigDelegateOdGiProceduralTexture_0 delegate0, OdGiProceduralTexture.SwigDelegateOdGiProceduralTexture_1 delegate1, OdGiProceduralTexture.SwigDelegateOdGiProceduralTexture_2 delegate2, OdGiProceduralTexture.SwigDelegateOdGiProceduralTexture_3 delegate3);
 }
 
 }

@@ -10,6 +10,7 @@ public class GiRasterDrawableTests {
   [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newWorldDraw();
   [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newViewportDraw();
   [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newSubEntityTraits(uint drawFlags);
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newDbStub(ulong handle);
 
   static OdGiWorldDraw WorldDraw() => new OdGiWorldDraw(OdHost_newWorldDraw(), true);
   static OdGiViewportDraw ViewportDraw() => new OdGiViewportDraw(OdHost_newViewportDraw(), true);
@@ -150,6 +151,57 @@ public class GiRasterDrawableTests {
     Assert.Equal(1, shape.viewportDraws);
   }
 
+  class Marble : OdGiProceduralTexture {
+    public override OdGiProceduralTexture_Type type() => OdGiProceduralTexture_Type.kMarble;
+  }
+  class SwapLayer : OdGiLayerOverrides {
+    public OdDbStub from, to;
+    public override OdDbStub getLayerOverride(OdDbStub layer) => OdDbStub.getCPtr(layer).Handle == OdDbStub.getCPtr(from).Handle ? to : null;
+  }
+
+  [Fact]
+  public void J28_DrawingAttributes() {
+    var style = new OdGiTextStyle();
+    style.setTextSize(2.5);
+    style.setFileName("romans.shx");
+    var styleTraits = new OdGiTextStyleTraits();
+    styleTraits.setTextStyle(style);
+    var read = new OdGiTextStyle();
+    styleTraits.textStyle(read);
+    Assert.Equal(2.5, read.textSize());
+    Assert.Equal("romans.shx", read.fileName());
+
+    var traits = Traits(5);
+    using (new OdGiDrawFlagsHelper(traits, 2, 1))
+      Assert.Equal(6u, traits.drawFlags());
+    Assert.Equal(5u, traits.drawFlags());
+
+    var fill = new OdGiFill();
+    fill.setDeviation(0.5);
+    OdGiFill other = OdGiFill.createObject();
+    Assert.True(fill.IsNotEqual(other));
+    other.copyFrom(fill);
+    Assert.True(other.IsEqual(fill));
+    Assert.Equal(0.5, other.deviation());
+    var bytes = new OdUInt8Array();
+    fill.saveBytes(bytes);
+    Assert.Equal(BitConverter.GetBytes(0.5), bytes.ToArray());
+
+    var marble = new Marble();
+    Assert.Equal(OdGiProceduralTexture_Type.kMarble, OdGiProceduralTexture.cast(marble).type());
+    Assert.True(marble.IsEqual(new Marble()));
+    OdGiProceduralTexture generic = OdGiProceduralTexture.createObject();
+    Assert.False(marble.IsEqual(generic));
+    Assert.False(OdGiMaterialTexture.createObject().IsEqual(generic));
+    Assert.True(OdGiMaterialTexture.createObject().IsEqual(OdGiMaterialTexture.createObject()));
+
+    var layer = new OdDbStub(OdHost_newDbStub(1), false);
+    var substitute = new OdDbStub(OdHost_newDbStub(2), false);
+    Assert.Null(OdGiLayerOverrides.createObject().getLayerOverride(layer));
+    var swap = new SwapLayer { from = layer, to = substitute };
+    Assert.Equal(OdDbStub.getCPtr(substitute).Handle, OdDbStub.getCPtr(OdGiLayerOverrides.cast(swap).getLayerOverride(layer)).Handle);
+  }
+
   [Fact]
   public void DrawingErrorsReachTheCaller() {
     var shape = new Shape();
@@ -159,6 +211,10 @@ public class GiRasterDrawableTests {
     Assert.Throws<OdEdCancel>(() => shape.viewportDraw(ViewportDraw()));
     Assert.Throws<ArgumentNullException>(() => new OdGiDrawFlagsHelper(null, 1));
     Assert.Equal(OdResult.eNotImplementedYet, shape.getGeomExtents(new OdGeExtents3d()));
+    Assert.Throws<ArgumentNullException>(() => new OdGiTextStyleTraits().textStyle(null));
+    Assert.Throws<ArgumentOutOfRangeException>(() => new OdGiTextStyle().setTextSize(-1));
+    Assert.Throws<ArgumentNullException>(() => new OdGiFill().IsEqual(null));
+    Assert.Throws<ArgumentNullException>(() => new OdGiFill().saveBytes(null));
   }
 }
 
