@@ -327,8 +327,8 @@ private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
   }
 
   private IntPtr SwigDirectorMethodid() {
-    // The lambda returns a value on the success path. Each catch ends in throw e so that every
-    // path either returns or throws, which satisfies the compiler.
+    // The lambda returns a value on the success path. Each catch hands the error to the native
+    // side and returns a null id: an exception must not unwind through the native caller.
     Func<IntPtr> func = () => {
     try {
       OdDbStub tmp = id();
@@ -338,16 +338,16 @@ private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
     }
     catch(OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch(OdEdOtherInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch(OdError e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch(Exception e) {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }};
     var ret = func();
     return ret;

@@ -442,8 +442,8 @@ public class OdGiInversionRasterTransformer : OdGiRasterImageWrapper {
   }
 
   private IntPtr SwigDirectorMethodpixelFormat() {
-                        // Each catch block rethrows after reporting, so every path either returns
-                        // a handle or throws, as a value-returning lambda requires.
+                        // Each catch block returns a null format after reporting, as an exception
+                        // must not unwind through the native caller.
                         Func<IntPtr> delegateDefinition = () => {
                         try {
                         // Only the raw pointer of the pixel-format object goes back to native
@@ -452,16 +452,16 @@ public class OdGiInversionRasterTransformer : OdGiRasterImageWrapper {
                         return returnArg1.Handle;
                         }  catch (OdEdEmptyInput ex) {
                         TD_RootIntegrated_Globals.throw_native_OdError(ex);
-                        throw ex;
+                        return IntPtr.Zero;
                         } catch (OdEdOtherInput ex) {
                         TD_RootIntegrated_Globals.throw_native_OdError(ex);
-                        throw ex;
+                        return IntPtr.Zero;
                         } catch (OdError ex) {
                         TD_RootIntegrated_Globals.throw_native_OdError(ex);
-                        throw ex;
+                        return IntPtr.Zero;
                         } catch (System.Exception ex) {
                         TD_RootIntegrated_Globals.throw_native_exception_string(ex.ToString());
-                        throw ex;
+                        return IntPtr.Zero;
                         } };
                         return delegateDefinition();
     }

@@ -166,11 +166,11 @@ public class OdGiLayerOverrides : OdRxObject {
   }
 
   private IntPtr SwigDirectorMethodgetLayerOverride(IntPtr idNativeLayer) {
-    // The Func wrapper lets try/catch sit inside one expression. Each catch rethrows after
-    // forwarding, so every path of the lambda either returns a pointer or throws. A zero layer id
+    // The Func wrapper lets try/catch sit inside one expression. Each catch returns no
+    // override after forwarding, as an exception must not unwind through the native caller. A zero layer id
     // reaches the override as null. Neither the argument stub nor the returned stub owns native
     // memory.
-    return (new System.Func<IntPtr>(() => { try { HandleRef stubCPtr = OdDbStub.getCPtr(getLayerOverride((idNativeLayer == IntPtr.Zero) ? null : new OdDbStub(idNativeLayer, false))); return stubCPtr.Handle; } catch (OdEdEmptyInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TD_RootIntegrated_Globals.throw_native_OdError(e); throw e; } catch(Exception e) { TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString()); throw e; } }))();
+    return (new System.Func<IntPtr>(() => { try { HandleRef stubCPtr = OdDbStub.getCPtr(getLayerOverride((idNativeLayer == IntPtr.Zero) ? null : new OdDbStub(idNativeLayer, false))); return stubCPtr.Handle; } catch (OdEdEmptyInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch (OdEdOtherInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch (OdError e) { TD_RootIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch(Exception e) { TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString()); return IntPtr.Zero; } }))();
   }
 
   /// <summary>

@@ -432,8 +432,8 @@ static OdGiMonochromaticRasterTransformer createObject() {
   }
 
   private IntPtr SwigDirectorMethodpixelFormat() {
-    // The lambda lets every catch branch end in a throw, so every path either returns a handle or
-    // throws.
+    // Every catch branch returns a null format after the native error call, as an exception must
+    // not unwind through the native caller.
     IntPtr __result = new Func<IntPtr>(() =>
     {
       try {
@@ -441,22 +441,22 @@ static OdGiMonochromaticRasterTransformer createObject() {
         return retTmp.Handle;
       } catch (OdEdEmptyInput e) {
         TD_RootIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
 
       }
       catch (OdEdOtherInput e) {
         TD_RootIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
 
       }
       catch (OdError e) {
         TD_RootIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
 
       }
       catch (Exception e) {
         TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return IntPtr.Zero;
 
       }
     })();

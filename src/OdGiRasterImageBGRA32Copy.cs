@@ -398,24 +398,24 @@ public class OdGiRasterImageBGRA32Copy : OdGiRasterImageBGRA32Holder {
 
 	// virtual const OdGiRasterImage::PixelFormatInfo& pixelFormat() const;
   private IntPtr SwigDirectorMethodpixelFormat() {
-    // The call runs inside a delegate so that each catch can end in a throw. Every path of a
-    // value-returning lambda must return or throw.
+    // The call runs inside a delegate. Each catch returns a null format after handing the error to
+    // the native side, as an exception must not unwind through the native caller.
     System.Func<System.IntPtr> meth = delegate
     {
       try {
       return OdGiRasterImage.PixelFormatInfo.getCPtr( pixelFormat()).Handle;
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdEdOtherInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdError e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (System.Exception e) {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
             }
     };
     return meth();

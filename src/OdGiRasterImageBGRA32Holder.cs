@@ -401,24 +401,24 @@ public class OdGiRasterImageBGRA32Holder : OdGiRasterImageBGRA32 {
   }
 
   private IntPtr SwigDirectorMethodpixelFormat() {
-    // A value-returning lambda must return or throw on every path. The throw after each native
-    // error call is what satisfies that.
+    // Each catch returns a null format after the native error call, as an exception must not
+    // unwind through the native caller.
     return (new Func<global::System.IntPtr>(() => {
           try {
             TD_RootIntegrated.OdGiRasterImage.PixelFormatInfo __result = pixelFormat();
             return TD_RootIntegrated.OdGiRasterImage.PixelFormatInfo.getCPtr(__result).Handle;
           } catch (OdEdEmptyInput e) {
              TD_RootIntegrated_Globals.throw_native_OdError(e);
-    throw;
+    return IntPtr.Zero;
           } catch (OdEdOtherInput e) {
              TD_RootIntegrated_Globals.throw_native_OdError(e);
-    throw;
+    return IntPtr.Zero;
           } catch (OdError e) {
              TD_RootIntegrated_Globals.throw_native_OdError(e);
-    throw;
+    return IntPtr.Zero;
           } catch (global::System.Exception e) {
              TD_RootIntegrated_Globals.throw_native_exception_string((e).ToString());
-    throw;
+    return IntPtr.Zero;
           }
         })).Invoke();
   }

@@ -76,6 +76,9 @@ public class GiRasterDrawableTests {
     public override uint pixelHeight() => 1;
     public override byte[] scanLines() => new byte[] { 10, 20, 30, 255, 0, 0, 0, 128 };
   }
+  class NoFormat : OdGiRasterImageBGRA32Copy {
+    public override OdGiRasterImage.PixelFormatInfo pixelFormat() => throw new OdEdCancel();
+  }
   class KeepRed : OdGiInversionRasterTransformer {
     protected override uint colorXform(uint color) => color & 0xFF0000FF;
   }
@@ -106,6 +109,7 @@ public class GiRasterDrawableTests {
     Assert.Throws<ArgumentOutOfRangeException>(() => OdGiMonochromaticRasterTransformer.createObject(copy, 256));
     OdGiRasterImage mono = OdGiMonochromaticRasterTransformer.createObject(copy);
     Assert.Throws<ArgumentException>(() => mono.copyFrom(OdGiInversionRasterTransformer.createObject(copy)));
+    Assert.Throws<OdEdCancel>(() => OdGiInversionRasterTransformer.createObject(new NoFormat()).scanLines());
   }
 
   class Shape : OdGiDrawable {
@@ -153,6 +157,9 @@ public class GiRasterDrawableTests {
 
   class Marble : OdGiProceduralTexture {
     public override OdGiProceduralTexture_Type type() => OdGiProceduralTexture_Type.kMarble;
+  }
+  class NoLayer : OdGiLayerOverrides {
+    public override OdDbStub getLayerOverride(OdDbStub layer) => throw new OdEdCancel();
   }
   class SwapLayer : OdGiLayerOverrides {
     public OdDbStub from, to;
@@ -215,6 +222,7 @@ public class GiRasterDrawableTests {
     Assert.Throws<ArgumentOutOfRangeException>(() => new OdGiTextStyle().setTextSize(-1));
     Assert.Throws<ArgumentNullException>(() => new OdGiFill().IsEqual(null));
     Assert.Throws<ArgumentNullException>(() => new OdGiFill().saveBytes(null));
+    Assert.Throws<OdEdCancel>(() => OdGiLayerOverrides.cast(new NoLayer()).getLayerOverride(null));
   }
 }
 
