@@ -190,7 +190,7 @@ public class OdDbBaseAnnotationScalePE : OdRxObject {
     }
   }
 
-  private bool SwigDirectorMethodscaleRatio(IntPtr obj, double scale) {
+  private bool SwigDirectorMethodscaleRatio(IntPtr obj, out double scale) {
     return scaleRatio(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), obj, false), out scale);
   }
 
@@ -204,7 +204,7 @@ public class OdDbBaseAnnotationScalePE : OdRxObject {
   public delegate IntPtr SwigDelegateOdDbBaseAnnotationScalePE_0(IntPtr protocolClass);
   public delegate IntPtr SwigDelegateOdDbBaseAnnotationScalePE_1();
   public delegate void SwigDelegateOdDbBaseAnnotationScalePE_2(IntPtr pSource);
-  public delegate bool SwigDelegateOdDbBaseAnnotationScalePE_3(IntPtr obj, double scale);
+  public delegate bool SwigDelegateOdDbBaseAnnotationScalePE_3(IntPtr obj, out double scale);
 }
 
 }
