@@ -186,8 +186,8 @@ public class OdDbBaseSortEntsPE : OdRxObject {
   /// </summary>
   private static Type[] swigMethodTypes3 = new Type[] { typeof(OdRxObject) };
   private IntPtr SwigDirectorMethodblockId(IntPtr pSortents) {
-    // Each catch reports the error to the native side and then rethrows, because the lambda must
-    // return or throw on every path.
+    // Each catch reports the error to the native side and returns no stub: an exception must not
+    // unwind into the native caller.
     return (new Func<IntPtr> (() => {
     try {
       // A null stub from the override is returned to native code as a zero handle.
@@ -195,19 +195,19 @@ public class OdDbBaseSortEntsPE : OdRxObject {
       return ret.Handle;
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     }
     catch (OdEdOtherInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     }
     catch (OdError e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     }
     catch (System.Exception e) {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }}))();
   }
 

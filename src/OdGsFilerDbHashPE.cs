@@ -209,24 +209,24 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
 		}
 
 		private IntPtr SwigDirectorMethodcomputeDbHash(IntPtr pDb) {
-		  // Every catch raises the native error and then rethrows, so each path ends in a return
-		  // value or an exception.
+		  // Every catch raises the native error and returns no data: an exception must not unwind
+		  // into the native caller.
 		  return new Func<IntPtr>(() => {
 			  try {
 				  HandleRef result = OdBinaryData.getCPtr(computeDbHash(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pDb, false)));
 				  return result.Handle;
 			  } catch (OdEdEmptyInput odException) {
 				  TD_RootIntegrated_Globals.throw_native_OdError(odException);
-				  throw odException;
+				  return IntPtr.Zero;
 			  } catch (OdEdOtherInput odException) {
 				  TD_RootIntegrated_Globals.throw_native_OdError(odException);
-				  throw odException;
+				  return IntPtr.Zero;
 			  } catch (OdError odException) {
 				  TD_RootIntegrated_Globals.throw_native_OdError(odException);
-				  throw odException;
+				  return IntPtr.Zero;
 			  } catch (System.Exception e) {
 				  TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-				  throw e;
+				  return IntPtr.Zero;
 			  }
 		  }).Invoke();
 		}

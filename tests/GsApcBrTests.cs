@@ -25,6 +25,8 @@ public class GsApcBrTests {
 
   class HashPE : OdGsFilerDbHashPE {
     public override OdBinaryData computeDbHash(OdRxObject pDb) {
+      if (pDb == null)
+        throw new OdEdCancel();
       uint value = ((OdGsIntParam)pDb).value();
       var hash = new OdBinaryData();
       hash.Add((byte)value);
@@ -39,6 +41,11 @@ public class GsApcBrTests {
     // The native caller reaches the managed override through a plain wrapper.
     Assert.Equal(new byte[] { 1, 2 }, OdGsFilerDbHashPE.cast(new HashPE()).computeDbHash(db));
     Assert.Empty(new OdGsFilerDbHashPE().computeDbHash(db));
+  }
+
+  [Fact]
+  public void OverrideErrorReachesNativeCaller() {
+    Assert.Throws<OdEdCancel>(() => OdGsFilerDbHashPE.cast(new HashPE()).computeDbHash(null));
   }
 
   [Fact]
