@@ -4,6 +4,43 @@ using System.Runtime.InteropServices;
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 
 partial class TD_RootIntegrated_GlobalsPINVOKE {
+  // OdGsModule
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_SWIGUpcast")]
+  public static extern IntPtr OdGsModule_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGsModule")]
+  public static extern void delete_OdGsModule(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_cast")]
+  public static extern IntPtr OdGsModule_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_desc")]
+  public static extern IntPtr OdGsModule_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_isA")]
+  public static extern IntPtr OdGsModule_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_queryX")]
+  public static extern IntPtr OdGsModule_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_createObject")]
+  public static extern IntPtr OdGsModule_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_createDevice")]
+  public static extern IntPtr OdGsModule_createDevice(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_createBitmapDevice")]
+  public static extern IntPtr OdGsModule_createBitmapDevice(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_addReactor")]
+  public static extern void OdGsModule_addReactor(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_removeReactor")]
+  public static extern void OdGsModule_removeReactor(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsModule_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGsModule_getRealClassName(IntPtr jarg1);
+
   // OdGsSimpleParam
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsSimpleParam_SWIGUpcast")]
   public static extern IntPtr OdGsSimpleParam_SWIGUpcast(IntPtr jarg1);

@@ -13,6 +13,34 @@ OD_RX_REG(OdGsDevice, OdRxObject) OD_RX_UPCAST(OdGsDevice) OD_RX_DELETE(OdGsDevi
 OD_RX_REG(OdGsReactor, OdRxObject) OD_RX_UPCAST(OdGsReactor) OD_RX_DELETE(OdGsReactor)
 OD_EXPORT void* CSharp_new_OdGsReactor() { G(void*, return new OdRxObj("OdGsReactor")); }
 
+// OdGsModule: a device is engine work, so the devices it creates are plain; the reactors it is
+// given stay in its list (each once, with a reference) until removed.
+struct OdGsModuleObj : OdRxData<OdGsModuleObj> {
+  std::vector<OdRef> reactors;
+  OdGsModuleObj() : OdRxData("OdGsModule") {}
+};
+static OdGsModuleObj* od_module(OdRxObj* p, OdRxObj* reactor) {
+  if (!od_self(p)) return nullptr;
+  auto m = dynamic_cast<OdGsModuleObj*>(p);
+  if (!m) od_raise(OdEx::InvalidCast, "The object is not an OdGsModule");
+  else if (!reactor) od_raise(OdEx::ArgumentNull, "Value cannot be null", "pReactor");
+  return reactor ? m : nullptr;
+}
+OD_RX_STD(OdGsModule, OdRxModule)
+OD_EXPORT void* CSharp_OdGsModule_createObject() { G(void*, return new OdGsModuleObj()); }
+OD_EXPORT void* CSharp_OdGsModule_createDevice(OdRxObj* p) { G(void*, return od_self(p) ? new OdRxObj("OdGsDevice") : nullptr); }
+OD_EXPORT void* CSharp_OdGsModule_createBitmapDevice(OdRxObj* p) { G(void*, return od_self(p) ? new OdRxObj("OdGsDevice") : nullptr); }
+OD_EXPORT void CSharp_OdGsModule_addReactor(OdRxObj* p, OdRxObj* reactor) {
+  G(void, auto m = od_module(p, reactor); if (!m) return;
+    if (std::find(m->reactors.begin(), m->reactors.end(), OdRef(reactor)) == m->reactors.end()) m->reactors.push_back(OdRef(reactor)));
+}
+OD_EXPORT void CSharp_OdGsModule_removeReactor(OdRxObj* p, OdRxObj* reactor) {
+  G(void, auto m = od_module(p, reactor); if (!m) return;
+    auto it = std::find(m->reactors.begin(), m->reactors.end(), OdRef(reactor));
+    if (it == m->reactors.end()) od_raise(OdEx::InvalidOperation, "The reactor is not in the module's list");
+    else m->reactors.erase(it));
+}
+
 // OdGsSimpleParam, OdGsIntParam
 struct OdGsIntParamObj : OdRxData<OdGsIntParamObj> {
   uint32_t value = 0;
