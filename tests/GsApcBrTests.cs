@@ -23,6 +23,15 @@ public class GsApcBrTests {
     return thread;
   }
 
+  [Fact]
+  public void GraphicsSystemModule() {
+    OdGsIntParam param = OdGsIntParam.createObject(5);
+    param.setValue(param.value() + 1);
+    Assert.Equal(6u, param.value());
+    Assert.Equal(0u, OdGsIntParam.createObject().value());
+    Assert.IsType<OdGsIntParam>(OdGsSimpleParam.cast(param));
+  }
+
   class HashPE : OdGsFilerDbHashPE {
     public override OdBinaryData computeDbHash(OdRxObject pDb) {
       if (pDb == null)
