@@ -233,8 +233,8 @@ public class OdEdPointDefTracker : OdEdPointTracker {
   }
 
   /// <summary>
-  /// The lambda lets each catch report the error natively and then rethrow. Every path therefore
-  /// either returns a handle or throws, as a method with a return value requires.
+  /// The lambda lets each catch report the error natively and then return a null point: an
+  /// exception must not unwind through the native caller.
   /// </summary>
   private IntPtr SwigDirectorMethodbasePoint() {
 	    return (new System.Func<IntPtr>(() => {
@@ -242,16 +242,16 @@ public class OdEdPointDefTracker : OdEdPointTracker {
 	        return OdGePoint3d.getCPtr(basePoint()).Handle;
 	      } catch (OdEdEmptyInput e) {
 		      TD_RootIntegrated_Globals.throw_native_OdError(e);
-		      throw e;
+		      return IntPtr.Zero;
 	      } catch (OdEdOtherInput e) {
 		      TD_RootIntegrated_Globals.throw_native_OdError(e);
-		      throw e;
+		      return IntPtr.Zero;
 	      } catch (OdError e) {
 		      TD_RootIntegrated_Globals.throw_native_OdError(e);
-		      throw e;
+		      return IntPtr.Zero;
 	      } catch (System.Exception e) {
 		      TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-		      throw e;
+		      return IntPtr.Zero;
 	      }
 	    }))();
   }

@@ -27,6 +27,7 @@ public class EdOleOverrideTests {
   class RealSpy : OdEdRealTracker { public double value; public override void setValue(double v) { value = v; } }
   class PointSpy : OdEdPointTracker { public double[] value; public override void setValue(OdGePoint3d p) { value = new[] { p.x, p.y, p.z }; } }
   class BasePointSpy : OdEdPointDefTracker { public override OdGePoint3d basePoint() { return new OdGePoint3d(4, 5, 6); } }
+  class FailingSpy : OdEdPointDefTracker { public override OdGePoint3d basePoint() { throw new InvalidOperationException("no base point"); } }
   class PassOnSpy : OdEdPointDefTracker {
     public int calls;
     public override void setValue(OdGePoint3d p) { calls++; base.setValue(p); }
@@ -53,6 +54,12 @@ public class EdOleOverrideTests {
       Track(tracker, -1, 0, 1, basePoint);
       Assert.Equal(1, tracker.calls);
       Assert.Equal(new[] { -1.0, 0, 1 }, basePoint);
+    }
+    // An override's exception comes back to the managed caller of the native call that reached it.
+    using (var tracker = new FailingSpy())
+    using (var plain = OdEdPointDefTracker.cast(tracker)) {
+      Assert.IsNotType<FailingSpy>(plain);
+      Assert.Contains("no base point", Assert.Throws<ApplicationException>(() => plain.basePoint()).Message);
     }
   }
 
