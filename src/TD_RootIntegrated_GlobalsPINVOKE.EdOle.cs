@@ -289,6 +289,126 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   public static extern IntPtr OdGiMapperItem_SWIGUpcast(IntPtr jarg1);
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiMapperItem")]
   public static extern void delete_OdGiMapperItem(HandleRef jarg1);
+
+  // OdEdFunctionIO_Internal
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdFunctionIO_setParam")]
+  public static extern void OdEdFunctionIO_setParam(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdFunctionIO_param")]
+  public static extern IntPtr OdEdFunctionIO_param(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdFunctionIO_setResult")]
+  public static extern void OdEdFunctionIO_setResult(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdFunctionIO_result")]
+  public static extern IntPtr OdEdFunctionIO_result(HandleRef jarg1);
+
+  // OdEdCommandContext_Internal
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdCommandContext_userIO")]
+  public static extern IntPtr OdEdCommandContext_userIO(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdCommandContext_funcIO")]
+  public static extern IntPtr OdEdCommandContext_funcIO(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdCommandContext_baseDatabase")]
+  public static extern IntPtr OdEdCommandContext_baseDatabase(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdCommandContext_setArbitraryData", CharSet=CharSet.Unicode)]
+  public static extern void OdEdCommandContext_setArbitraryData(HandleRef jarg1, string jarg2, HandleRef jarg3);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdCommandContext_arbitraryData", CharSet=CharSet.Unicode)]
+  public static extern IntPtr OdEdCommandContext_arbitraryData(HandleRef jarg1, string jarg2);
+
+  // OdRxOverrule_Internal
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxOverrule_isApplicable")]
+  public static extern bool OdRxOverrule_isApplicable(HandleRef jarg1, HandleRef jarg2);
+
+  // OdDbLibraryInfo_Internal
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDbLibraryInfo_getLibName", CharSet=CharSet.Unicode)]
+  public static extern string OdDbLibraryInfo_getLibName(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDbLibraryInfo_getLibVersion", CharSet=CharSet.Unicode)]
+  public static extern string OdDbLibraryInfo_getLibVersion(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDbLibraryInfo_getCompanyName", CharSet=CharSet.Unicode)]
+  public static extern string OdDbLibraryInfo_getCompanyName(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDbLibraryInfo_getCopyright", CharSet=CharSet.Unicode)]
+  public static extern string OdDbLibraryInfo_getCopyright(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdDbLibraryInfo_getBuildComments", CharSet=CharSet.Unicode)]
+  public static extern string OdDbLibraryInfo_getBuildComments(HandleRef jarg1);
+
+  // OdGiMaterialItem_Internal
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_diffuseTexture__SWIG_0")]
+  public static extern IntPtr OdGiMaterialItem_diffuseTexture__SWIG_0(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_createDiffuseTexture")]
+  public static extern IntPtr OdGiMaterialItem_createDiffuseTexture(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_removeDiffuseTexture")]
+  public static extern void OdGiMaterialItem_removeDiffuseTexture(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_haveDiffuseTexture")]
+  public static extern bool OdGiMaterialItem_haveDiffuseTexture(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_cachedData")]
+  public static extern IntPtr OdGiMaterialItem_cachedData(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_setCachedData")]
+  public static extern void OdGiMaterialItem_setCachedData(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_materialId")]
+  public static extern IntPtr OdGiMaterialItem_materialId(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMaterialItem_isMaterialIdValid")]
+  public static extern bool OdGiMaterialItem_isMaterialIdValid(HandleRef jarg1, HandleRef jarg2);
+
+  // OdGiMapperItem_Internal
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setDiffuseMapper__SWIG_0")]
+  public static extern void OdGiMapperItem_setDiffuseMapper__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setDiffuseMapper__SWIG_1")]
+  public static extern void OdGiMapperItem_setDiffuseMapper__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setDiffuseMapper__SWIG_2")]
+  public static extern void OdGiMapperItem_setDiffuseMapper__SWIG_2(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setDiffuseMapper__SWIG_3")]
+  public static extern void OdGiMapperItem_setDiffuseMapper__SWIG_3(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_diffuseMapper__SWIG_0")]
+  public static extern IntPtr OdGiMapperItem_diffuseMapper__SWIG_0(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setMapper__SWIG_0")]
+  public static extern void OdGiMapperItem_setMapper__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setMapper__SWIG_2")]
+  public static extern void OdGiMapperItem_setMapper__SWIG_2(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setObjectTransform__SWIG_0")]
+  public static extern void OdGiMapperItem_setObjectTransform__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isLastProcValid__SWIG_0")]
+  public static extern bool OdGiMapperItem_isLastProcValid__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isLastProcValid__SWIG_1")]
+  public static extern bool OdGiMapperItem_isLastProcValid__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isLastProcValid__SWIG_2")]
+  public static extern bool OdGiMapperItem_isLastProcValid__SWIG_2(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isLastProcValid__SWIG_3")]
+  public static extern bool OdGiMapperItem_isLastProcValid__SWIG_3(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isLastProcValid__SWIG_4")]
+  public static extern bool OdGiMapperItem_isLastProcValid__SWIG_4(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isEntityMapper")]
+  public static extern bool OdGiMapperItem_isEntityMapper(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isObjectMatrixNeed")]
+  public static extern bool OdGiMapperItem_isObjectMatrixNeed(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isModelMatrixNeed")]
+  public static extern bool OdGiMapperItem_isModelMatrixNeed(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isDependsFromObjectMatrix")]
+  public static extern bool OdGiMapperItem_isDependsFromObjectMatrix(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_isVertexTransformRequired")]
+  public static extern bool OdGiMapperItem_isVertexTransformRequired(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setVertexTransform__SWIG_0")]
+  public static extern void OdGiMapperItem_setVertexTransform__SWIG_0(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiMapperItem_setVertexTransform__SWIG_1")]
+  public static extern void OdGiMapperItem_setVertexTransform__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  // OdGsCullingVolume_Internal
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsCullingVolume_projectionType")]
+  public static extern int OdGsCullingVolume_projectionType(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsCullingVolume_intersectWithOpt")]
+  public static extern bool OdGsCullingVolume_intersectWithOpt(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsCullingVolume_intersectWith")]
+  public static extern int OdGsCullingVolume_intersectWith(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsCullingVolume_transformBy")]
+  public static extern void OdGsCullingVolume_transformBy(HandleRef jarg1, HandleRef jarg2);
+
+  // OdEdUserIO_Internal
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdUserIO_putString", CharSet=CharSet.Unicode)]
+  public static extern void OdEdUserIO_putString(HandleRef jarg1, string jarg2);
 }
 
 }

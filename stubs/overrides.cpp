@@ -1,8 +1,8 @@
 // Stand-in for the native library TD_RootIntegrated_GlobalsCS: the native objects behind the
 // `_Internal` override classes, which a native host hands out (a command context with its user and
-// function I/O, an overrule, a library info, a culling volume, a material item) and which keep what
-// is set; culling is renderer work, so the culling volume answers plainly. The host exports at the
-// end (one a class) play the host's part for tests.
+// function I/O, an overrule, a library info, a culling volume, a material item, a mapper item) and
+// which keep what is set; culling and texture mapping are renderer work, answered plainly. The host
+// exports at the end (one a class) play the host's part for tests.
 #include "rx.h"
 #include "ge.h"
 #include "db.h"
@@ -162,6 +162,90 @@ OD_EXPORT int CSharp_OdGiMaterialItem_isMaterialIdValid(OdRxObj* p, OdDbStub* id
   G(int, auto m = od_obj<OdGiMaterialItemObj>(p); return m && id && id == m->materialId);
 }
 
+// OdGiMapperItem: holds its diffuse mapper entry (the mapper's projection and tiling and the transform
+// given with it), the material last processed and the object transform. Which matrices texture
+// mapping needs is renderer work: the stand-in maps no texture and needs none.
+extern "C" int32_t CSharp_OdGiMapper_projection(void* mapper);
+extern "C" int32_t CSharp_OdGiMapper_tiling(void* mapper);
+struct OdGiMaterialTraitsData {};
+struct OdGiMapperItemEntryObj : OdRxObj {
+  int32_t projection = 0, tiling = 0;  // the default mapper where the material traits give it
+  OdGeMatrix3d transform;
+  bool entity = false;                 // the entity's own mapper, not the material's
+  OdGiMapperItemEntryObj() : OdRxObj("OdGiMapperItemEntry") {}
+};
+struct OdGiMapperItemObj : OdRxObj {
+  OdRxObj* diffuse = nullptr;
+  OdDbStub* material = nullptr;
+  OdGeMatrix3d objectTransform;
+  OdGiMapperItemObj() : OdRxObj("OdGiMapperItem") {}
+  ~OdGiMapperItemObj() { od_release(diffuse); }
+  OdGiMapperItemEntryObj* entry() const { return static_cast<OdGiMapperItemEntryObj*>(diffuse); }
+};
+OD_EXPORT void* CSharp_new_OdGiMaterialTraitsData() { G(void*, return new OdGiMaterialTraitsData()); }
+OD_EXPORT void CSharp_delete_OdGiMaterialTraitsData(OdGiMaterialTraitsData* p) { delete p; }
+OD_RX_REG(OdGiMapperItemEntry, OdRxObject)
+OD_RX_UPCAST(OdGiMapperItemEntry) OD_RX_DELETE(OdGiMapperItemEntry)
+OD_RX_REG(OdGiMapperItem, OdRxObject)
+OD_RX_UPCAST(OdGiMapperItem) OD_RX_DELETE(OdGiMapperItem)
+
+static void od_setDiffuseMapper(OdRxObj* p, void* mapper, OdGiMaterialTraitsData* traits, const OdGeMatrix3d* tm) {
+  auto m = od_obj<OdGiMapperItemObj>(p);
+  if (!m) return;
+  if (!traits) { od_raise(OdEx::ArgumentNull, "Value cannot be null", "traitsData"); return; }
+  auto e = new OdGiMapperItemEntryObj();
+  if (mapper) {
+    e->projection = CSharp_OdGiMapper_projection(mapper);
+    e->tiling = CSharp_OdGiMapper_tiling(mapper);
+    e->entity = true;
+  }
+  if (tm) e->transform = *tm;
+  od_release(m->diffuse);
+  m->diffuse = e;
+}
+static void od_setMapper(OdRxObj* p, OdGiMaterialTraitsData* traits, const OdGeMatrix3d* tm, OdDbStub* material) {
+  od_setDiffuseMapper(p, nullptr, traits, tm);
+  if (!od_failed()) static_cast<OdGiMapperItemObj*>(p)->material = material;
+}
+// Whether the last processing was for this material, mapper and transform (each where given).
+static bool od_lastProcValid(OdRxObj* p, bool byMaterial, OdDbStub* material, void* mapper, const OdGeMatrix3d* tm) {
+  auto m = od_obj<OdGiMapperItemObj>(p);
+  if (!m || !m->entry()) return false;
+  const OdGiMapperItemEntryObj* e = m->entry();
+  if (byMaterial && material != m->material) return false;
+  if (mapper && (!e->entity || CSharp_OdGiMapper_projection(mapper) != e->projection || CSharp_OdGiMapper_tiling(mapper) != e->tiling)) return false;
+  return !tm || *tm == e->transform;
+}
+OD_EXPORT void CSharp_OdGiMapperItem_setDiffuseMapper__SWIG_0(OdRxObj* p, OdGiMaterialTraitsData* t) { G(void, od_setDiffuseMapper(p, nullptr, t, nullptr)); }
+OD_EXPORT void CSharp_OdGiMapperItem_setDiffuseMapper__SWIG_1(OdRxObj* p, OdGiMaterialTraitsData* t, OdGeMatrix3d* tm) { G(void, od_setDiffuseMapper(p, nullptr, t, tm)); }
+OD_EXPORT void CSharp_OdGiMapperItem_setDiffuseMapper__SWIG_2(OdRxObj* p, void* mapper, OdGiMaterialTraitsData* t) {
+  G(void, if (!mapper) od_raise(OdEx::ArgumentNull, "Value cannot be null", "pMapper"); else od_setDiffuseMapper(p, mapper, t, nullptr));
+}
+OD_EXPORT void CSharp_OdGiMapperItem_setDiffuseMapper__SWIG_3(OdRxObj* p, void* mapper, OdGiMaterialTraitsData* t, OdGeMatrix3d* tm) {
+  G(void, if (!mapper) od_raise(OdEx::ArgumentNull, "Value cannot be null", "pMapper"); else od_setDiffuseMapper(p, mapper, t, tm));
+}
+OD_EXPORT void* CSharp_OdGiMapperItem_diffuseMapper__SWIG_0(OdRxObj* p) { G(void*, auto m = od_obj<OdGiMapperItemObj>(p); return m ? m->diffuse : nullptr); }
+OD_EXPORT void CSharp_OdGiMapperItem_setMapper__SWIG_0(OdRxObj* p, OdGiMaterialTraitsData* t, OdDbStub* material) { G(void, od_setMapper(p, t, nullptr, material)); }
+OD_EXPORT void CSharp_OdGiMapperItem_setMapper__SWIG_2(OdRxObj* p, OdGiMaterialTraitsData* t, OdGeMatrix3d* tm, OdDbStub* material) { G(void, od_setMapper(p, t, tm, material)); }
+OD_EXPORT void CSharp_OdGiMapperItem_setObjectTransform__SWIG_0(OdRxObj* p, OdGeMatrix3d* otm, int) {
+  G(void, auto m = od_obj<OdGiMapperItemObj>(p); if (!m) return;
+          if (!otm) { od_raise(OdEx::ArgumentNull, "Value cannot be null", "otm"); return; }
+          m->objectTransform = *otm);
+}
+OD_EXPORT int CSharp_OdGiMapperItem_isLastProcValid__SWIG_0(OdRxObj* p, OdDbStub* mat) { G(int, return od_lastProcValid(p, true, mat, nullptr, nullptr)); }
+OD_EXPORT int CSharp_OdGiMapperItem_isLastProcValid__SWIG_1(OdRxObj* p, OdDbStub* mat, OdGeMatrix3d* tm) { G(int, return od_lastProcValid(p, true, mat, nullptr, tm)); }
+OD_EXPORT int CSharp_OdGiMapperItem_isLastProcValid__SWIG_2(OdRxObj* p, void* mapper, OdDbStub* mat) { G(int, return od_lastProcValid(p, true, mat, mapper, nullptr)); }
+OD_EXPORT int CSharp_OdGiMapperItem_isLastProcValid__SWIG_3(OdRxObj* p, void* mapper, OdDbStub* mat, OdGeMatrix3d* tm) { G(int, return od_lastProcValid(p, true, mat, mapper, tm)); }
+OD_EXPORT int CSharp_OdGiMapperItem_isLastProcValid__SWIG_4(OdRxObj* p, OdGeMatrix3d* tm) { G(int, return od_lastProcValid(p, false, nullptr, nullptr, tm)); }
+OD_EXPORT int CSharp_OdGiMapperItem_isEntityMapper(OdRxObj* p) { G(int, auto m = od_obj<OdGiMapperItemObj>(p); return m && m->entry() && m->entry()->entity); }
+#define OD_MAPPER_NEEDS_NONE(X) OD_EXPORT int CSharp_OdGiMapperItem_##X(OdRxObj* p) { G(int, od_obj<OdGiMapperItemObj>(p); return 0); }
+OD_MAPPER_NEEDS_NONE(isObjectMatrixNeed)
+OD_MAPPER_NEEDS_NONE(isModelMatrixNeed)
+OD_MAPPER_NEEDS_NONE(isDependsFromObjectMatrix)
+OD_MAPPER_NEEDS_NONE(isVertexTransformRequired)
+OD_EXPORT void CSharp_OdGiMapperItem_setVertexTransform__SWIG_0(OdRxObj* p, int, OdGePoint3d*) { G(void, od_obj<OdGiMapperItemObj>(p)); }
+OD_EXPORT void CSharp_OdGiMapperItem_setVertexTransform__SWIG_1(OdRxObj* p, void*) { G(void, od_obj<OdGiMapperItemObj>(p)); }
+
 // The host (the editor running a command, the graphics system, the renderer) is a program this
 // library does not hold; these exports play its part for tests.
 OD_EXPORT void* OdHost_newCommandContext(OdRxObj* database) {
@@ -179,3 +263,4 @@ OD_EXPORT void* OdHost_newLibraryInfo(const char16_t* name, const char16_t* vers
 }
 OD_EXPORT void* OdHost_newCullingVolume(int projectionType) { return new OdGsCullingVolumeObj(projectionType); }
 OD_EXPORT void* OdHost_newMaterialItem(OdDbStub* materialId) { return new OdGiMaterialItemObj(materialId); }
+OD_EXPORT void* OdHost_newMapperItem() { return new OdGiMapperItemObj(); }
