@@ -51,6 +51,65 @@ public static class Helpers {
       return null;
     return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { cPtr, cMemoryOwn }, null);
   }
+
+  /// <summary>
+  /// A native buffer of points for a call: an Int32 count, then each point's x and y as doubles from
+  /// byte 8 on; freed by the caller with Marshal.FreeCoTaskMem. Zero for a null array.
+  /// </summary>
+  public static IntPtr MarshalPoint2dArray(OdGePoint2d[] points) {
+    if (points == null)
+      return IntPtr.Zero;
+    IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(8 + 16 * points.Length);
+    System.Runtime.InteropServices.Marshal.WriteInt32(buffer, points.Length);
+    WritePoints2d(buffer + 8, points);
+    return buffer;
+  }
+
+  /// <summary>
+  /// The points of a buffer in the form of MarshalPoint2dArray; null for a zero pointer.
+  /// </summary>
+  public static OdGePoint2d[] UnMarshalPoint2dArray(IntPtr buffer) {
+    if (buffer == IntPtr.Zero)
+      return null;
+    return ReadPoints2d(buffer + 8, System.Runtime.InteropServices.Marshal.ReadInt32(buffer));
+  }
+
+  /// <summary>
+  /// A native buffer of exactly two points (two corners), x and y of each as doubles; freed by the
+  /// caller with Marshal.FreeCoTaskMem. Zero unless the array holds two points.
+  /// </summary>
+  public static IntPtr MarshalPoint2dPair(OdGePoint2d[] points) {
+    if (points == null || points.Length != 2)
+      return IntPtr.Zero;
+    IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(32);
+    WritePoints2d(buffer, points);
+    return buffer;
+  }
+
+  /// <summary>
+  /// The two points of a buffer in the form of MarshalPoint2dPair; null for a zero pointer.
+  /// </summary>
+  public static OdGePoint2d[] UnMarshalPoint2dPair(IntPtr buffer) {
+    return (buffer == IntPtr.Zero) ? null : ReadPoints2d(buffer, 2);
+  }
+
+  private static void WritePoints2d(IntPtr at, OdGePoint2d[] points) {
+    double[] values = new double[2 * points.Length];
+    for (int i = 0; i < points.Length; i++) {
+      values[2 * i] = points[i].x;
+      values[2 * i + 1] = points[i].y;
+    }
+    System.Runtime.InteropServices.Marshal.Copy(values, 0, at, values.Length);
+  }
+
+  private static OdGePoint2d[] ReadPoints2d(IntPtr at, int count) {
+    double[] values = new double[2 * count];
+    System.Runtime.InteropServices.Marshal.Copy(at, values, 0, values.Length);
+    OdGePoint2d[] points = new OdGePoint2d[count];
+    for (int i = 0; i < count; i++)
+      points[i] = new OdGePoint2d(values[2 * i], values[2 * i + 1]);
+    return points;
+  }
 }
 
 }

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace QUALENIX.Kernel.TD_RootIntegrated {
+
+/// <summary>
+/// The deviations that tessellation keeps to, which the renderer hands to its nodes; a native object that the renderer holds.
+/// </summary>
+public interface OdGiDeviation {
+  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+  HandleRef GetInterfaceCPtr();
+}
+
+}
