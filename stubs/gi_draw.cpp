@@ -129,7 +129,7 @@ static bool od_draw_arg(OdRxObj* d, const char* cls, const char* name) {
 }
 
 OD_EXPORT int CSharp_OdGiDrawable_drawableType(OdRxObj* o) { G(int, return od_virtual<int>(o, "drawableType", 0)); }
-OD_EXPORT int CSharp_OdGiDrawable_drawableTypeSwigExplicitOdGiDrawable(OdRxObj* o) { G(int, return od_self(o) ? 0 : 0); }
+OD_EXPORT int CSharp_OdGiDrawable_drawableTypeSwigExplicitOdGiDrawable(OdRxObj* o) { G(int, od_self(o); return 0); }
 OD_EXPORT uint32_t CSharp_OdGiDrawable_subSetAttributes(OdRxObj* o, OdRxObj* t) { G(uint32_t, return od_virtual<uint32_t>(o, "subSetAttributes", 0u, (void*)t)); }
 OD_EXPORT uint32_t CSharp_OdGiDrawable_setAttributes(OdRxObj* o, OdRxObj* t) {
   G(uint32_t, if (!od_self(o) || !od_draw_arg(t, "OdGiDrawableTraits", "pTraits")) return 0;
