@@ -122,6 +122,7 @@ uint32_t OdGiTransformerObj::color(uint32_t i) {
 Bytes OdGiTransformerObj::lines() {
   if (!original()) return Bytes();
   Bytes b = r_lines(original());
+  if (od_failed()) return b;
   uint32_t bpp = r_depth(original()) / 8, w = r_width(original()), h = r_height(original()), sls = r_scanLineSize(original());
   if (od_failed() || bpp < 3) return b;  // palette images: their palette entries change instead
   const OdGiPixelFormatInfo& f = *r_format(original());
