@@ -28,6 +28,15 @@ public class OdGsSelectionReactor : IDisposable {
       swigCPtr = new HandleRef(null, IntPtr.Zero);
     }
   }
+
+  /// <summary>
+  /// Tells the reactor of a drawable that the selection hit; false stops the selection.
+  /// </summary>
+  public virtual bool selected(OdGiDrawableDesc pDrawableDesc) {
+    bool ret = TD_RootIntegrated_GlobalsPINVOKE.OdGsSelectionReactor_selected__SWIG_0(swigCPtr, OdGiDrawableDesc.getCPtr(pDrawableDesc));
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
 }
 
 }

@@ -409,6 +409,24 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdUserIO_putString", CharSet=CharSet.Unicode)]
   public static extern void OdEdUserIO_putString(HandleRef jarg1, string jarg2);
+
+  // OdGsSelectionReactor
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGsSelectionReactor_selected__SWIG_0")]
+  public static extern bool OdGsSelectionReactor_selected__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  // OdGiDefaultContext
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiDefaultContext_SWIGUpcast")]
+  public static extern IntPtr OdGiDefaultContext_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiDefaultContext")]
+  public static extern void delete_OdGiDefaultContext(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiDefaultContext_setPlotGeneration")]
+  public static extern void OdGiDefaultContext_setPlotGeneration(HandleRef jarg1, bool jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiDefaultContext_paletteBackground")]
+  public static extern uint OdGiDefaultContext_paletteBackground(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiDefaultContext_setPaletteBackground")]
+  public static extern void OdGiDefaultContext_setPaletteBackground(HandleRef jarg1, uint jarg2);
 }
 
 }

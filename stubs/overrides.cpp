@@ -1,8 +1,8 @@
 // Stand-in for the native library TD_RootIntegrated_GlobalsCS: the native objects behind the
 // `_Internal` override classes, which a native host hands out (a command context with its user and
-// function I/O, an overrule, a library info, a culling volume, a material item, a mapper item) and
-// which keep what is set; culling and texture mapping are renderer work, answered plainly. The host
-// exports at the end (one a class) play the host's part for tests.
+// function I/O, an overrule, a library info, a culling volume, a material item, a mapper item, a
+// selection reactor) and which keep what is set; culling and texture mapping are renderer work,
+// answered plainly. The host exports at the end (one a class) play the host's part for tests.
 #include "rx.h"
 #include "ge.h"
 #include "db.h"
@@ -246,6 +246,15 @@ OD_MAPPER_NEEDS_NONE(isVertexTransformRequired)
 OD_EXPORT void CSharp_OdGiMapperItem_setVertexTransform__SWIG_0(OdRxObj* p, int, OdGePoint3d*) { G(void, od_obj<OdGiMapperItemObj>(p)); }
 OD_EXPORT void CSharp_OdGiMapperItem_setVertexTransform__SWIG_1(OdRxObj* p, void*) { G(void, od_obj<OdGiMapperItemObj>(p)); }
 
+// OdGsSelectionReactor: the host's reactor wants a number of drawables; told of each one the
+// selection hits, it asks for more until it has them all.
+struct OdGsSelectionReactorObj {
+  int wanted, told = 0;
+};
+OD_EXPORT int CSharp_OdGsSelectionReactor_selected__SWIG_0(OdGsSelectionReactorObj* p, void*) {
+  G(int, return od_self(p) && ++p->told < p->wanted);
+}
+
 // The host (the editor running a command, the graphics system, the renderer) is a program this
 // library does not hold; these exports play its part for tests.
 OD_EXPORT void* OdHost_newCommandContext(OdRxObj* database) {
@@ -264,3 +273,4 @@ OD_EXPORT void* OdHost_newLibraryInfo(const char16_t* name, const char16_t* vers
 OD_EXPORT void* OdHost_newCullingVolume(int projectionType) { return new OdGsCullingVolumeObj(projectionType); }
 OD_EXPORT void* OdHost_newMaterialItem(OdDbStub* materialId) { return new OdGiMaterialItemObj(materialId); }
 OD_EXPORT void* OdHost_newMapperItem() { return new OdGiMapperItemObj(); }
+OD_EXPORT void* OdHost_newSelectionReactor(int wanted) { return new OdGsSelectionReactorObj{wanted}; }
