@@ -1231,6 +1231,345 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiProceduralTexture_director_connect")]
   public static extern void OdGiProceduralTexture_director_connect(HandleRef jarg1, OdGiProceduralTexture.SwigDelegateOdGiProceduralTexture_0 delegate0, OdGiProceduralTexture.SwigDelegateOdGiProceduralTexture_1 delegate1, OdGiProceduralTexture.SwigDelegateOdGiProceduralTexture_2 delegate2, OdGiProceduralTexture.SwigDelegateOdGiProceduralTexture_3 delegate3);
+  // OdGiContext
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_SWIGUpcast")]
+  public static extern IntPtr OdGiContext_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiContext")]
+  public static extern void delete_OdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdGiContext")]
+  public static extern IntPtr new_OdGiContext();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_cast")]
+  public static extern IntPtr OdGiContext_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_desc")]
+  public static extern IntPtr OdGiContext_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_isASwigExplicitOdGiContext")]
+  public static extern IntPtr OdGiContext_isASwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_isA")]
+  public static extern IntPtr OdGiContext_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_queryXSwigExplicitOdGiContext")]
+  public static extern IntPtr OdGiContext_queryXSwigExplicitOdGiContext(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_queryX")]
+  public static extern IntPtr OdGiContext_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_createObject")]
+  public static extern IntPtr OdGiContext_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_database")]
+  public static extern IntPtr OdGiContext_database(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_openDrawable")]
+  public static extern IntPtr OdGiContext_openDrawable(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_defaultLineWeightSwigExplicitOdGiContext")]
+  public static extern int OdGiContext_defaultLineWeightSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_defaultLineWeight")]
+  public static extern int OdGiContext_defaultLineWeight(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_commonLinetypeScaleSwigExplicitOdGiContext")]
+  public static extern double OdGiContext_commonLinetypeScaleSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_commonLinetypeScale")]
+  public static extern double OdGiContext_commonLinetypeScale(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getDefaultTextStyleSwigExplicitOdGiContext")]
+  public static extern void OdGiContext_getDefaultTextStyleSwigExplicitOdGiContext(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getDefaultTextStyle")]
+  public static extern void OdGiContext_getDefaultTextStyle(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawShapeSwigExplicitOdGiContext__SWIG_0")]
+  public static extern void OdGiContext_drawShapeSwigExplicitOdGiContext__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4, HandleRef jarg5);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawShape__SWIG_0")]
+  public static extern void OdGiContext_drawShape__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4, HandleRef jarg5);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawShapeSwigExplicitOdGiContext__SWIG_1")]
+  public static extern void OdGiContext_drawShapeSwigExplicitOdGiContext__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, int jarg6, HandleRef jarg7, HandleRef jarg8);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawShape__SWIG_1")]
+  public static extern void OdGiContext_drawShape__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, int jarg6, HandleRef jarg7, HandleRef jarg8);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawTextSwigExplicitOdGiContext__SWIG_0", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_drawTextSwigExplicitOdGiContext__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, string jarg4, HandleRef jarg5, uint jarg6);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawText__SWIG_0", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_drawText__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, string jarg4, HandleRef jarg5, uint jarg6);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawTextSwigExplicitOdGiContext__SWIG_1", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_drawTextSwigExplicitOdGiContext__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, string jarg4, HandleRef jarg5);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawText__SWIG_1", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_drawText__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, string jarg4, HandleRef jarg5);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawTextSwigExplicitOdGiContext__SWIG_2", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_drawTextSwigExplicitOdGiContext__SWIG_2(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, double jarg4, double jarg5, double jarg6, string jarg7);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawText__SWIG_2", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_drawText__SWIG_2(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, double jarg4, double jarg5, double jarg6, string jarg7);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawTextSwigExplicitOdGiContext__SWIG_3", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_drawTextSwigExplicitOdGiContext__SWIG_3(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, string jarg6, bool jarg7, HandleRef jarg8, HandleRef jarg9);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawText__SWIG_3", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_drawText__SWIG_3(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, string jarg6, bool jarg7, HandleRef jarg8, HandleRef jarg9);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_textExtentsBoxSwigExplicitOdGiContext__SWIG_0", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_textExtentsBoxSwigExplicitOdGiContext__SWIG_0(HandleRef jarg1, IntPtr jarg2, string jarg3, uint jarg4, HandleRef jarg5, HandleRef jarg6, HandleRef jarg7);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_textExtentsBox__SWIG_0", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_textExtentsBox__SWIG_0(HandleRef jarg1, IntPtr jarg2, string jarg3, uint jarg4, HandleRef jarg5, HandleRef jarg6, HandleRef jarg7);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_textExtentsBoxSwigExplicitOdGiContext__SWIG_1", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_textExtentsBoxSwigExplicitOdGiContext__SWIG_1(HandleRef jarg1, IntPtr jarg2, string jarg3, uint jarg4, HandleRef jarg5, HandleRef jarg6);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_textExtentsBox__SWIG_1", CharSet=CharSet.Unicode)]
+  public static extern void OdGiContext_textExtentsBox__SWIG_1(HandleRef jarg1, IntPtr jarg2, string jarg3, uint jarg4, HandleRef jarg5, HandleRef jarg6);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_shapeExtentsBoxSwigExplicitOdGiContext")]
+  public static extern void OdGiContext_shapeExtentsBoxSwigExplicitOdGiContext(HandleRef jarg1, IntPtr jarg2, int jarg3, HandleRef jarg4, HandleRef jarg5);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_shapeExtentsBox")]
+  public static extern void OdGiContext_shapeExtentsBox(HandleRef jarg1, IntPtr jarg2, int jarg3, HandleRef jarg4, HandleRef jarg5);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_circleZoomPercentSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_circleZoomPercentSwigExplicitOdGiContext(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_circleZoomPercent")]
+  public static extern uint OdGiContext_circleZoomPercent(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_isPlotGenerationSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_isPlotGenerationSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_isPlotGeneration")]
+  public static extern bool OdGiContext_isPlotGeneration(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_paletteBackgroundSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_paletteBackgroundSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_paletteBackground")]
+  public static extern uint OdGiContext_paletteBackground(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_fillTtfSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_fillTtfSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_fillTtf")]
+  public static extern bool OdGiContext_fillTtf(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_numberOfIsolinesSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_numberOfIsolinesSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_numberOfIsolines")]
+  public static extern uint OdGiContext_numberOfIsolines(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_fillModeSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_fillModeSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_fillMode")]
+  public static extern bool OdGiContext_fillMode(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_quickTextModeSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_quickTextModeSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_quickTextMode")]
+  public static extern bool OdGiContext_quickTextMode(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_textQualitySwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_textQualitySwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_textQuality")]
+  public static extern uint OdGiContext_textQuality(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_useTtfTriangleCacheSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_useTtfTriangleCacheSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_useTtfTriangleCache")]
+  public static extern bool OdGiContext_useTtfTriangleCache(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getAnnotationScaleSwigExplicitOdGiContext")]
+  public static extern double OdGiContext_getAnnotationScaleSwigExplicitOdGiContext(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getAnnotationScale")]
+  public static extern double OdGiContext_getAnnotationScale(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_imageQualitySwigExplicitOdGiContext")]
+  public static extern int OdGiContext_imageQualitySwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_imageQuality")]
+  public static extern int OdGiContext_imageQuality(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_imageSelectionBehaviorSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_imageSelectionBehaviorSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_imageSelectionBehavior")]
+  public static extern uint OdGiContext_imageSelectionBehavior(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_fadingIntensityPercentageSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_fadingIntensityPercentageSwigExplicitOdGiContext(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_fadingIntensityPercentage")]
+  public static extern uint OdGiContext_fadingIntensityPercentage(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_glyphSizeSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_glyphSizeSwigExplicitOdGiContext(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_glyphSize")]
+  public static extern uint OdGiContext_glyphSize(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_lineWeightConfigurationSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_lineWeightConfigurationSwigExplicitOdGiContext(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_lineWeightConfiguration")]
+  public static extern uint OdGiContext_lineWeightConfiguration(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_selectionStyleSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_selectionStyleSwigExplicitOdGiContext(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_selectionStyle")]
+  public static extern uint OdGiContext_selectionStyle(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_customViewportGeometryCSSwigExplicitOdGiContext")]
+  public static extern int OdGiContext_customViewportGeometryCSSwigExplicitOdGiContext(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_customViewportGeometryCS")]
+  public static extern int OdGiContext_customViewportGeometryCS(HandleRef jarg1, int jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawableFilterFunctionIdSwigExplicitOdGiContext")]
+  public static extern IntPtr OdGiContext_drawableFilterFunctionIdSwigExplicitOdGiContext(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawableFilterFunctionId")]
+  public static extern IntPtr OdGiContext_drawableFilterFunctionId(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawableFilterFunction__SWIG_0")]
+  public static extern uint OdGiContext_drawableFilterFunction__SWIG_0(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3, uint jarg4);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawableFilterFunctionSwigExplicitOdGiContext__SWIG_1")]
+  public static extern uint OdGiContext_drawableFilterFunctionSwigExplicitOdGiContext__SWIG_1(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3, uint jarg4);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_drawableFilterFunction__SWIG_1")]
+  public static extern uint OdGiContext_drawableFilterFunction__SWIG_1(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3, uint jarg4);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_ttfPolyDrawSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_ttfPolyDrawSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_ttfPolyDraw")]
+  public static extern bool OdGiContext_ttfPolyDraw(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_regenAbortSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_regenAbortSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_regenAbort")]
+  public static extern bool OdGiContext_regenAbort(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_plotStyleTypeSwigExplicitOdGiContext")]
+  public static extern int OdGiContext_plotStyleTypeSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_plotStyleType")]
+  public static extern int OdGiContext_plotStyleType(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_plotStyleSwigExplicitOdGiContext__SWIG_0")]
+  public static extern void OdGiContext_plotStyleSwigExplicitOdGiContext__SWIG_0(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_plotStyle__SWIG_0")]
+  public static extern void OdGiContext_plotStyle__SWIG_0(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_plotStyleSwigExplicitOdGiContext__SWIG_1")]
+  public static extern void OdGiContext_plotStyleSwigExplicitOdGiContext__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_plotStyle__SWIG_1")]
+  public static extern void OdGiContext_plotStyle__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getStubByIDSwigExplicitOdGiContext")]
+  public static extern IntPtr OdGiContext_getStubByIDSwigExplicitOdGiContext(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getStubByID")]
+  public static extern IntPtr OdGiContext_getStubByID(HandleRef jarg1, ulong jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getIDByStub")]
+  public static extern ulong OdGiContext_getIDByStub(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getDatabaseByStubSwigExplicitOdGiContext")]
+  public static extern IntPtr OdGiContext_getDatabaseByStubSwigExplicitOdGiContext(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getDatabaseByStub")]
+  public static extern IntPtr OdGiContext_getDatabaseByStub(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getOwnerIDByStubSwigExplicitOdGiContext")]
+  public static extern IntPtr OdGiContext_getOwnerIDByStubSwigExplicitOdGiContext(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getOwnerIDByStub")]
+  public static extern IntPtr OdGiContext_getOwnerIDByStub(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getStubByMatNameSwigExplicitOdGiContext", CharSet=CharSet.Unicode)]
+  public static extern IntPtr OdGiContext_getStubByMatNameSwigExplicitOdGiContext(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getStubByMatName", CharSet=CharSet.Unicode)]
+  public static extern IntPtr OdGiContext_getStubByMatName(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getStubByMaterialIdSwigExplicitOdGiContext")]
+  public static extern IntPtr OdGiContext_getStubByMaterialIdSwigExplicitOdGiContext(HandleRef jarg1, HandleRef jarg2, ulong jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getStubByMaterialId")]
+  public static extern IntPtr OdGiContext_getStubByMaterialId(HandleRef jarg1, HandleRef jarg2, ulong jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_displaySilhouettesSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_displaySilhouettesSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_displaySilhouettes")]
+  public static extern uint OdGiContext_displaySilhouettes(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_displayMeshSilhouettes")]
+  public static extern bool OdGiContext_displayMeshSilhouettes(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_displayModelerSilhouettes")]
+  public static extern bool OdGiContext_displayModelerSilhouettes(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getSectionGeometryManagerSwigExplicitOdGiContext")]
+  public static extern IntPtr OdGiContext_getSectionGeometryManagerSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getSectionGeometryManager")]
+  public static extern IntPtr OdGiContext_getSectionGeometryManager(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_antiAliasingModeSwigExplicitOdGiContext")]
+  public static extern uint OdGiContext_antiAliasingModeSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_antiAliasingMode")]
+  public static extern uint OdGiContext_antiAliasingMode(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_xrefPropertiesOverrideSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_xrefPropertiesOverrideSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_xrefPropertiesOverride")]
+  public static extern bool OdGiContext_xrefPropertiesOverride(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_multiplyByBlockLinetypeScalesSwigExplicitOdGiContext")]
+  public static extern bool OdGiContext_multiplyByBlockLinetypeScalesSwigExplicitOdGiContext(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_multiplyByBlockLinetypeScales")]
+  public static extern bool OdGiContext_multiplyByBlockLinetypeScales(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdGiContext_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiContext_director_connect")]
+  public static extern void OdGiContext_director_connect(HandleRef jarg1, OdGiContext.SwigDelegateOdGiContext_0 delegate0, OdGiContext.SwigDelegateOdGiContext_1 delegate1, OdGiContext.SwigDelegateOdGiContext_2 delegate2, OdGiContext.SwigDelegateOdGiContext_3 delegate3, OdGiContext.SwigDelegateOdGiContext_4 delegate4, OdGiContext.SwigDelegateOdGiContext_5 delegate5, OdGiContext.SwigDelegateOdGiContext_6 delegate6, OdGiContext.SwigDelegateOdGiContext_7 delegate7, OdGiContext.SwigDelegateOdGiContext_8 delegate8, OdGiContext.SwigDelegateOdGiContext_9 delegate9, OdGiContext.SwigDelegateOdGiContext_10 delegate10, OdGiContext.SwigDelegateOdGiContext_11 delegate11, OdGiContext.SwigDelegateOdGiContext_12 delegate12, OdGiContext.SwigDelegateOdGiContext_13 delegate13, OdGiContext.SwigDelegateOdGiContext_14 delegate14, OdGiContext.SwigDelegateOdGiContext_15 delegate15, OdGiContext.SwigDelegateOdGiContext_16 delegate16, OdGiContext.SwigDelegateOdGiContext_17 delegate17, OdGiContext.SwigDelegateOdGiContext_18 delegate18, OdGiContext.SwigDelegateOdGiContext_19 delegate19, OdGiContext.SwigDelegateOdGiContext_20 delegate20, OdGiContext.SwigDelegateOdGiContext_21 delegate21, OdGiContext.SwigDelegateOdGiContext_22 delegate22, OdGiContext.SwigDelegateOdGiContext_23 delegate23, OdGiContext.SwigDelegateOdGiContext_24 delegate24, OdGiContext.SwigDelegateOdGiContext_25 delegate25, OdGiContext.SwigDelegateOdGiContext_26 delegate26, OdGiContext.SwigDelegateOdGiContext_27 delegate27, OdGiContext.SwigDelegateOdGiContext_28 delegate28, OdGiContext.SwigDelegateOdGiContext_29 delegate29, OdGiContext.SwigDelegateOdGiContext_30 delegate30, OdGiContext.SwigDelegateOdGiContext_31 delegate31, OdGiContext.SwigDelegateOdGiContext_32 delegate32, OdGiContext.SwigDelegateOdGiContext_33 delegate33, OdGiContext.SwigDelegateOdGiContext_34 delegate34, OdGiContext.SwigDelegateOdGiContext_35 delegate35, OdGiContext.SwigDelegateOdGiContext_36 delegate36, OdGiContext.SwigDelegateOdGiContext_37 delegate37, OdGiContext.SwigDelegateOdGiContext_38 delegate38, OdGiContext.SwigDelegateOdGiContext_39 delegate39, OdGiContext.SwigDelegateOdGiContext_40 delegate40, OdGiContext.SwigDelegateOdGiContext_41 delegate41, OdGiContext.SwigDelegateOdGiContext_42 delegate42, OdGiContext.SwigDelegateOdGiContext_43 delegate43, OdGiContext.SwigDelegateOdGiContext_44 delegate44, OdGiContext.SwigDelegateOdGiContext_45 delegate45, OdGiContext.SwigDelegateOdGiContext_46 delegate46, OdGiContext.SwigDelegateOdGiContext_47 delegate47, OdGiContext.SwigDelegateOdGiContext_48 delegate48, OdGiContext.SwigDelegateOdGiContext_49 delegate49, OdGiContext.SwigDelegateOdGiContext_50 delegate50);
+
+  // OdGiSectionGeometryManager
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiSectionGeometryManager_SWIGUpcast")]
+  public static extern IntPtr OdGiSectionGeometryManager_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdGiSectionGeometryManager")]
+  public static extern void delete_OdGiSectionGeometryManager(HandleRef jarg1);
 }
 
 }

@@ -1,9 +1,30 @@
 using System;
+using System.Runtime.InteropServices;
 using Xunit;
 
 namespace QUALENIX.Kernel.TD_RootIntegrated.Tests {
 
 public class GiConveyorContextTests {
+  // The renderer asks a drawing context a question; the host database hands out object stubs.
+  [DllImport("TD_RootIntegrated_GlobalsCS", CharSet = CharSet.Unicode)]
+  static extern double OdHost_askGiContext(HandleRef context, string question, long argument);
+  [DllImport("TD_RootIntegrated_GlobalsCS")]
+  static extern IntPtr OdHost_newDbStub(ulong handle);
+
+  static double Ask(OdGiContext context, string question, long argument = 0) {
+    return OdHost_askGiContext(OdGiContext.getCPtr(context), question, argument);
+  }
+
+  class PlotContext : OdGiContext {
+    public override double commonLinetypeScale() { return 2.5; }
+    public override bool isPlotGeneration() { return true; }
+    public override uint fadingIntensityPercentage(OdGiContext_FadingType fadingType) {
+      return fadingType == OdGiContext_FadingType.kFadeReferences ? 70u : base.fadingIntensityPercentage(fadingType);
+    }
+    public override OdDbStub getStubByID(ulong persistentId) { return new OdDbStub(OdHost_newDbStub(persistentId + 1), false); }
+    public override uint displaySilhouettes() { return 2; }
+  }
+
   static OdGePoint2d P(double x, double y) { return new OdGePoint2d(x, y); }
 
   static string Read(OdGePoint2dArray points, bool clipLowerZ, double lowerZ, bool clipUpperZ, double upperZ) {
@@ -75,6 +96,37 @@ public class GiConveyorContextTests {
     var rect = new OdGiRectIntersDetector();
     Assert.Throws<ArgumentException>(() => rect.set(new[] { P(0, 0), P(1, 1), P(2, 2) }));
     Assert.Throws<ArgumentNullException>(() => OdGiModelSection.createObject().setModelToWorld(null));
+  }
+
+  [Fact]
+  public void J30_DrawingContextDefaultsAndSubclassAnswers() {
+    var plain = new OdGiContext();
+    Assert.Equal(1.0, Ask(plain, "commonLinetypeScale"));
+    Assert.Equal(0, Ask(plain, "isPlotGeneration"));
+    Assert.Equal(100, Ask(plain, "circleZoomPercent"));
+    Assert.Equal(2, Ask(plain, "customViewportGeometryCS", 2));
+    Assert.Equal(0, Ask(plain, "getStubByID", 7));
+    Assert.Equal(1.0, plain.getAnnotationScale(null));
+    Assert.Null(plain.database());
+    Assert.False(plain.displayModelerSilhouettes());
+    Assert.Equal(42ul, plain.getIDByStub(new OdDbStub(OdHost_newDbStub(42), false)));
+
+    var custom = new PlotContext();
+    Assert.Equal(2.5, Ask(custom, "commonLinetypeScale"));
+    Assert.Equal(1, Ask(custom, "isPlotGeneration"));
+    Assert.Equal(70, Ask(custom, "fadingIntensityPercentage", (long)OdGiContext_FadingType.kFadeReferences));
+    Assert.Equal(0, Ask(custom, "fadingIntensityPercentage", (long)OdGiContext_FadingType.kFadeLockedLayers));
+    Assert.Equal(8, Ask(custom, "getStubByID", 7));
+    Assert.Equal(100, Ask(custom, "circleZoomPercent"));
+    Assert.True(custom.displayModelerSilhouettes());
+    Assert.False(custom.displayMeshSilhouettes());
+  }
+
+  [Fact]
+  public void DrawingContextRefusesMissingStubAndStyle() {
+    var context = new OdGiContext();
+    Assert.Throws<ArgumentNullException>(() => context.getIDByStub(null));
+    Assert.Throws<ArgumentNullException>(() => context.getDefaultTextStyle(null));
   }
 }
 
