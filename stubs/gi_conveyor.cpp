@@ -12,7 +12,7 @@ struct OdGiClipBoundary { OdGePoint2dArray points; };
 
 struct OdGiNode : OdRxData<OdGiNode> {
   OdGiConveyorEnd input{0}, output{1}, geometry{2};
-  bool enabled;                          // XY projection, sectioning
+  bool enabled;                          // a projector projects until disabled, a section sections once enabled
   std::vector<OdGePoint2d> points;       // prism base or rectangle corners
   bool clipLowerZ = false, clipUpperZ = false;
   double lowerZ = 0, upperZ = 0;
