@@ -1177,8 +1177,8 @@ SwigDelegateOdGiContext_50 swigDelegate50;
 
   /// <summary>
   /// Handlers that return a value follow the same catch order as the void ones. After the error is
-  /// handed to native code, each catch rethrows, so every path either returns or throws, as C#
-  /// requires for a method with a return value.
+  /// handed to native code, each catch returns no stub, as an exception must not unwind through the
+  /// native caller.
   /// </summary>
   private IntPtr SwigDirectorMethodgetStubByID(ulong persistentId) {
     try {
@@ -1186,16 +1186,16 @@ SwigDelegateOdGiContext_50 swigDelegate50;
       return OdDbStub.getCPtr(getStubByID(persistentId)).Handle;
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdEdOtherInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdError e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (Exception e) {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   }
 
@@ -1211,16 +1211,16 @@ SwigDelegateOdGiContext_50 swigDelegate50;
       return OdDbStub.getCPtr(getOwnerIDByStub((objectId == IntPtr.Zero) ? null : new OdDbStub(objectId, false))).Handle;
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdEdOtherInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdError e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (Exception e) {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   }
 
@@ -1231,16 +1231,16 @@ SwigDelegateOdGiContext_50 swigDelegate50;
       return OdDbStub.getCPtr(getStubByMatName(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pBaseDb, false) as OdRxObject, strMatName)).Handle;
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdEdOtherInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdError e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (Exception e) {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   }
 
@@ -1250,16 +1250,16 @@ SwigDelegateOdGiContext_50 swigDelegate50;
       return OdDbStub.getCPtr(getStubByMaterialId(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pBaseDb, false) as OdRxObject, materialId)).Handle;
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdEdOtherInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdError e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (Exception e) {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   }
 
