@@ -73,8 +73,11 @@ OD_EXPORT void* CSharp_OdGiContext_openDrawable(OdRxObj* c, OdDbStub*) { G(void*
 OD_CTX0(int32_t, defaultLineWeight, 0)
 OD_CTX0(double, commonLinetypeScale, 1.0)
 OD_CTX1(uint32_t, circleZoomPercent, void*, 100)
-OD_CTX0(int32_t, isPlotGeneration, false)
-OD_CTX0(uint32_t, paletteBackground, 0)
+// A default context (OdGiDefaultContext, overrides.cpp) answers with what was set on it.
+int32_t od_plot_generation(OdRxObj* c);
+uint32_t od_palette_background(OdRxObj* c);
+OD_CTX0(int32_t, isPlotGeneration, od_plot_generation(c))
+OD_CTX0(uint32_t, paletteBackground, od_palette_background(c))
 OD_CTX0(int32_t, fillTtf, false)
 OD_CTX0(uint32_t, numberOfIsolines, 0)
 OD_CTX0(int32_t, fillMode, false)

@@ -1,8 +1,9 @@
 // Stand-in for the native library TD_RootIntegrated_GlobalsCS: the native objects behind the
 // `_Internal` override classes, which a native host hands out (a command context with its user and
-// function I/O, an overrule, a library info, a culling volume, a material item, a mapper item, a
-// selection reactor) and which keep what is set; culling and texture mapping are renderer work,
-// answered plainly. The host exports at the end (one a class) play the host's part for tests.
+// function I/O, an overrule, a library info, a default drawing context, a culling volume, a material
+// item, a mapper item, a selection reactor) and which keep what is set; culling and texture mapping
+// are renderer work, answered plainly. The host exports at the end (one a class) play the host's
+// part for tests.
 #include "rx.h"
 #include "ge.h"
 #include "db.h"
@@ -255,6 +256,23 @@ OD_EXPORT int CSharp_OdGsSelectionReactor_selected__SWIG_0(OdGsSelectionReactorO
   G(int, return od_self(p) && ++p->told < p->wanted);
 }
 
+// OdGiDefaultContext: keeps its plot generation and palette background, which its drawing context
+// answers (gi_context.cpp) where no managed override does; 0 and black for any other context.
+struct OdGiDefaultContextObj : OdRxObj {
+  bool plotGeneration = false;
+  uint32_t paletteBackground = 0;
+  OdGiDefaultContextObj() : OdRxObj("OdGiDefaultContext") {}
+};
+int32_t od_plot_generation(OdRxObj* c) { auto d = dynamic_cast<OdGiDefaultContextObj*>(c); return d && d->plotGeneration; }
+uint32_t od_palette_background(OdRxObj* c) { auto d = dynamic_cast<OdGiDefaultContextObj*>(c); return d ? d->paletteBackground : 0; }
+OD_RX_REG(OdGiDefaultContext, OdGiContext)
+OD_RX_UPCAST(OdGiDefaultContext) OD_RX_DELETE(OdGiDefaultContext)
+OD_EXPORT void CSharp_OdGiDefaultContext_setPlotGeneration(OdRxObj* p, int on) { G(void, if (auto d = od_obj<OdGiDefaultContextObj>(p)) d->plotGeneration = on); }
+OD_EXPORT uint32_t CSharp_OdGiDefaultContext_paletteBackground(OdRxObj* p) { G(uint32_t, auto d = od_obj<OdGiDefaultContextObj>(p); return d ? d->paletteBackground : 0); }
+OD_EXPORT void CSharp_OdGiDefaultContext_setPaletteBackground(OdRxObj* p, uint32_t color) {
+  G(void, if (auto d = od_obj<OdGiDefaultContextObj>(p)) d->paletteBackground = color);
+}
+
 // The host (the editor running a command, the graphics system, the renderer) is a program this
 // library does not hold; these exports play its part for tests.
 OD_EXPORT void* OdHost_newCommandContext(OdRxObj* database) {
@@ -274,3 +292,4 @@ OD_EXPORT void* OdHost_newCullingVolume(int projectionType) { return new OdGsCul
 OD_EXPORT void* OdHost_newMaterialItem(OdDbStub* materialId) { return new OdGiMaterialItemObj(materialId); }
 OD_EXPORT void* OdHost_newMapperItem() { return new OdGiMapperItemObj(); }
 OD_EXPORT void* OdHost_newSelectionReactor(int wanted) { return new OdGsSelectionReactorObj{wanted}; }
+OD_EXPORT void* OdHost_newDefaultContext() { return new OdGiDefaultContextObj(); }

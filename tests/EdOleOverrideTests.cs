@@ -20,7 +20,7 @@ public class EdOleOverrideTests {
 
   class IntegerSpy : OdEdIntegerTracker {
     public string log = "";
-    public override int addDrawables(OdGsView view) { log += "add " + view.isA().name() + ";"; return 2; }
+    public override int addDrawables(OdGsView view) { log += "add " + view?.isA().name() + ";"; return 2; }
     public override void removeDrawables(OdGsView view) { log += "remove;"; }
     public override void setValue(int value) { log += "value " + value + ";"; }
   }
@@ -60,6 +60,122 @@ public class EdOleOverrideTests {
     using (var plain = OdEdPointDefTracker.cast(tracker)) {
       Assert.IsNotType<FailingSpy>(plain);
       Assert.Contains("no base point", Assert.Throws<ApplicationException>(() => plain.basePoint()).Message);
+    }
+  }
+
+  // The host that hands out the objects behind the `_Internal` classes, played by the stand-in.
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newCommandContext(HandleRef database);
+  [DllImport("TD_RootIntegrated_GlobalsCS", CharSet = CharSet.Unicode)] static extern string OdHost_userIOTranscript(HandleRef userIO);
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newOverrule(HandleRef appliesTo);
+  [DllImport("TD_RootIntegrated_GlobalsCS", CharSet = CharSet.Unicode)]
+  static extern IntPtr OdHost_newLibraryInfo(string name, string version, string company, string copyright, string comments);
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newCullingVolume(int projectionType);
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newMaterialItem(HandleRef materialId);
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newMapperItem();
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newSelectionReactor(int wanted);
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newDbStub(ulong handle);
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newDefaultContext();
+
+  static IntPtr Handle(OdRxObject o) => OdRxObject.getCPtr(o).Handle;
+
+  class Primitive : OdGsCullingPrimitive { public HandleRef GetInterfaceCPtr() => new HandleRef(this, IntPtr.Zero); }
+
+  [Fact]
+  public void J33_CommandCallbacks() {
+    using (var database = new OdByteData(new byte[] { 1 }))
+    using (var context = new OdEdCommandContext_Internal(OdHost_newCommandContext(OdRxObject.getCPtr(database)), true)) {
+      Assert.Equal(Handle(database), Handle(context.baseDatabase()));
+      using (var data = new OdByteData(new byte[] { 2, 3 })) context.setArbitraryData("Settings", data);
+      Assert.Equal(new byte[] { 2, 3 }, ((OdByteData)OdRxObject.cast(context.arbitraryData("Settings"))).getBytes());
+      context.setArbitraryData("Settings", null);
+      Assert.Equal(IntPtr.Zero, Handle(context.arbitraryData("Settings")));
+      OdEdFunctionIO function = context.funcIO();
+      function.setParam(database);
+      function.setResult(context);
+      Assert.Equal(Handle(database), Handle(function.param()));
+      Assert.Equal(Handle(context), Handle(context.funcIO().result()));
+      OdEdUserIO user = context.userIO();
+      user.putString("first");
+      context.userIO().putString("second");
+      Assert.Equal("first\nsecond\n", OdHost_userIOTranscript(OdEdUserIO.getCPtr(user)));
+    }
+    using (var info = new OdDbLibraryInfo_Internal(OdHost_newLibraryInfo("Lib", "2.1", "Maker", "(c) 2026", "nightly"), true))
+      Assert.Equal("Lib 2.1 Maker (c) 2026 nightly", string.Join(" ", info.getLibName(), info.getLibVersion(), info.getCompanyName(), info.getCopyright(), info.getBuildComments()));
+    using (var overrule = new OdRxOverrule_Internal(OdHost_newOverrule(OdRxObject.getCPtr(OdEdPointTracker.desc())), true))
+    using (var point = new OdEdPointDefTracker())
+    using (var real = new OdEdRealTracker()) {
+      Assert.True(overrule.isApplicable(point));
+      Assert.False(overrule.isApplicable(real));
+    }
+    using (var context = new OdGiDefaultContext_Internal(OdHost_newDefaultContext(), true)) {
+      context.setPlotGeneration(true);
+      context.setPaletteBackground(0x00FF8000);
+      Assert.True(context.isPlotGeneration());
+      Assert.Equal(0x00FF8000u, context.paletteBackground());
+    }
+    using (var volume = new OdGsCullingVolume_Internal(OdHost_newCullingVolume((int)OdGsCullingVolume_ProjectionType.kPerspective), true)) {
+      volume.transformBy(new OdGeMatrix3d());
+      Assert.Equal(OdGsCullingVolume_ProjectionType.kPerspective, volume.projectionType());
+      Assert.Equal(OdGsCullingVolume_IntersectionStatus.kIntersectOk, volume.intersectWith(new Primitive()));
+      Assert.True(volume.intersectWithOpt(new Primitive()));
+    }
+    var material = new OdDbStub(OdHost_newDbStub(7), false);
+    var otherMaterial = new OdDbStub(OdHost_newDbStub(8), false);
+    using (var item = new OdGiMaterialItem_Internal(OdHost_newMaterialItem(OdDbStub.getCPtr(material)), true)) {
+      Assert.False(item.haveDiffuseTexture());
+      OdGiMaterialTextureEntry texture = item.createDiffuseTexture();
+      Assert.True(item.haveDiffuseTexture());
+      Assert.Equal(Handle(texture), Handle(item.diffuseTexture()));
+      Assert.Equal("OdGiMaterialTextureEntry", item.diffuseTexture().isA().name());
+      item.removeDiffuseTexture();
+      Assert.False(item.haveDiffuseTexture());
+      using (var data = new OdByteData(new byte[0])) item.setCachedData(data);
+      Assert.Equal("OdByteData", item.cachedData().isA().name());
+      Assert.Equal(OdDbStub.getCPtr(material).Handle, OdDbStub.getCPtr(item.materialId()).Handle);
+      Assert.True(item.isMaterialIdValid(material));
+      Assert.False(item.isMaterialIdValid(otherMaterial));
+    }
+    using (var item = new OdGiMapperItem_Internal(OdHost_newMapperItem(), true))
+    using (var traits = new OdGiMaterialTraitsData())
+    using (var mapper = new OdGiMapper(2, 1))
+    using (var otherMapper = new OdGiMapper(2, 0))
+    using (var tm = new OdGeMatrix3d()) {
+      tm[0, 3] = 5;
+      Assert.False(item.isLastProcValid(material));
+      item.setMapper(traits, material);
+      Assert.True(item.isLastProcValid(material));
+      Assert.False(item.isLastProcValid(otherMaterial));
+      Assert.False(item.isLastProcValid(material, tm));
+      Assert.False(item.isEntityMapper());
+      item.setDiffuseMapper(mapper, traits, tm);
+      Assert.True(item.isEntityMapper());
+      Assert.True(item.isLastProcValid(mapper, material, tm));
+      Assert.False(item.isLastProcValid(otherMapper, material));
+      Assert.True(item.isLastProcValid(tm));
+      Assert.False(item.isLastProcValid(new OdGeMatrix3d()));
+      Assert.Equal("OdGiMapperItemEntry", item.diffuseMapper().isA().name());
+    }
+    using (var reactor = new OdGsSelectionReactor_Internal(OdHost_newSelectionReactor(2), false)) {
+      Assert.True(reactor.selected(null));
+      Assert.False(reactor.selected(null));
+    }
+    using (var tracker = new IntegerSpy())
+    using (var native = new OdEdInputTracker_Internal(OdEdInputTracker.getCPtr(tracker).Handle, false)) {
+      Assert.Equal(2, native.addDrawables(null));
+      native.removeDrawables(null);
+      Assert.Equal("add ;remove;", tracker.log);
+    }
+  }
+
+  [Fact]
+  public void OverrideClassErrors() {
+    using (var overrule = new OdRxOverrule_Internal(OdHost_newOverrule(OdRxObject.getCPtr(OdRxObject.desc())), true))
+      Assert.Throws<ArgumentNullException>(() => overrule.isApplicable(null));
+    using (var item = new OdGiMapperItem_Internal(OdHost_newMapperItem(), true))
+    using (var traits = new OdGiMaterialTraitsData()) {
+      Assert.Throws<ArgumentNullException>(() => item.setDiffuseMapper(null, traits));
+      Assert.Throws<ArgumentNullException>(() => item.setDiffuseMapper(null));
+      Assert.False(item.isLastProcValid(new OdGeMatrix3d()));  // nothing was set
     }
   }
 
