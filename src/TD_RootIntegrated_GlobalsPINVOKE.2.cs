@@ -4672,6 +4672,92 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_pdf_layer_layerNum_get")]
   public static extern int pdf_layer_layerNum_get(HandleRef jarg1);
+  // OdRxModule
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_SWIGUpcast")]
+  public static extern IntPtr OdRxModule_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdRxModule")]
+  public static extern void delete_OdRxModule(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_cast")]
+  public static extern IntPtr OdRxModule_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_desc")]
+  public static extern IntPtr OdRxModule_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_isA")]
+  public static extern IntPtr OdRxModule_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_isASwigExplicitOdRxModule")]
+  public static extern IntPtr OdRxModule_isASwigExplicitOdRxModule(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_queryX")]
+  public static extern IntPtr OdRxModule_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_queryXSwigExplicitOdRxModule")]
+  public static extern IntPtr OdRxModule_queryXSwigExplicitOdRxModule(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_createObject")]
+  public static extern IntPtr OdRxModule_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_sysData")]
+  public static extern IntPtr OdRxModule_sysData(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_deleteModule")]
+  public static extern void OdRxModule_deleteModule(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_initApp")]
+  public static extern void OdRxModule_initApp(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_uninitApp")]
+  public static extern void OdRxModule_uninitApp(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_moduleName", CharSet=CharSet.Unicode)]
+  public static extern string OdRxModule_moduleName(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdRxModule_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdRxModule")]
+  public static extern IntPtr new_OdRxModule();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxModule_director_connect")]
+  public static extern void OdRxModule_director_connect(HandleRef jarg1, OdRxModule.SwigDelegateOdRxModule_0 jarg2, OdRxModule.SwigDelegateOdRxModule_1 jarg3, OdRxModule.SwigDelegateOdRxModule_2 jarg4, OdRxModule.SwigDelegateOdRxModule_3 jarg5, OdRxModule.SwigDelegateOdRxModule_4 jarg6, OdRxModule.SwigDelegateOdRxModule_5 jarg7, OdRxModule.SwigDelegateOdRxModule_6 jarg8, OdRxModule.SwigDelegateOdRxModule_7 jarg9);
+
+  // OdTimeProvider
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdTimeProvider_SWIGUpcast")]
+  public static extern IntPtr OdTimeProvider_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdTimeProvider")]
+  public static extern void delete_OdTimeProvider(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdTimeProvider_getTimeFromServer", CharSet=CharSet.Unicode)]
+  public static extern bool OdTimeProvider_getTimeFromServer(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdTimeProvider_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdTimeProvider_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdTimeProvider")]
+  public static extern IntPtr new_OdTimeProvider();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdTimeProvider_director_connect")]
+  public static extern void OdTimeProvider_director_connect(HandleRef jarg1, OdTimeProvider.SwigDelegateOdTimeProvider_0 jarg2, OdTimeProvider.SwigDelegateOdTimeProvider_1 jarg3, OdTimeProvider.SwigDelegateOdTimeProvider_2 jarg4, OdTimeProvider.SwigDelegateOdTimeProvider_3 jarg5, OdTimeProvider.SwigDelegateOdTimeProvider_4 jarg6, OdTimeProvider.SwigDelegateOdTimeProvider_5 jarg7, OdTimeProvider.SwigDelegateOdTimeProvider_6 jarg8, OdTimeProvider.SwigDelegateOdTimeProvider_7 jarg9, OdTimeProvider.SwigDelegateOdTimeProvider_8 jarg10);
+
+  // OdTimeStamp
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdTimeStamp")]
+  public static extern IntPtr new_OdTimeStamp();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdTimeStamp")]
+  public static extern void delete_OdTimeStamp(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdTimeStamp_packedValue")]
+  public static extern ulong OdTimeStamp_packedValue(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdTimeStamp_setPackedValue")]
+  public static extern void OdTimeStamp_setPackedValue(HandleRef jarg1, ulong jarg2);
 }
 
 }

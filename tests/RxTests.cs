@@ -16,6 +16,42 @@ public class RxTests {
     Assert.Equal("OdRxClass", classes[1].name());
     Assert.IsType<OdRxClass>(OdRxObject.cast(root));
   }
+
+  class NamedModule : OdRxModule {
+    public int inits;
+    public override string moduleName() { return "Grüße module"; }
+    public override void initApp() { inits++; }
+    public override void uninitApp() { throw new OdEdCancel(); }
+  }
+
+  class ServerClock : OdTimeProvider {
+    public override bool getTimeFromServer(string serverName, OdTimeStamp timeStamp) {
+      timeStamp.setPackedValue((ulong)serverName.Length);
+      return true;
+    }
+  }
+
+  [Fact]
+  public void ManagedModulesAnswerTheNativeSide() {
+    var module = new NamedModule();
+    // A wrapper of the native class reaches the managed overrides through the native virtuals.
+    var asNative = new OdRxModule(OdRxModule.getCPtr(module).Handle, false);
+    Assert.Equal("Grüße module", asNative.moduleName());
+    asNative.initApp();
+    Assert.Equal(1, module.inits);
+    Assert.Equal(IntPtr.Zero, asNative.sysData());
+    var e = Assert.Throws<OdEdCancel>(() => asNative.uninitApp());
+    Assert.Equal("User break", e.Message);
+    Assert.Equal("", OdRxModule.createObject().moduleName());
+    Assert.Equal("OdRxModule", module.isA().name());
+
+    var clock = new ServerClock();
+    var stamp = new OdTimeStamp();
+    Assert.True(new OdTimeProvider(OdTimeProvider.getCPtr(clock).Handle, false).getTimeFromServer("ntp.local", stamp));
+    Assert.Equal(9UL, stamp.packedValue());
+    Assert.False(new OdTimeProvider().getTimeFromServer("ntp.local", stamp));
+    Assert.IsType<OdTimeProvider>(OdRxObject.cast(clock));
+  }
 }
 
 }
