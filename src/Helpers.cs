@@ -135,6 +135,56 @@ public static class Helpers {
       points[i] = new OdGePoint2d(values[2 * i], values[2 * i + 1]);
     return points;
   }
+
+  /// <summary>
+  /// A native buffer holding v for a call: an Int32 kind at byte 0 (0 empty, 1 bool, 2 Int32,
+  /// 3 Int64, 4 double, 5 string), then 8 bytes from byte 8: the integer, the double, or a UTF-16
+  /// string pointer. Freed by FreeVariant.
+  /// </summary>
+  public static IntPtr MarshalVariant(object v) {
+    IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(16);
+    int kind;
+    long payload = 0;
+    if (v == null) kind = 0;
+    else if (v is bool) { kind = 1; payload = (bool)v ? 1 : 0; }
+    else if (v is sbyte || v is byte || v is short || v is ushort || v is int) { kind = 2; payload = Convert.ToInt32(v); }
+    else if (v is uint || v is long) { kind = 3; payload = Convert.ToInt64(v); }
+    else if (v is ulong) { kind = 3; payload = unchecked((long)(ulong)v); }
+    else if (v is float || v is double) { kind = 4; payload = BitConverter.DoubleToInt64Bits(Convert.ToDouble(v)); }
+    else if (v is string) { kind = 5; payload = (long)System.Runtime.InteropServices.Marshal.StringToCoTaskMemUni((string)v); }
+    else {
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(buffer);
+      throw new ArgumentException("A value holds null, a bool, an integer, a floating-point number or a string", "v");
+    }
+    System.Runtime.InteropServices.Marshal.WriteInt32(buffer, kind);
+    System.Runtime.InteropServices.Marshal.WriteInt64(buffer + 8, payload);
+    return buffer;
+  }
+
+  public static void FreeVariant(IntPtr buffer) {
+    if (buffer == IntPtr.Zero)
+      return;
+    if (System.Runtime.InteropServices.Marshal.ReadInt32(buffer) == 5)
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(System.Runtime.InteropServices.Marshal.ReadIntPtr(buffer + 8));
+    System.Runtime.InteropServices.Marshal.FreeCoTaskMem(buffer);
+  }
+
+  /// <summary>
+  /// The value of a buffer in the format of MarshalVariant; null for zero or an empty value.
+  /// </summary>
+  public static object UnMarshalVariant(IntPtr buffer) {
+    if (buffer == IntPtr.Zero)
+      return null;
+    long payload = System.Runtime.InteropServices.Marshal.ReadInt64(buffer + 8);
+    switch (System.Runtime.InteropServices.Marshal.ReadInt32(buffer)) {
+      case 1: return payload != 0;
+      case 2: return (int)payload;
+      case 3: return payload;
+      case 4: return BitConverter.Int64BitsToDouble(payload);
+      case 5: return System.Runtime.InteropServices.Marshal.PtrToStringUni(System.Runtime.InteropServices.Marshal.ReadIntPtr(buffer + 8));
+      default: return null;
+    }
+  }
 }
 
 }

@@ -184,12 +184,9 @@ public static OdRxVariant createObject() {
 
 
   public object value() {
-    object _val = Helpers.UnMarshalVariant(
-
-      (TD_RootIntegrated_GlobalsPINVOKE.OdRxVariant_value(swigCPtr))
-
-);
-    TD_RootIntegrated_Globals.DeleteVariant(TD_RootIntegrated_GlobalsPINVOKE.OdRxVariant_value(swigCPtr));
+    global::System.IntPtr vout = TD_RootIntegrated_GlobalsPINVOKE.OdRxVariant_value(swigCPtr);
+    object _val = Helpers.UnMarshalVariant(vout);
+    TD_RootIntegrated_Globals.DeleteVariant(vout);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending)
       throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return _val;

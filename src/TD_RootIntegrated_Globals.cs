@@ -90,5 +90,12 @@ public static class TD_RootIntegrated_Globals {
   public static void throw_native_exception_string(string text) {
     TD_RootIntegrated_GlobalsPINVOKE.throw_native_exception_string(text);
   }
+
+  /// <summary>
+  /// Frees a variant buffer that the native side made for a value it returned.
+  /// </summary>
+  public static void DeleteVariant(IntPtr variant) {
+    TD_RootIntegrated_GlobalsPINVOKE.DeleteVariant(variant);
+  }
 }
 }

@@ -4758,6 +4758,96 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdTimeStamp_setPackedValue")]
   public static extern void OdTimeStamp_setPackedValue(HandleRef jarg1, ulong jarg2);
+  // Variants
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_DeleteVariant")]
+  public static extern void DeleteVariant(IntPtr jarg1);
+
+  // OdRxValue
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdRxValue__SWIG_0")]
+  public static extern IntPtr new_OdRxValue__SWIG_0();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdRxValue__SWIG_1")]
+  public static extern IntPtr new_OdRxValue__SWIG_1(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdRxValue")]
+  public static extern void delete_OdRxValue(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxValue_value")]
+  public static extern IntPtr OdRxValue_value(HandleRef jarg1);
+
+  // OdRxVariant
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_SWIGUpcast")]
+  public static extern IntPtr OdRxVariant_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdRxVariant")]
+  public static extern void delete_OdRxVariant(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_cast")]
+  public static extern IntPtr OdRxVariant_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_desc")]
+  public static extern IntPtr OdRxVariant_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_isA")]
+  public static extern IntPtr OdRxVariant_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_queryX")]
+  public static extern IntPtr OdRxVariant_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_createObject")]
+  public static extern IntPtr OdRxVariant_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdRxVariant_getRealClassName(IntPtr jarg1);
+
+  // OdRxBoxedValueOnStack
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxBoxedValueOnStack_SWIGUpcast")]
+  public static extern IntPtr OdRxBoxedValueOnStack_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdRxBoxedValueOnStack")]
+  public static extern void delete_OdRxBoxedValueOnStack(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxBoxedValueOnStack_cast")]
+  public static extern IntPtr OdRxBoxedValueOnStack_cast(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxBoxedValueOnStack_desc")]
+  public static extern IntPtr OdRxBoxedValueOnStack_desc();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxBoxedValueOnStack_isA")]
+  public static extern IntPtr OdRxBoxedValueOnStack_isA(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxBoxedValueOnStack_queryX")]
+  public static extern IntPtr OdRxBoxedValueOnStack_queryX(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxBoxedValueOnStack_createObject")]
+  public static extern IntPtr OdRxBoxedValueOnStack_createObject();
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxBoxedValueOnStack_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdRxBoxedValueOnStack_getRealClassName(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_setValue")]
+  public static extern void OdRxVariant_setValue(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxVariant_value")]
+  public static extern IntPtr OdRxVariant_value(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxBoxedValueOnStack_value__SWIG_0")]
+  public static extern IntPtr OdRxBoxedValueOnStack_value__SWIG_0(HandleRef jarg1);
+
+  // OdStaticRxObject_OdRxBoxedValue
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStaticRxObject_OdRxBoxedValue_SWIGUpcast")]
+  public static extern IntPtr OdStaticRxObject_OdRxBoxedValue_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdStaticRxObject_OdRxBoxedValue")]
+  public static extern void delete_OdStaticRxObject_OdRxBoxedValue(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdStaticRxObject_OdRxBoxedValue_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdStaticRxObject_OdRxBoxedValue_getRealClassName(IntPtr jarg1);
 }
 
 }

@@ -52,6 +52,19 @@ public class RxTests {
     Assert.False(new OdTimeProvider().getTimeFromServer("ntp.local", stamp));
     Assert.IsType<OdTimeProvider>(OdRxObject.cast(clock));
   }
+
+  [Fact]
+  public void DynamicValues() {
+    var variant = OdRxVariant.createObject();
+    foreach (object v in new object[] { 42, 1L << 40, 2.5, "Grüße", true, null }) {
+      variant.setValue(v);
+      Assert.Equal(v, variant.value());
+    }
+    Assert.Throws<ArgumentException>(() => variant.setValue(new object()));
+    Assert.Equal("x", new OdRxValue("x").value());
+    Assert.Null(OdRxBoxedValueOnStack.createObject().value().value());
+    Assert.IsType<OdRxBoxedValueOnStack>(OdRxObject.cast(OdRxBoxedValueOnStack.createObject()));
+  }
 }
 
 }
