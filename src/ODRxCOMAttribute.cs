@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Concurrent;
-using QUALENIX.CppTypes.TD_RootIntegrated;
+using QUALENIX.Kernel.TD_RootIntegrated;
 
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 /// <summary>

@@ -313,13 +313,13 @@ public class OdArray_OdRxValue_OdObjectsAllocator : global::System.IDisposable, 
       // The wrapper is created with ownership set to false, so disposing it does not free the
       // native value.
       OdRxValue ret = new OdRxValue(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdRxValue_OdObjectsAllocator_getitemcopy(swigCPtr, index), false);
-     
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     private OdRxValue getitem(int index) {
       OdRxValue ret = new OdRxValue(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdRxValue_OdObjectsAllocator_getitem(swigCPtr, index), false);
-      
+      if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 

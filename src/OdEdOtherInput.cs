@@ -32,6 +32,13 @@ public class OdEdOtherInput : OdError {
       base.Dispose(disposing);
     }
   }
+
+  /// <summary>
+  /// The error for an input of another kind than the one asked for; the input is its description.
+  /// </summary>
+  public OdEdOtherInput(string sInput) : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdEdOtherInput(sInput), true) {
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

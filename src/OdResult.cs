@@ -12,7 +12,8 @@ public enum OdResult {
   eKeyNotFound,
   eUserBreak,
   eInvalidIndex,
-  eNullPtr
+  eNullPtr,
+  eFileAccessErr
 }
 
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using QUALENIX.Kernel.TD_Root;
+using QUALENIX.Kernel.TD_RootIntegrated;
 
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 /// <summary>
