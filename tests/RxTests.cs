@@ -89,6 +89,21 @@ public class RxTests {
     Assert.Equal(1, classes.IndexOf(OdRxAlternateLocalizedNameAttribute.desc()));
   }
 
+  class Tagged : OdRxAttribute {
+    public Tagged() : base((SWIGTYPE_p_OdRxAttributeImpl)null) {}
+    public override OdRxClass isA() { return OdRxCategory.desc(); }
+    public override void copyFrom(OdRxObject pSource) { throw new OdEdOtherInput("copied"); }
+  }
+
+  // An attribute subclass's overrides answer through the native object, its error included.
+  [Fact]
+  public void AttributeSubclassAnswersTheNativeSide() {
+    var tagged = new Tagged();
+    OdRxObject asNative = OdRxObject.cast(tagged);
+    Assert.Equal("OdRxCategory", asNative.isA().name());
+    Assert.Equal("copied", Assert.Throws<OdEdOtherInput>(() => asNative.copyFrom(OdRxAttribute.createObject())).Message);
+  }
+
   [Fact]
   public void CastAcrossUnrelatedClassesIsNull() {
     Assert.Null(OdRxAttribute.cast(OdRxMember.createObject()));
