@@ -15,6 +15,7 @@ public class GsApcBrTests {
   [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newApcDataReadWriteDispatcher();
   [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newBrVertex(double x, double y, double z);
   [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newBrNode(double x, double y, double z);
+  [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newBrShell(BrShellType type);
   [DllImport("TD_RootIntegrated_GlobalsCS")] static extern IntPtr OdHost_newDbStub(ulong handle);
 
   static Thread Start(Action action) {
@@ -25,6 +26,16 @@ public class GsApcBrTests {
 
   [Fact]
   public void GraphicsSystemModule() {
+    OdGsModule module = OdGsModule.createObject();
+    OdGsDevice device = module.createDevice(), bitmapDevice = module.createBitmapDevice();
+    Assert.NotEqual(OdGsDevice.getCPtr(device).Handle, OdGsDevice.getCPtr(bitmapDevice).Handle);
+    Assert.Equal("OdGsDevice", bitmapDevice.isA().name());
+    var reactor = new OdGsReactor();
+    module.addReactor(reactor);
+    module.addReactor(reactor);  // listed once
+    module.removeReactor(reactor);
+    Assert.Throws<InvalidOperationException>(() => module.removeReactor(reactor));
+    Assert.Throws<ArgumentNullException>(() => module.addReactor(null));
     OdGsIntParam param = OdGsIntParam.createObject(5);
     param.setValue(param.value() + 1);
     Assert.Equal(6u, param.value());
@@ -107,6 +118,10 @@ public class GsApcBrTests {
     Assert.Equal((1.0, 2.0, 3.0), (point.x, point.y, point.z));
     Assert.Equal(OdBrErrorStatus.odbrOK, new OdBrNode(OdHost_newBrNode(4, 5, 6), true).getPoint(point));
     Assert.Equal((4.0, 5.0, 6.0), (point.x, point.y, point.z));
+    var shell = new OdBrShell();
+    shell.Assign(new OdBrShell(new OdBrShell(OdHost_newBrShell(BrShellType.odbrShellInterior), true)));
+    Assert.Equal(BrShellType.odbrShellInterior, shell.getType());
+    Assert.NotNull(shell.getComplex());
   }
 
   [Fact]
@@ -115,6 +130,7 @@ public class GsApcBrTests {
     Assert.Equal(OdBrErrorStatus.odbrUnboundEntity, node.getPoint(new OdGePoint3d()));
     var vertex = new OdBrVertex();
     Assert.Throws<InvalidOperationException>(() => vertex.getPoint());
+    Assert.Throws<InvalidOperationException>(() => new OdBrShell().getComplex());
     vertex.Assign(new OdBrVertex(OdHost_newBrVertex(7, 8, 9), true));
     Assert.Equal(9.0, vertex.getPoint().z);
   }
