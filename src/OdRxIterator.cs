@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using QUALENIX.Kernel.TD_Root;
 
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 /// <summary>
@@ -204,8 +203,8 @@ public class OdRxIterator : OdRxObject {
     try {
       copyFrom(	    (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } 
-    catch (QUALENIX.Kernel.TD_Root.OdEdEmptyInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e);}
-    catch (QUALENIX.Kernel.TD_Root.OdEdOtherInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e);}
+    catch (OdEdEmptyInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e);}
+    catch (OdEdOtherInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e);}
     catch (OdError e) { TD_RootIntegrated_Globals.throw_native_OdError(e); }
     catch (global::System.Exception e) { TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString()); }
   }
