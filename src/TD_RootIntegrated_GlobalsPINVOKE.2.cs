@@ -7476,6 +7476,22 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
 
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdRxMemberQueryContext_createObject")]
   public static extern IntPtr OdRxMemberQueryContext_createObject();
+  // OdCmColorBase
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdCmColorBase")]
+  public static extern IntPtr new_OdCmColorBase(byte jarg1, byte jarg2, byte jarg3);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdCmColorBase")]
+  public static extern void delete_OdCmColorBase(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCmColorBase_red")]
+  public static extern byte OdCmColorBase_red(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCmColorBase_green")]
+  public static extern byte OdCmColorBase_green(HandleRef jarg1);
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdCmColorBase_blue")]
+  public static extern byte OdCmColorBase_blue(HandleRef jarg1);
 }
 
 }
