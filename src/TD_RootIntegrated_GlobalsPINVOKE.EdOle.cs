@@ -427,6 +427,35 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
   public static extern uint OdGiDefaultContext_paletteBackground(HandleRef jarg1);
   [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdGiDefaultContext_setPaletteBackground")]
   public static extern void OdGiDefaultContext_setPaletteBackground(HandleRef jarg1, uint jarg2);
+
+  // OdEdColorTracker
+
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_SWIGUpcast")]
+  public static extern IntPtr OdEdColorTracker_SWIGUpcast(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_delete_OdEdColorTracker")]
+  public static extern void delete_OdEdColorTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_cast")]
+  public static extern IntPtr OdEdColorTracker_cast(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_desc")]
+  public static extern IntPtr OdEdColorTracker_desc();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_isA")]
+  public static extern IntPtr OdEdColorTracker_isA(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_isASwigExplicitOdEdColorTracker")]
+  public static extern IntPtr OdEdColorTracker_isASwigExplicitOdEdColorTracker(HandleRef jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_queryX")]
+  public static extern IntPtr OdEdColorTracker_queryX(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_queryXSwigExplicitOdEdColorTracker")]
+  public static extern IntPtr OdEdColorTracker_queryXSwigExplicitOdEdColorTracker(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_createObject")]
+  public static extern IntPtr OdEdColorTracker_createObject();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_setValue")]
+  public static extern void OdEdColorTracker_setValue(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_getRealClassName", CharSet=CharSet.Unicode)]
+  public static extern string OdEdColorTracker_getRealClassName(IntPtr jarg1);
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_new_OdEdColorTracker")]
+  public static extern IntPtr new_OdEdColorTracker();
+  [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="CSharp_OdEdColorTracker_director_connect")]
+  public static extern void OdEdColorTracker_director_connect(HandleRef jarg1, OdEdColorTracker.SwigDelegateOdEdColorTracker_0 delegate0, OdEdColorTracker.SwigDelegateOdEdColorTracker_1 delegate1, OdEdColorTracker.SwigDelegateOdEdColorTracker_2 delegate2, OdEdColorTracker.SwigDelegateOdEdColorTracker_3 delegate3, OdEdColorTracker.SwigDelegateOdEdColorTracker_4 delegate4, OdEdColorTracker.SwigDelegateOdEdColorTracker_5 delegate5);
 }
 
 }

@@ -1,8 +1,9 @@
 // Stand-in for the native library TD_RootIntegrated_GlobalsCS: the editor's input side. The input
-// trackers (OdEdInputTracker and the integer, real, point and point-with-base trackers) call the
-// managed override of a virtual where one is connected, else keep the last value set; the marker of
-// an unknown command (OdEdUnknownCommand); the view (OdGsView) that the editor hands a tracker.
+// trackers (OdEdInputTracker and the colour, integer, real, point and point-with-base trackers) call
+// the managed override of a virtual where one is connected, else keep the last value set; the marker
+// of an unknown command (OdEdUnknownCommand); the view (OdGsView) that the editor hands a tracker.
 #include "rx.h"
+#include "color.h"
 #include "ge.h"
 #include <set>
 
@@ -26,6 +27,9 @@ struct OdEdInputTrackerObj : OdRxObj {
 template <class T, class V> struct OdEdValueTrackerObj : OdRxData<T, OdEdInputTrackerObj> {
   V value{};  // the last value set, where no override takes it
   explicit OdEdValueTrackerObj(const char* c) : OdRxData<T, OdEdInputTrackerObj>(c) {}
+};
+struct OdEdColorTrackerObj : OdEdValueTrackerObj<OdEdColorTrackerObj, OdCmColorBase> {
+  OdEdColorTrackerObj() : OdEdValueTrackerObj("OdEdColorTracker") {}
 };
 struct OdEdIntegerTrackerObj : OdEdValueTrackerObj<OdEdIntegerTrackerObj, int> {
   OdEdIntegerTrackerObj() : OdEdValueTrackerObj("OdEdIntegerTracker") {}
@@ -92,11 +96,15 @@ OD_EXPORT void CSharp_OdEdInputTracker_removeDrawables(OdRxObj* p, OdRxObj* view
   OD_RX_STD(X, P) OD_RX_EXPLICIT(X)                                                                      \
   OD_EXPORT void* CSharp_new_##X() { G(void*, return new X##Obj()); }                                    \
   OD_EXPORT void* CSharp_##X##_createObject() { G(void*, return new X##Obj()); }
+OD_TRACKER(OdEdColorTracker, OdEdInputTracker)
 OD_TRACKER(OdEdIntegerTracker, OdEdInputTracker)
 OD_TRACKER(OdEdRealTracker, OdEdInputTracker)
 OD_TRACKER(OdEdPointTracker, OdEdInputTracker)
 OD_TRACKER(OdEdPointDefTracker, OdEdPointTracker)
 #define OD_TRACKER_SLOTS "queryX", "isA", "copyFrom", "addDrawables", "removeDrawables", "setValue"
+OD_EXPORT void CSharp_OdEdColorTracker_director_connect(OdRxObj* p, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5) {
+  G(void, od_connect(p, {OD_TRACKER_SLOTS}, {d0, d1, d2, d3, d4, d5}));
+}
 OD_EXPORT void CSharp_OdEdIntegerTracker_director_connect(OdRxObj* p, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5) {
   G(void, od_connect(p, {OD_TRACKER_SLOTS}, {d0, d1, d2, d3, d4, d5}));
 }
@@ -108,6 +116,11 @@ OD_EXPORT void CSharp_OdEdPointTracker_director_connect(OdRxObj* p, void* d0, vo
 }
 OD_EXPORT void CSharp_OdEdPointDefTracker_director_connect(OdRxObj* p, void* d0, void* d1, void* d2, void* d3, void* d4, void* d5, void* d6) {
   G(void, od_connect(p, {OD_TRACKER_SLOTS, "basePoint"}, {d0, d1, d2, d3, d4, d5, d6}));
+}
+OD_EXPORT void CSharp_OdEdColorTracker_setValue(OdRxObj* p, OdCmColorBase* v) {
+  G(void, auto t = od_tracker<OdEdColorTrackerObj>(p); if (!t) return;
+          if (!v) { od_raise(OdEx::ArgumentNull, "Value cannot be null", "value"); return; }
+          od_setValue(t, *v, (void*)v));
 }
 OD_EXPORT void CSharp_OdEdIntegerTracker_setValue(OdRxObj* p, int v) {
   G(void, if (auto t = od_tracker<OdEdIntegerTrackerObj>(p)) od_setValue(t, v, v));
@@ -131,13 +144,16 @@ OD_EXPORT void CSharp_delete_OdEdUnknownCommand(OdEdUnknownCommandObj* p) { dele
 
 // The editor that runs a tracker while the user picks a value is a host program this library does
 // not hold; this export plays its part for tests: it hands the tracker a view, adds its drawables,
-// sets the value picked (x; the point (x, y, z) for a point tracker), reads the base point of a
-// point tracker with one into basePoint, removes the drawables and returns what addDrawables gave.
+// sets the value picked (x; the point (x, y, z) for a point tracker; red x, green y and blue z for a
+// colour tracker), reads the base point of a point tracker with one into basePoint, removes the
+// drawables and returns what addDrawables gave.
 OD_EXPORT int OdHost_track(OdRxObj* tracker, double x, double y, double z, OdGePoint3d* basePoint) {
   G(int, auto t = od_tracker<OdEdInputTrackerObj>(tracker); if (!t) return 0;
          OdRxObj* view = new OdRxObj("OdGsView");
          int n = od_addDrawables(t, view);
          OdGePoint3d point{x, y, z};
+         OdCmColorBase color{(uint8_t)x, (uint8_t)y, (uint8_t)z};
+         if (auto c = dynamic_cast<OdEdColorTrackerObj*>(t)) od_setValue(c, color, (void*)&color);
          if (auto i = dynamic_cast<OdEdIntegerTrackerObj*>(t)) od_setValue(i, (int)x, (int)x);
          if (auto r = dynamic_cast<OdEdRealTrackerObj*>(t)) od_setValue(r, x, x);
          if (auto q = dynamic_cast<OdEdPointTrackerObj*>(t)) od_setValue(q, point, (void*)&point);

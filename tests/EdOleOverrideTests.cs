@@ -24,6 +24,7 @@ public class EdOleOverrideTests {
     public override void removeDrawables(OdGsView view) { log += "remove;"; }
     public override void setValue(int value) { log += "value " + value + ";"; }
   }
+  class ColorSpy : OdEdColorTracker { public string value; public override void setValue(OdCmColorBase c) { value = c.red() + "," + c.green() + "," + c.blue(); } }
   class RealSpy : OdEdRealTracker { public double value; public override void setValue(double v) { value = v; } }
   class PointSpy : OdEdPointTracker { public double[] value; public override void setValue(OdGePoint3d p) { value = new[] { p.x, p.y, p.z }; } }
   class BasePointSpy : OdEdPointDefTracker { public override OdGePoint3d basePoint() { return new OdGePoint3d(4, 5, 6); } }
@@ -39,6 +40,7 @@ public class EdOleOverrideTests {
       Assert.Equal(2, Track(tracker, 7, 0, 0));
       Assert.Equal("add OdGsView;value 7;remove;", tracker.log);
     }
+    using (var tracker = new ColorSpy()) { Track(tracker, 255, 128, 0); Assert.Equal("255,128,0", tracker.value); }
     using (var tracker = new RealSpy()) { Assert.Equal(0, Track(tracker, 2.5, 0, 0)); Assert.Equal(2.5, tracker.value); }
     using (var tracker = new PointSpy()) { Track(tracker, 1, 2, 3); Assert.Equal(new[] { 1.0, 2, 3 }, tracker.value); }
     var basePoint = new double[3];
