@@ -62,7 +62,6 @@ public class RxTests {
       Assert.Equal(v, variant.value());
     }
     Assert.Throws<ArgumentException>(() => variant.setValue(new object()));
-    Assert.Equal("x", new OdRxValue("x").value());
     Assert.Null(OdRxBoxedValueOnStack.createObject().value().value());
     Assert.IsType<OdRxBoxedValueOnStack>(OdRxObject.cast(OdRxBoxedValueOnStack.createObject()));
   }

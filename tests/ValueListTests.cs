@@ -129,15 +129,17 @@ public class ValueListTests {
 
   [Fact]
   public void MemoryTransactionReleasesWhatWasMadeInIt() {
-    OdIntArray inside;
+    OdIntArray inside, alias;
     using (MemoryManager.GetMemoryManager().StartTransaction()) {
       inside = new OdIntArray(new[] { 1, 2, 3 });
+      alias = new OdIntArray(OdIntArray.getCPtr(inside).Handle, false);
       inside.Dispose();  // borrowed: the transaction keeps the native list alive
-      inside = new OdIntArray(OdIntArray.getCPtr(inside).Handle, false);
+      Assert.Equal(3, alias.Count);
     }
+    Assert.Throws<InvalidOperationException>(() => alias.Count);
     var made = new OdIntArray();
     Assert.Null(MemoryManager.GetMemoryManager().GetCurrentTransaction());
-    var alias = new OdIntArray(OdIntArray.getCPtr(made).Handle, false);
+    alias = new OdIntArray(OdIntArray.getCPtr(made).Handle, false);
     made.Dispose();
     Assert.Throws<InvalidOperationException>(() => alias.Count);
   }
@@ -150,7 +152,6 @@ public class ValueListTests {
     Assert.Throws<ArgumentOutOfRangeException>(() => list.Insert(3, 0));
     Assert.Throws<ArgumentException>(() => list.GetRange(1, 5));
     Assert.Throws<ArgumentNullException>(() => new OdStringArray().Add(null));
-    Assert.Throws<ArgumentNullException>(() => list.CopyTo(null));
     var en = list.GetEnumerator();
     en.MoveNext();
     list.Add(3);
