@@ -152,6 +152,7 @@ public class ValueListTests {
     Assert.Throws<ArgumentOutOfRangeException>(() => list.Insert(3, 0));
     Assert.Throws<ArgumentException>(() => list.GetRange(1, 5));
     Assert.Throws<ArgumentNullException>(() => new OdStringArray().Add(null));
+    Assert.Throws<ArgumentNullException>(() => list.CopyTo(null));
     var en = list.GetEnumerator();
     en.MoveNext();
     list.Add(3);
