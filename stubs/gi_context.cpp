@@ -58,9 +58,10 @@ template <class R, class... A> static R od_ask(OdRxObj* c, const char* name, R a
 #define OD_CTX1(R, N, T, D)                                                                                \
   static R od_ctx_##N(OdRxObj* c, T a) { return od_ask<R>(c, #N, (R)(D), a); }                             \
   OD_CTX_ENTRIES(R, N, (OdRxObj* c, T a), D)
-#define OD_CTX_VOID(N, PARAMS)                                                                             \
-  OD_EXPORT void CSharp_OdGiContext_##N PARAMS { G(void, od_self(c)); }                                    \
-  OD_EXPORT void CSharp_OdGiContext_##N##SwigExplicitOdGiContext PARAMS { G(void, od_self(c)); }
+// S: the overload suffix (__SWIG_n), which the explicit form carries after its name.
+#define OD_CTX_VOID(N, S, PARAMS)                                                                          \
+  OD_EXPORT void CSharp_OdGiContext_##N##S PARAMS { G(void, od_self(c)); }                                 \
+  OD_EXPORT void CSharp_OdGiContext_##N##SwigExplicitOdGiContext##S PARAMS { G(void, od_self(c)); }
 
 typedef const char16_t* Str;
 typedef void* Ptr;  // a pointer answer
@@ -109,8 +110,13 @@ static void* od_ctx_getStubByMaterialId(OdRxObj* c, void* db, uint64_t id) {
 OD_CTX_ENTRIES(Ptr, getStubByMaterialId, (OdRxObj* c, void*, uint64_t), nullptr)
 OD_CTX_ENTRIES(Ptr, getStubByMatName, (OdRxObj* c, void*, Str), nullptr)
 OD_CTX_ENTRIES(uint32_t, selectionStyle, (OdRxObj* c, uint32_t, void*), 0)
-OD_CTX_ENTRIES(uint32_t, drawableFilterFunction__SWIG_1, (OdRxObj* c, void*, void*, uint32_t), 0)
 OD_EXPORT uint32_t CSharp_OdGiContext_drawableFilterFunction__SWIG_0(OdRxObj* c, void*, void*, uint32_t) {
+  G(uint32_t, od_self(c); return 0);
+}
+OD_EXPORT uint32_t CSharp_OdGiContext_drawableFilterFunction__SWIG_1(OdRxObj* c, void*, void*, uint32_t) {
+  G(uint32_t, od_self(c); return 0);
+}
+OD_EXPORT uint32_t CSharp_OdGiContext_drawableFilterFunctionSwigExplicitOdGiContext__SWIG_1(OdRxObj* c, void*, void*, uint32_t) {
   G(uint32_t, od_self(c); return 0);
 }
 
@@ -134,17 +140,17 @@ OD_EXPORT void CSharp_OdGiContext_getDefaultTextStyle(OdRxObj* c, void* s) {
 OD_EXPORT void CSharp_OdGiContext_getDefaultTextStyleSwigExplicitOdGiContext(OdRxObj* c, void* s) {
   CSharp_OdGiContext_getDefaultTextStyle(c, s);
 }
-OD_CTX_VOID(drawShape__SWIG_0, (OdRxObj* c, void*, void*, int32_t, void*))
-OD_CTX_VOID(drawShape__SWIG_1, (OdRxObj* c, void*, void*, void*, void*, int32_t, void*, void*))
-OD_CTX_VOID(drawText__SWIG_0, (OdRxObj* c, void*, void*, Str, void*, uint32_t))
-OD_CTX_VOID(drawText__SWIG_1, (OdRxObj* c, void*, void*, Str, void*))
-OD_CTX_VOID(drawText__SWIG_2, (OdRxObj* c, void*, void*, double, double, double, Str))
-OD_CTX_VOID(drawText__SWIG_3, (OdRxObj* c, void*, void*, void*, void*, Str, int32_t, void*, void*))
-OD_CTX_VOID(textExtentsBox__SWIG_0, (OdRxObj* c, void*, Str, uint32_t, void*, void*, void*))
-OD_CTX_VOID(textExtentsBox__SWIG_1, (OdRxObj* c, void*, Str, uint32_t, void*, void*))
-OD_CTX_VOID(shapeExtentsBox, (OdRxObj* c, void*, int32_t, void*, void*))
-OD_CTX_VOID(plotStyle__SWIG_0, (OdRxObj* c, int32_t, void*))
-OD_CTX_VOID(plotStyle__SWIG_1, (OdRxObj* c, void*, void*))
+OD_CTX_VOID(drawShape, __SWIG_0, (OdRxObj* c, void*, void*, int32_t, void*))
+OD_CTX_VOID(drawShape, __SWIG_1, (OdRxObj* c, void*, void*, void*, void*, int32_t, void*, void*))
+OD_CTX_VOID(drawText, __SWIG_0, (OdRxObj* c, void*, void*, Str, void*, uint32_t))
+OD_CTX_VOID(drawText, __SWIG_1, (OdRxObj* c, void*, void*, Str, void*))
+OD_CTX_VOID(drawText, __SWIG_2, (OdRxObj* c, void*, void*, double, double, double, Str))
+OD_CTX_VOID(drawText, __SWIG_3, (OdRxObj* c, void*, void*, void*, void*, Str, int32_t, void*, void*))
+OD_CTX_VOID(textExtentsBox, __SWIG_0, (OdRxObj* c, void*, Str, uint32_t, void*, void*, void*))
+OD_CTX_VOID(textExtentsBox, __SWIG_1, (OdRxObj* c, void*, Str, uint32_t, void*, void*))
+OD_CTX_VOID(shapeExtentsBox, , (OdRxObj* c, void*, int32_t, void*, void*))
+OD_CTX_VOID(plotStyle, __SWIG_0, (OdRxObj* c, int32_t, void*))
+OD_CTX_VOID(plotStyle, __SWIG_1, (OdRxObj* c, void*, void*))
 
 // The renderer asks the context the question named as its method, with one argument where the
 // question takes one (a stub argument is a stub of that handle, none for 0), and gets a number: an

@@ -23,6 +23,7 @@ public class GiConveyorContextTests {
     }
     public override OdDbStub getStubByID(ulong persistentId) { return new OdDbStub(OdHost_newDbStub(persistentId + 1), false); }
     public override uint displaySilhouettes() { return 2; }
+    public override void plotStyle(int penNumber, OdPsPlotStyleData plotStyleData) { base.plotStyle(penNumber, plotStyleData); }
   }
 
   static OdGePoint2d P(double x, double y) { return new OdGePoint2d(x, y); }
@@ -120,6 +121,7 @@ public class GiConveyorContextTests {
     Assert.Equal(100, Ask(custom, "circleZoomPercent"));
     Assert.True(custom.displayModelerSilhouettes());
     Assert.False(custom.displayMeshSilhouettes());
+    custom.plotStyle(1, null);  // an override's base call reaches the stand-in's default
   }
 
   [Fact]
