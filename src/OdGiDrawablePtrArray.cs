@@ -321,11 +321,11 @@ public class OdGiDrawablePtrArray : IDisposable, IEnumerable
   }
 
   /// <summary>
-  /// Returns a non-owning view of the stored element and null for a zero pointer. Unlike the other
-  /// calls, it does not check for a pending native exception.
+  /// Returns a non-owning view of the stored element and null for a zero pointer.
   /// </summary>
   private OdGiDrawable getitem(int index) {
     IntPtr ptr = TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawablePtrArray_getitem(swigCPtr, index);
+    if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ptr == IntPtr.Zero ? null : (OdGiDrawable)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGiDrawable), ptr, false);
   }
     

@@ -30,7 +30,7 @@ OD_EXPORT void* CSharp_OdGeLinearEnt2d_direction(OdGeLinear2d* p) { G(void*, ret
 OD_EXPORT void* CSharp_OdGeLine2d_SWIGUpcast(void* p) { return p; }
 OD_EXPORT void CSharp_delete_OdGeLine2d(OdGeLinear2d* p) { delete p; }
 OD_EXPORT void* CSharp_new_OdGeLine2d(OdGePoint2d* point, OdGeVector2d* v) {
-  G(void*, if (!od_arg(point, "point") && od_arg(v, "vect")) return nullptr; OdGeLinear2d l; return od_set(&l, *point, *v) ? new OdGeLinear2d(l) : nullptr);
+  G(void*, if (!od_arg(point, "point") || !od_arg(v, "vect")) return nullptr; OdGeLinear2d l; return od_set(&l, *point, *v) ? new OdGeLinear2d(l) : nullptr);
 }
 
 // OdGeRay2d
@@ -39,10 +39,10 @@ OD_EXPORT void CSharp_delete_OdGeRay2d(OdGeLinear2d* p) { delete p; }
 OD_EXPORT void* CSharp_new_OdGeRay2d__SWIG_0() { G(void*, return new OdGeLinear2d()); }
 OD_EXPORT void* CSharp_new_OdGeRay2d__SWIG_1(OdGeLinear2d* r) { G(void*, return od_lin(r) ? new OdGeLinear2d(*r) : nullptr); }
 OD_EXPORT void* CSharp_new_OdGeRay2d__SWIG_2(OdGePoint2d* point, OdGeVector2d* v) {
-  G(void*, if (!od_arg(point, "point") && od_arg(v, "vect")) return nullptr; OdGeLinear2d l; return od_set(&l, *point, *v) ? new OdGeLinear2d(l) : nullptr);
+  G(void*, if (!od_arg(point, "point") || !od_arg(v, "vect")) return nullptr; OdGeLinear2d l; return od_set(&l, *point, *v) ? new OdGeLinear2d(l) : nullptr);
 }
 OD_EXPORT void* CSharp_new_OdGeRay2d__SWIG_3(OdGePoint2d* p1, OdGePoint2d* p2) {
-  G(void*, if (!od_arg(p1, "point1") && od_arg(p2, "point2")) return nullptr; OdGeLinear2d l; return od_set(&l, *p1, od_diff(*p1, *p2)) ? new OdGeLinear2d(l) : nullptr);
+  G(void*, if (!od_arg(p1, "point1") || !od_arg(p2, "point2")) return nullptr; OdGeLinear2d l; return od_set(&l, *p1, od_diff(*p1, *p2)) ? new OdGeLinear2d(l) : nullptr);
 }
 OD_EXPORT void* CSharp_OdGeRay2d_set__SWIG_0(OdGeLinear2d* p, OdGePoint2d* point, OdGeVector2d* v) {
   G(void*, return od_lin(p) && od_arg(point, "point") && od_arg(v, "vect") ? od_set(p, *point, *v) : nullptr);

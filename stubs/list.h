@@ -185,7 +185,14 @@ template <class Tr> struct List {
   }
 };
 
+// The lists whose wrapper has no AddRange, InsertRange or Reverse take OD_LIST_23.
 #define OD_LIST(X, TR)                                                                                           \
+  OD_LIST_23(X, TR)                                                                                              \
+  OD_EXPORT void CSharp_##X##_AddRange(V_##X* v, V_##X* o) { G(void, L_##X::addRange(v, o)); }          \
+  OD_EXPORT void CSharp_##X##_InsertRange(V_##X* v, int i, V_##X* o) { G(void, L_##X::insertRange(v, i, o)); } \
+  OD_EXPORT void CSharp_##X##_Reverse__SWIG_0(V_##X* v) { G(void, L_##X::reverse(v)); }                  \
+  OD_EXPORT void CSharp_##X##_Reverse__SWIG_1(V_##X* v, int i, int c) { G(void, L_##X::reverseRange(v, i, c)); }
+#define OD_LIST_23(X, TR)                                                                                        \
   typedef List<TR> L_##X;                                                                                        \
   typedef L_##X::V V_##X;                                                                                        \
   typedef L_##X::P P_##X;                                                                                        \
@@ -203,15 +210,11 @@ template <class Tr> struct List {
   OD_EXPORT R_##X CSharp_##X##_getitemcopy(V_##X* v, int i) { G(R_##X, return L_##X::getitem(v, i, true)); }      \
   OD_EXPORT R_##X CSharp_##X##_getitem(V_##X* v, int i) { G(R_##X, return L_##X::getitem(v, i, false)); }         \
   OD_EXPORT void CSharp_##X##_setitem(V_##X* v, int i, P_##X x) { G(void, L_##X::setitem(v, i, x)); }    \
-  OD_EXPORT void CSharp_##X##_AddRange(V_##X* v, V_##X* o) { G(void, L_##X::addRange(v, o)); }          \
   OD_EXPORT void* CSharp_##X##_GetRange(V_##X* v, int i, int c) { G(void*, return L_##X::getRange(v, i, c)); }     \
   OD_EXPORT void CSharp_##X##_Insert(V_##X* v, int i, P_##X x) { G(void, L_##X::insert(v, i, x)); }      \
-  OD_EXPORT void CSharp_##X##_InsertRange(V_##X* v, int i, V_##X* o) { G(void, L_##X::insertRange(v, i, o)); } \
   OD_EXPORT void CSharp_##X##_RemoveAt(V_##X* v, int i) { G(void, L_##X::removeAt(v, i)); }             \
   OD_EXPORT void CSharp_##X##_RemoveRange(V_##X* v, int i, int c) { G(void, L_##X::removeRange(v, i, c)); } \
   OD_EXPORT void* CSharp_##X##_Repeat(P_##X x, int c) { G(void*, return L_##X::repeat(x, c)); }                   \
-  OD_EXPORT void CSharp_##X##_Reverse__SWIG_0(V_##X* v) { G(void, L_##X::reverse(v)); }                  \
-  OD_EXPORT void CSharp_##X##_Reverse__SWIG_1(V_##X* v, int i, int c) { G(void, L_##X::reverseRange(v, i, c)); } \
   OD_EXPORT void CSharp_##X##_SetRange(V_##X* v, int i, V_##X* o) { G(void, L_##X::setRange(v, i, o)); } \
   OD_EXPORT int32_t CSharp_##X##_Contains(V_##X* v, P_##X x) { G(int32_t, return L_##X::contains(v, x)); }        \
   OD_EXPORT int CSharp_##X##_IndexOf(V_##X* v, P_##X x) { G(int, return L_##X::find(v, x, false)); }              \

@@ -114,7 +114,7 @@ OD_DELETE(OdDbGripData)
 OD_GET(OdDbGripData, void*, OdDbGripData_gripPoint, new OdGePoint3d(p->gripPoint))
 
 typedef ByValue<OdDbStub*> ByStub;
-OD_LIST(OdDbStubPtrArray, ByStub)
+OD_LIST_23(OdDbStubPtrArray, ByStub)
 struct OdDbBaseFullSubentPath {
   V_OdDbStubPtrArray objectIds;
   int64_t subentIndex = 0;
@@ -220,12 +220,12 @@ OD_LIST(OdGePoint3dArray, ByPoint3d)
 OD_LIST(OdGePoint2dArrayArray, ByPoint2dList)
 OD_LIST(OdGePoint3dArrayArray, ByPoint3dList)
 OD_LIST(OdGeMatrix2dArray, ByMatrix2d)
-OD_LIST(OdGeIntervalArray, ByInterval)
+OD_LIST_23(OdGeIntervalArray, ByInterval)
 OD_LIST(OdGeLineSeg2dArray, ByLineSeg2d)
 OD_LIST(OdGiLinetypeDashArray, ByDash)
 OD_LIST(OdGiOrthoClipperEx_ClipPlanesArray, ByClipPlane)
-OD_LIST(OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator, ByCurveFlag)
-OD_LIST(OdArray_OdCertificateDescription_OdObjectsAllocator, ByCertificate)
+OD_LIST_23(OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator, ByCurveFlag)
+OD_LIST_23(OdArray_OdCertificateDescription_OdObjectsAllocator, ByCertificate)
 OD_LIST(OdArray_OdGiMapper_OdObjectsAllocator, ByMapper)
 OD_LIST(OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator, ByShellEdge)
 OD_LIST(OdArray_odiv_DVO_featureId_OdObjectsAllocator, ByFeatureId)
@@ -240,7 +240,7 @@ OD_LIST(OdGiEdge2dArray, ByCurve)
 OD_LIST(OdSiShapeConstPtrArray, ByShape)
 OD_LIST(OdEdCommandStackReactorArray, ByOwnedRef)
 OD_LIST(OdGsModelArray, ByBorrowedRef)
-OD_LIST(OdGsEntityNodeArray, ByBorrowedRef)
+OD_LIST_23(OdGsEntityNodeArray, ByBorrowedRef)
 
 // The host: the graphics system and the editor hand these objects out (one reference each).
 OD_EXPORT void* OdHost_newGsModel() { return new OdRxObj("OdGsModel"); }

@@ -216,6 +216,7 @@ public class GiRasterDrawableTests {
     Assert.Throws<ArgumentNullException>(() => shape.setAttributes(null));
     shape.cancel = true;
     Assert.Throws<OdEdCancel>(() => shape.viewportDraw(ViewportDraw()));
+    Assert.Throws<ArgumentOutOfRangeException>(() => new OdGiDrawablePtrArray { shape }[1]);
     Assert.Throws<ArgumentNullException>(() => new OdGiDrawFlagsHelper(null, 1));
     Assert.Equal(OdResult.eNotImplementedYet, shape.getGeomExtents(new OdGeExtents3d()));
     Assert.Throws<ArgumentNullException>(() => new OdGiTextStyleTraits().textStyle(null));

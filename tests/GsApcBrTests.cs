@@ -219,6 +219,7 @@ public class GsApcBrTests {
   [Fact]
   public void RayWithoutDirectionIsRejected() {
     Assert.Throws<ArgumentException>(() => new OdGeRay2d(new OdGePoint2d(1, 1), new OdGePoint2d(1, 1)));
+    Assert.Throws<ArgumentNullException>(() => new OdGeRay2d(new OdGePoint2d(1, 1), (OdGeVector2d)null));
     var ray = new OdGeRay2d(new OdGePoint2d(1, 1), new OdGeVector2d(1, 0));
     Assert.Throws<ArgumentException>(() => ray.scaleBy(0));
     var flatten = new OdGeMatrix2d();
