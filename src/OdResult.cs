@@ -6,13 +6,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 public enum OdResult {
   eOk = 0,
   eNotImplementedYet,
-  eNotApplicable,
   eInvalidInput,
-  eNotThatKindOfClass,
   eKeyNotFound,
   eUserBreak,
-  eInvalidIndex,
-  eNullPtr,
   eFileAccessErr
 }
 

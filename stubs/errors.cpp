@@ -13,8 +13,7 @@ struct OdErrorObj : OdRxData<OdErrorObj> {
   OdErrorObj(const char* cls, int c, std::u16string d) : OdRxData(cls), code(c), description(std::move(d)) {}
 };
 
-enum { eOk = 0, eNotImplementedYet, eNotApplicable, eInvalidInput, eNotThatKindOfClass, eKeyNotFound, eUserBreak,
-       eInvalidIndex, eNullPtr, eFileAccessErr };
+enum { eOk = 0, eNotImplementedYet, eInvalidInput, eKeyNotFound, eUserBreak, eFileAccessErr };
 
 OD_RX_REG(OdError, OdError)
 OD_RX_REG(OdEdException, OdError)

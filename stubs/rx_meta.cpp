@@ -9,7 +9,7 @@
 #include "list.h"
 #include "rx_value.h"
 
-enum { eOk = 0, eNotImplementedYet = 1, eKeyNotFound = 5 };
+enum { eOk = 0, eNotImplementedYet = 1, eKeyNotFound = 3 };  // in step with OdResult
 
 // The entry points of a class that has no desc, isA or queryX of its own.
 #define OD_RX_BASE(X, P) OD_RX_REG(X, P) OD_RX_UPCAST(X) OD_RX_NAME(X) OD_RX_CAST(X) OD_RX_DELETE(X)
