@@ -67,6 +67,16 @@ public static class Helpers {
   }
 
   /// <summary>
+  /// Writes bytes back into a buffer in the format of MarshalbyteFixedArray, no more than its
+  /// length; nothing for a null array or zero.
+  /// </summary>
+  public static void CopybyteFixedArray(byte[] bytes, IntPtr buffer) {
+    if (bytes == null || buffer == IntPtr.Zero)
+      return;
+    System.Runtime.InteropServices.Marshal.Copy(bytes, 0, buffer + 4, Math.Min(bytes.Length, System.Runtime.InteropServices.Marshal.ReadInt32(buffer)));
+  }
+
+  /// <summary>
   /// The bytes of a buffer in the format of MarshalbyteFixedArray; null for zero.
   /// </summary>
   public static byte[] UnMarshalbyteFixedArray(IntPtr buffer) {

@@ -420,7 +420,7 @@ public class OdGiInversionRasterTransformer : OdGiRasterImageWrapper {
     } catch (System.Exception ex) {
       TD_RootIntegrated_Globals.throw_native_exception_string(ex.ToString());
     } finally {
-    scnLines = Helpers.MarshalbyteFixedArray(scnLines_);
+    Helpers.CopybyteFixedArray(scnLines_, scnLines);
     }
   }
 

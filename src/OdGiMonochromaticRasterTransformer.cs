@@ -406,7 +406,7 @@ static OdGiMonochromaticRasterTransformer createObject() {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
     }
     finally {
-      scnLines = (IntPtr)Helpers.MarshalbyteFixedArray(scnLines_);
+      Helpers.CopybyteFixedArray(scnLines_, scnLines);
     }
   }
 

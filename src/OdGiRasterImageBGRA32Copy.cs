@@ -372,7 +372,7 @@ public class OdGiRasterImageBGRA32Copy : OdGiRasterImageBGRA32Holder {
     TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
   }
   finally {
-    scnLines = Helpers.MarshalbyteFixedArray(scnLines_out_0);
+    Helpers.CopybyteFixedArray(scnLines_out_0, scnLines);
   }
 }
 

@@ -376,7 +376,7 @@ public class OdGiRasterImageBGRA32Holder : OdGiRasterImageBGRA32 {
         } catch (global::System.Exception e) {
            TD_RootIntegrated_Globals.throw_native_exception_string((e).ToString());
         } finally {
-          scnLines = Helpers.MarshalbyteFixedArray(scnLines_arr);
+          Helpers.CopybyteFixedArray(scnLines_arr, scnLines);
         }
       }
   }

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace QUALENIX.Kernel.TD_RootIntegrated {
 
 /// <summary>
-/// Native entry points for OdRxClassPtrArray in TD_RootIntegrated_GlobalsCS, plus the per-thread slot
-/// that carries native errors back to managed callers.
+/// Native entry points in TD_RootIntegrated_GlobalsCS, all but OdLongArray's (in the other part of
+/// this class), plus the per-thread slot that carries native errors back to managed callers.
 /// </summary>
 partial class TD_RootIntegrated_GlobalsPINVOKE {
   /// <summary>
@@ -70,6 +70,7 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
     public delegate void ExceptionDelegate([MarshalAs(UnmanagedType.LPWStr)] string message);
     public delegate void ExceptionArgumentDelegate([MarshalAs(UnmanagedType.LPWStr)] string message, [MarshalAs(UnmanagedType.LPWStr)] string paramName);
     public delegate void ExceptionObjectDelegate(IntPtr gcHandle);
+    public delegate void ExceptionErrorDelegate(IntPtr cPtr, [MarshalAs(UnmanagedType.LPWStr)] string className);
 
     static ExceptionDelegate applicationDelegate = SetPendingApplicationException;
     static ExceptionDelegate invalidCastDelegate = SetPendingInvalidCastException;
@@ -81,9 +82,10 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
     static ExceptionArgumentDelegate argumentNullDelegate = SetPendingArgumentNullException;
     static ExceptionArgumentDelegate argumentOutOfRangeDelegate = SetPendingArgumentOutOfRangeException;
     static ExceptionObjectDelegate objectDelegate = SetPendingObjectException;
+    static ExceptionErrorDelegate errorDelegate = SetPendingErrorException;
 
     [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals")]
-    public static extern void SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals(ExceptionDelegate applicationDelegate, ExceptionDelegate invalidCastDelegate, ExceptionDelegate invalidOperationDelegate, ExceptionDelegate ioDelegate, ExceptionDelegate nullReferenceDelegate, ExceptionDelegate outOfMemoryDelegate, ExceptionObjectDelegate objectDelegate);
+    public static extern void SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals(ExceptionDelegate applicationDelegate, ExceptionDelegate invalidCastDelegate, ExceptionDelegate invalidOperationDelegate, ExceptionDelegate ioDelegate, ExceptionDelegate nullReferenceDelegate, ExceptionDelegate outOfMemoryDelegate, ExceptionObjectDelegate objectDelegate, ExceptionErrorDelegate errorDelegate);
 
     [DllImport("TD_RootIntegrated_GlobalsCS", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_TD_RootIntegrated_Globals")]
     public static extern void SWIGRegisterExceptionArgumentCallbacks_TD_RootIntegrated_Globals(ExceptionArgumentDelegate argumentDelegate, ExceptionArgumentDelegate argumentNullDelegate, ExceptionArgumentDelegate argumentOutOfRangeDelegate);
@@ -115,9 +117,18 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
       SWIGPendingException.Retrieve();
       SWIGPendingException.Set(e);
     }
+    /// <summary>
+    /// A native error object (an OdError) comes back as the managed class of its native class name,
+    /// which owns it.
+    /// </summary>
+    static void SetPendingErrorException(IntPtr cPtr, string className) {
+      Type type = typeof(OdError).Assembly.GetType(typeof(OdError).Namespace + "." + className) ?? typeof(OdError);
+      SWIGPendingException.Retrieve();
+      SWIGPendingException.Set((Exception)Activator.CreateInstance(type, cPtr, true));
+    }
 
     static SWIGExceptionHelper() {
-      SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals(applicationDelegate, invalidCastDelegate, invalidOperationDelegate, ioDelegate, nullReferenceDelegate, outOfMemoryDelegate, objectDelegate);
+      SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals(applicationDelegate, invalidCastDelegate, invalidOperationDelegate, ioDelegate, nullReferenceDelegate, outOfMemoryDelegate, objectDelegate, errorDelegate);
       SWIGRegisterExceptionArgumentCallbacks_TD_RootIntegrated_Globals(argumentDelegate, argumentNullDelegate, argumentOutOfRangeDelegate);
     }
   }

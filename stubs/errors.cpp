@@ -64,6 +64,12 @@ static OdEdKeywordObj* od_keyword(OdRxObj* p) {
 OD_EXPORT int32_t CSharp_OdEdKeyword_keywordIndex(OdRxObj* p) { G(int32_t, auto k = od_keyword(p); return k ? k->index : 0); }
 OD_EXPORT char16_t* CSharp_OdEdKeyword_keyword(OdRxObj* p) { G(char16_t*, auto k = od_keyword(p); return k ? od_ret_string(k->description) : nullptr); }
 
+// A storage failure reaches the managed caller as an OdOleStorageError that names what failed.
+void od_raise_storage(const std::u16string& description) {
+  auto e = new OdErrorObj("OdOleStorageError", eFileAccessErr, description);
+  if (!od_raise_error(static_cast<OdRxObj*>(e), "OdOleStorageError")) od_release(e);
+}
+
 // A storage error takes its code and description from the context it is made from.
 OD_RX_UPCAST(OdOleStorageError) OD_RX_DELETE(OdOleStorageError)
 OD_EXPORT void* CSharp_new_OdOleStorageError(OdErrorContextObj* c) {

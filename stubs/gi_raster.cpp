@@ -57,9 +57,19 @@ static OdGiPixelFormatInfo* r_format(OdGiRasterObj* o) {
   void* r = nullptr;
   return od_override<void*>(o, "pixelFormat", r) && r ? (OdGiPixelFormatInfo*)r : o->format();
 }
-static Bytes r_lines(OdGiRasterObj* o) {
+// All scan lines: a managed scanLines() where one is connected, else (with rows) a managed
+// scanLines(buffer, first, num) asked for every row, else the image's own.
+static Bytes r_lines(OdGiRasterObj* o, bool rows = true) {
   void* r = nullptr;
-  if (!od_override<void*>(o, "scanLines", r)) return o->lines();
+  auto f = rows ? o->callback<void (*)(void*, uint32_t, uint32_t)>("scanLines3") : nullptr;
+  if (!od_override<void*>(o, "scanLines", r)) {
+    if (!f) return o->lines();
+    uint32_t h = r_height(o);
+    int32_t n = (int32_t)(h * r_scanLineSize(o));
+    if (od_failed() || !(r = calloc(1, 4 + (size_t)n))) return Bytes();
+    memcpy(r, &n, 4);
+    f(r, 0, h);
+  }
   Bytes b;
   if (r) b.assign(od_bytes(r), od_bytes(r) + od_capacity(r));
   free(r);  // the managed buffer, which the native side owns once handed over
@@ -192,10 +202,11 @@ static void od_palette(OdGiRasterObj* o, void* b) {
 OD_EXPORT void CSharp_OdGiRasterImage_paletteData(OdRxObj* p, void* b) { G(void, if (auto o = od_raster(p)) od_palette(o, b)); }
 static void od_scan_lines(OdGiRasterObj* o, void* b, uint32_t first, uint32_t num) {
   if (!od_arg(b, "scnLines")) return;
-  uint32_t h = o->height(), sls = o->scanLineSize();
+  uint32_t h = r_height(o), sls = r_scanLineSize(o);
+  if (od_failed()) return;
   if (first > h || num > h - first) { od_raise(OdEx::ArgumentOutOfRange, "The image has no such scan lines", "firstScanline"); return; }
   if (od_capacity(b) < (int64_t)num * sls) { od_raise(OdEx::Argument, "The buffer cannot hold the scan lines", "scnLines"); return; }
-  Bytes all = o->lines();
+  Bytes all = r_lines(o, false);  // not through the override that this default serves
   size_t from = (size_t)first * sls, n = std::min((size_t)num * sls, all.size() > from ? all.size() - from : 0);
   if (!od_failed()) std::copy(all.begin() + from, all.begin() + from + n, od_bytes(b));
 }
@@ -205,12 +216,14 @@ OD_EXPORT void CSharp_OdGiRasterImage_scanLines__SWIG_0(OdRxObj* p, void* b, uin
 OD_EXPORT void CSharp_OdGiRasterImage_scanLines__SWIG_1(OdRxObj* p, void* b, uint32_t first) { G(void, if (auto o = od_raster(p)) od_scan_lines(o, b, first, 1)); }
 OD_EXPORT void* CSharp_OdGiRasterImage_crop(OdRxObj* p, uint32_t x, uint32_t y, uint32_t w, uint32_t h) {
   G(void*, auto o = od_raster(p); if (!o) return nullptr;
-    if (o->depth() != 32 || x > o->width() || w > o->width() - x || y > o->height() || h > o->height() - y) {
+    uint32_t width = r_width(o), height = r_height(o), depth = r_depth(o), sls = r_scanLineSize(o);
+    if (od_failed()) return nullptr;
+    if (depth != 32 || x > width || w > width - x || y > height || h > height - y) {
       od_raise(OdEx::ArgumentOutOfRange, "The rectangle is not one of the image's 32-bit pixels", "x");
       return nullptr;
     }
-    Bytes all = o->lines();
-    uint32_t sls = o->scanLineSize();
+    Bytes all = r_lines(o);
+    if (od_failed()) return nullptr;
     auto c = new OdGiBgraObj(true);
     c->pixels->width = w, c->pixels->height = h, c->transparency = o->transparency;
     for (uint32_t r = y; r < y + h; r++) {

@@ -36,8 +36,8 @@ struct ByString {
   static Ret item(Elem& e) { return od_ret_string(e); }
   static Ret copy(Elem& e) { return od_ret_string(e); }
 };
-// Object elements: getitem points into the array; getitemcopy is a fresh copy where the wrapper
-// owns it (handles), and points into the array where it borrows (int lists).
+// Object elements: getitem points into the array; getitemcopy is a fresh copy where OwnedCopy is
+// set (handles, Rx values), and points into the array otherwise (int lists).
 template <class T, bool OwnedCopy> struct ByPointer {
   typedef T Elem; typedef T* Param; typedef T* Ret;
   static bool null(Param p) { return p == nullptr; }

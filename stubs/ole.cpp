@@ -36,6 +36,8 @@ OD_RX_REG(OdByteData, OdRxObject)
 OD_RX_REG(OdStreamBuf, OdRxObject)
 OD_RX_REG(OdOleStorage, OdRxObject)
 
+void od_raise_storage(const std::u16string& description);  // errors.cpp
+
 template <class T> static T* od_obj(OdRxObj* p) {
   auto o = dynamic_cast<T*>(p);
   if (!o) od_raise(OdEx::NullReference, "Attempt to use a disposed or null object");
@@ -90,6 +92,13 @@ static std::string od_utf8(const char16_t* s) {
   return r;
 }
 
+static std::u16string od_utf16(const char* s) {
+  gunichar2* u = g_utf8_to_utf16(s, -1, nullptr, nullptr, nullptr);
+  std::u16string r = u ? (const char16_t*)u : u"";
+  g_free(u);
+  return r;
+}
+
 static void od_ole_init(OdRxObj* p, OdRxObj* data, int accessMode) {
   auto s = od_obj<OdOleStorageObj>(p);
   if (!s) return;
@@ -102,13 +111,13 @@ static void od_ole_init(OdRxObj* p, OdRxObj* data, int accessMode) {
     GsfInfile* ole = gsf_infile_msole_new(in, &err);
     g_object_unref(in);
     if (!ole) {
-      od_raise(OdEx::IO, err ? err->message : "Not a compound file");
+      od_raise_storage(u"The bytes are not a compound file: " + od_utf16(err ? err->message : "no header"));
       if (err) g_error_free(err);
       return;
     }
     bool ok = od_ole_read(ole, "", streams);
     g_object_unref(ole);
-    if (!ok) { od_raise(OdEx::IO, "Cannot read the compound file"); return; }
+    if (!ok) { od_raise_storage(u"Cannot read the streams of the compound file"); return; }
   }
   s->streams = std::move(streams);
   s->accessMode = accessMode;
@@ -133,10 +142,9 @@ static OdByteDataObj* od_ole_raw(OdRxObj* p) {
   ok = gsf_output_close(GSF_OUTPUT(ole)) && ok;
   g_object_unref(ole);
   const guint8* b = gsf_output_memory_get_bytes(GSF_OUTPUT_MEMORY(mem));
-  Bytes bytes(b, b + gsf_output_size(mem));
-  gsf_output_close(mem);
+  Bytes bytes(b, b + gsf_output_size(mem));  // closing the writer closed mem
   g_object_unref(mem);
-  if (!ok) { od_raise(OdEx::IO, "Cannot write the compound file"); return nullptr; }
+  if (!ok) { od_raise_storage(u"Cannot write the compound file"); return nullptr; }
   return new OdByteDataObj(std::move(bytes));
 }
 
@@ -147,7 +155,7 @@ static OdStreamBufObj* od_ole_open(OdRxObj* p, const char16_t* name, bool create
   std::string key = od_utf8(name);
   auto it = s->streams.find(key);
   if (it == s->streams.end()) {
-    if (!createIfNotFound) { od_raise(OdEx::IO, u"Stream not found: " + od_str(name), u""); return nullptr; }
+    if (!createIfNotFound) { od_raise_storage(u"Stream not found: " + od_str(name)); return nullptr; }
     it = s->streams.emplace(key, std::make_shared<Bytes>()).first;
   }
   return new OdStreamBufObj(it->second);
@@ -176,7 +184,7 @@ OD_EXPORT void CSharp_OdStreamBuf_putBytes(OdRxObj* p, const uint8_t* buffer, ui
 }
 OD_EXPORT void CSharp_OdStreamBuf_getBytes(OdRxObj* p, uint8_t* buffer, uint32_t n) {
   G(void, auto s = od_obj<OdStreamBufObj>(p); if (!s || !n) return;
-          if (s->pos + n > s->data->size()) { od_raise(OdEx::IO, "eEndOfFile: reading past the end of the stream"); return; }
+          if (s->pos + n > s->data->size()) { od_raise_storage(u"Reading past the end of the stream"); return; }
           std::memcpy(buffer, s->data->data() + s->pos, n); s->pos += n);
 }
 

@@ -269,7 +269,7 @@ OD_EXPORT void CSharp_OdRxMemberCollectionBuilder_add(OdRxMemberBuilderObj* b, O
     if (auto m = od_member(p)) if (!m->owner.p) m->owner = OdRef(b->owner));
 }
 
-// OdArray_OdRxValue_OdObjectsAllocator: values compared by kind and content; getitem and
-// getitemcopy, which the wrapper borrows, point into the array.
-typedef ByPointer<OdRxVal, false> ByRxValue;
+// OdArray_OdRxValue_OdObjectsAllocator: values compared by kind and content; getitem points into
+// the array, getitemcopy is a fresh copy.
+typedef ByPointer<OdRxVal, true> ByRxValue;
 OD_LIST(OdArray_OdRxValue_OdObjectsAllocator, ByRxValue)

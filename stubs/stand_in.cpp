@@ -5,18 +5,20 @@
 typedef void (*OdExFn)(const char16_t*);
 typedef void (*OdExArgFn)(const char16_t*, const char16_t*);
 typedef void (*OdExObjFn)(void*);
+typedef void (*OdExErrFn)(void*, const char16_t*);
 
 static OdExFn g_plain[6];
 static OdExArgFn g_arg[3];
 static OdExObjFn g_object;
+static OdExErrFn g_error;
 static thread_local bool t_failed;
 
 OD_EXPORT void SWIGRegisterExceptionCallbacks_TD_RootIntegrated_Globals(
     OdExFn application, OdExFn invalidCast, OdExFn invalidOperation, OdExFn io,
-    OdExFn nullReference, OdExFn outOfMemory, OdExObjFn object) {
+    OdExFn nullReference, OdExFn outOfMemory, OdExObjFn object, OdExErrFn error) {
   g_plain[0] = application; g_plain[1] = invalidCast; g_plain[2] = invalidOperation;
   g_plain[3] = io; g_plain[4] = nullReference; g_plain[5] = outOfMemory;
-  g_object = object;
+  g_object = object; g_error = error;
 }
 
 OD_EXPORT void SWIGRegisterExceptionArgumentCallbacks_TD_RootIntegrated_Globals(
@@ -49,6 +51,13 @@ void od_raise_object(void* gcHandle) {
   if (t_failed) return;
   t_failed = true;
   if (g_object) g_object(gcHandle);
+}
+
+bool od_raise_error(void* error, const char* cls) {
+  if (t_failed || !g_error) return false;
+  t_failed = true;
+  g_error(error, widen(cls).c_str());
+  return true;
 }
 
 bool od_failed() { return t_failed; }

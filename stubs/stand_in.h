@@ -19,6 +19,9 @@ void od_raise(OdEx kind, const char* message, const char* param = "");
 void od_raise(OdEx kind, const std::u16string& message, const std::u16string& param);
 // Hands back a managed exception object (a GCHandle) that a director callback gave the native side.
 void od_raise_object(void* gcHandle);
+// Hands a native error object of class cls (an OdError) to the managed caller, who owns it from then
+// on; false where an error was reported already, and the object stays the stand-in's to free.
+bool od_raise_error(void* error, const char* cls);
 // True once an error has been reported during the current entry point on this thread.
 bool od_failed();
 void od_set_failed(bool failed);

@@ -212,13 +212,13 @@ public class EdOleOverrideTests {
   [Fact]
   public void OleStorageErrors() {
     using (var storage = NewStorage(new byte[0])) {
-      Assert.Throws<IOException>(() => storage.openStream("Missing"));
-      Assert.Throws<IOException>(() => storage.openStream("Missing", false));
+      Assert.Contains("Missing", Assert.Throws<OdOleStorageError>(() => storage.openStream("Missing")).Message);
+      Assert.Equal(OdResult.eFileAccessErr, Assert.Throws<OdOleStorageError>(() => storage.openStream("Missing", false)).code());
       using (var stream = storage.openStream("Short", true)) {
         stream.putBytes(new byte[] { 7 });
-        Assert.Throws<IOException>(() => stream.getBytes(new byte[1]));
+        Assert.Contains("end of the stream", Assert.Throws<OdOleStorageError>(() => stream.getBytes(new byte[1])).Message);
       }
-      Assert.Throws<IOException>(() => storage.init(new OdByteData(new byte[600])));
+      Assert.Contains("not a compound file", Assert.Throws<OdOleStorageError>(() => storage.init(new OdByteData(new byte[600]))).Message);
       Assert.Throws<ArgumentNullException>(() => storage.init(null));
       using (var stream = storage.openStream("Short")) Assert.Equal(new byte[] { 7 }, ReadAll(stream));
     }

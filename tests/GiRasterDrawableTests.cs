@@ -76,6 +76,13 @@ public class GiRasterDrawableTests {
     public override uint pixelHeight() => 1;
     public override byte[] scanLines() => new byte[] { 10, 20, 30, 255, 0, 0, 0, 128 };
   }
+  class RowsOnly : OdGiRasterImageBGRA32Copy {
+    public override uint pixelWidth() => 1;
+    public override uint pixelHeight() => 2;
+    public override void scanLines(ref byte[] scnLines, uint firstScanline, uint numLines) {
+      for (uint i = 0; i < numLines * 4; i++) scnLines[i] = (byte)(firstScanline * 4 + i + 1);
+    }
+  }
   class NoFormat : OdGiRasterImageBGRA32Copy {
     public override OdGiRasterImage.PixelFormatInfo pixelFormat() => throw new OdEdCancel();
   }
@@ -88,6 +95,12 @@ public class GiRasterDrawableTests {
     OdGiRasterImage inverted = OdGiInversionRasterTransformer.createObject(new TwoPixels());
     Assert.Equal(2u, inverted.pixelWidth());
     Assert.Equal(new byte[] { 245, 235, 225, 255, 255, 255, 255, 128 }, inverted.scanLines());
+    var twoPixels = new TwoPixels();
+    var row = new byte[8];
+    twoPixels.scanLines(ref row, 0, 1);
+    Assert.Equal(twoPixels.scanLines(), row);
+    Assert.Equal(new byte[] { 0, 0, 0, 128 }, twoPixels.crop(1, 0, 1, 1).scanLines());
+    Assert.Equal(new byte[] { 254, 253, 252, 4, 250, 249, 248, 8 }, OdGiInversionRasterTransformer.createObject(new RowsOnly()).scanLines());
     var keepRed = new KeepRed();
     keepRed.copyFrom(inverted);
     Assert.Equal(new byte[] { 0, 0, 30, 255, 0, 0, 0, 128 }, keepRed.scanLines());

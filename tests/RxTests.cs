@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -217,6 +218,10 @@ public class RxTests {
     Assert.Equal(1, values[2].value());
     Assert.Throws<ArgumentOutOfRangeException>(() => values[3]);
     Assert.Equal(3, values.Count);
+    var copies = new OdRxValue[3];
+    values.CopyTo(copies);
+    values.Remove(values[0]);
+    Assert.Equal(new object[] { 3.0, "two", 1 }, copies.Select(v => v.value()));
   }
 }
 
