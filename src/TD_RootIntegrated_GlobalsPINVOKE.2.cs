@@ -122,7 +122,7 @@ partial class TD_RootIntegrated_GlobalsPINVOKE {
     /// which owns it.
     /// </summary>
     static void SetPendingErrorException(IntPtr cPtr, string className) {
-      Type type = typeof(OdError).Assembly.GetType(typeof(OdError).Namespace + "." + className) ?? typeof(OdError);
+      Type type = typeof(OdError).Assembly.GetType(typeof(OdError).Namespace + "." + className);
       SWIGPendingException.Retrieve();
       SWIGPendingException.Set((Exception)Activator.CreateInstance(type, cPtr, true));
     }

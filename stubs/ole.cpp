@@ -92,13 +92,6 @@ static std::string od_utf8(const char16_t* s) {
   return r;
 }
 
-static std::u16string od_utf16(const char* s) {
-  gunichar2* u = g_utf8_to_utf16(s, -1, nullptr, nullptr, nullptr);
-  std::u16string r = u ? (const char16_t*)u : u"";
-  g_free(u);
-  return r;
-}
-
 static void od_ole_init(OdRxObj* p, OdRxObj* data, int accessMode) {
   auto s = od_obj<OdOleStorageObj>(p);
   if (!s) return;
@@ -111,7 +104,7 @@ static void od_ole_init(OdRxObj* p, OdRxObj* data, int accessMode) {
     GsfInfile* ole = gsf_infile_msole_new(in, &err);
     g_object_unref(in);
     if (!ole) {
-      od_raise_storage(u"The bytes are not a compound file: " + od_utf16(err ? err->message : "no header"));
+      od_raise_storage(u"The bytes are not a compound file");
       if (err) g_error_free(err);
       return;
     }
