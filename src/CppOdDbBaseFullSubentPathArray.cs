@@ -341,9 +341,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     }
 
     public OdDbBaseFullSubentPathArray GetRange(int index, int count) {
-      // The result is wrapped directly with ownership false and is never registered with a
-      // transaction, so disposing it does not free the native range.
-      OdDbBaseFullSubentPathArray ret = new OdDbBaseFullSubentPathArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseFullSubentPathArray_GetRange(swigCPtr, index, count), false);
+      // The result is wrapped directly with ownership true and is never registered with a
+      // transaction, so disposing it frees the native range.
+      OdDbBaseFullSubentPathArray ret = new OdDbBaseFullSubentPathArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseFullSubentPathArray_GetRange(swigCPtr, index, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -369,8 +369,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     }
 
     public static OdDbBaseFullSubentPathArray Repeat(OdDbBaseFullSubentPath value, int count) {
-      // Like GetRange, the returned array does not own its native memory.
-      OdDbBaseFullSubentPathArray ret = new OdDbBaseFullSubentPathArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseFullSubentPathArray_Repeat(OdDbBaseFullSubentPath.getCPtr(value), count), false);
+      // Like GetRange, the returned array owns its native memory.
+      OdDbBaseFullSubentPathArray ret = new OdDbBaseFullSubentPathArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseFullSubentPathArray_Repeat(OdDbBaseFullSubentPath.getCPtr(value), count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
