@@ -249,9 +249,9 @@ public class DrawableHolderArray : global::System.IDisposable, global::System.Co
 	}
 
 	public DrawableHolderArray GetRange(int index, int count) {
-		// The wrapper is built directly with ownership false, bypassing the transaction rule, so
-		// it never deletes the returned native array.
-		DrawableHolderArray ret = new DrawableHolderArray(TD_RootIntegrated_GlobalsPINVOKE.DrawableHolderArray_GetRange(swigCPtr, index, count), false);
+		// The wrapper is built directly and owns the returned native array, bypassing the
+		// transaction rule.
+		DrawableHolderArray ret = new DrawableHolderArray(TD_RootIntegrated_GlobalsPINVOKE.DrawableHolderArray_GetRange(swigCPtr, index, count), true);
 		if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}
@@ -277,8 +277,8 @@ public class DrawableHolderArray : global::System.IDisposable, global::System.Co
 	}
 
 	public static DrawableHolderArray Repeat(DrawableHolder value, int count) {
-		// Like GetRange, the returned wrapper never deletes its native array.
-		DrawableHolderArray ret = new DrawableHolderArray(TD_RootIntegrated_GlobalsPINVOKE.DrawableHolderArray_Repeat(DrawableHolder.getCPtr(value), count), false);
+		// Like GetRange, the returned wrapper owns its native array.
+		DrawableHolderArray ret = new DrawableHolderArray(TD_RootIntegrated_GlobalsPINVOKE.DrawableHolderArray_Repeat(DrawableHolder.getCPtr(value), count), true);
 		if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}
