@@ -341,9 +341,9 @@ public class OdArrayInt2d : IDisposable, IEnumerable
 
   public OdArrayInt2d GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdArrayInt2d_GetRange(swigCPtr, index, count);
-    // The result wraps native memory without owning it, and disposing it frees nothing. A zero
+    // The result owns its native memory and frees it on disposal. A zero
     // pointer yields null.
-    OdArrayInt2d ret = (cPtr == IntPtr.Zero) ? null : new OdArrayInt2d(cPtr, false);
+    OdArrayInt2d ret = (cPtr == IntPtr.Zero) ? null : new OdArrayInt2d(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -370,7 +370,7 @@ public class OdArrayInt2d : IDisposable, IEnumerable
 
   public static OdArrayInt2d Repeat(OdArrayInt value, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdArrayInt2d_Repeat(OdArrayInt.getCPtr(value), count);
-    // Unlike GetRange, the result owns its native memory and frees it on disposal, regardless of
+    // Like GetRange, the result owns its native memory and frees it on disposal, regardless of
     // any active transaction. A zero pointer yields null.
     OdArrayInt2d ret = (cPtr == IntPtr.Zero) ? null : new OdArrayInt2d(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
