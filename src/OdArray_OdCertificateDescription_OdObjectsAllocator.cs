@@ -338,8 +338,8 @@ public class OdArray_OdCertificateDescription_OdObjectsAllocator : global::Syste
   }
 
   public OdArray_OdCertificateDescription_OdObjectsAllocator GetRange(int index, int count) {
-    // The result wrapper is non-owning, so it never frees the returned native array.
-    OdArray_OdCertificateDescription_OdObjectsAllocator ret = new OdArray_OdCertificateDescription_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdCertificateDescription_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+    // The result wrapper owns the returned native array and frees it on Dispose or finalization.
+    OdArray_OdCertificateDescription_OdObjectsAllocator ret = new OdArray_OdCertificateDescription_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdCertificateDescription_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -360,8 +360,8 @@ public class OdArray_OdCertificateDescription_OdObjectsAllocator : global::Syste
   }
 
   public static OdArray_OdCertificateDescription_OdObjectsAllocator Repeat(OdCertificateDescription value, int count) {
-    // The result wrapper is non-owning, the same as in GetRange.
-    OdArray_OdCertificateDescription_OdObjectsAllocator ret = new OdArray_OdCertificateDescription_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdCertificateDescription_OdObjectsAllocator_Repeat(OdCertificateDescription.getCPtr(value), count), false);
+    // The result wrapper owns the new native array, the same as in GetRange.
+    OdArray_OdCertificateDescription_OdObjectsAllocator ret = new OdArray_OdCertificateDescription_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdCertificateDescription_OdObjectsAllocator_Repeat(OdCertificateDescription.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
