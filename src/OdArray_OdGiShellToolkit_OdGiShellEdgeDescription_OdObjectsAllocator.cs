@@ -361,9 +361,9 @@ public class OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocato
   }
 
   public OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator GetRange(int index, int count) {
-    // Built through the pointer constructor with cMemoryOwn false. The result neither owns the new
-    // native array nor is registered with a transaction.
-    OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator ret = new OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+    // Built through the pointer constructor with cMemoryOwn true. The result owns the new native
+    // array and deletes it when disposed or finalized.
+    OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator ret = new OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -389,8 +389,8 @@ public class OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocato
   }
 
   public static OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator Repeat(OdGiShellToolkit.OdGiShellEdgeDescription value, int count) {
-    // Like GetRange, the result is created non-owning and is not registered with a transaction.
-    OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator ret = new OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator_Repeat(OdGiShellToolkit.OdGiShellEdgeDescription.getCPtr(value), count), false);
+    // Like GetRange, the result is created owning its new native array.
+    OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator ret = new OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdGiShellToolkit_OdGiShellEdgeDescription_OdObjectsAllocator_Repeat(OdGiShellToolkit.OdGiShellEdgeDescription.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
