@@ -330,8 +330,8 @@ public class OdArray_OdInt8_OdObjectsAllocator : IDisposable, IEnumerable, IList
   }
 
   public OdArray_OdInt8_OdObjectsAllocator GetRange(int index, int count) {
-    // The result is wrapped as not owning, so disposing it never deletes its native array.
-    OdArray_OdInt8_OdObjectsAllocator ret = new OdArray_OdInt8_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdInt8_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+    // The result is wrapped as owning, so disposing it deletes its native array.
+    OdArray_OdInt8_OdObjectsAllocator ret = new OdArray_OdInt8_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdInt8_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -357,8 +357,8 @@ public class OdArray_OdInt8_OdObjectsAllocator : IDisposable, IEnumerable, IList
   }
 
   public static OdArray_OdInt8_OdObjectsAllocator Repeat(sbyte value, int count) {
-    // The result is wrapped as not owning, so disposing it never deletes its native array.
-    OdArray_OdInt8_OdObjectsAllocator ret = new OdArray_OdInt8_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdInt8_OdObjectsAllocator_Repeat(value, count), false);
+    // The result is wrapped as owning, so disposing it deletes its native array.
+    OdArray_OdInt8_OdObjectsAllocator ret = new OdArray_OdInt8_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdInt8_OdObjectsAllocator_Repeat(value, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
