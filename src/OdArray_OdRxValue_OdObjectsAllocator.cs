@@ -310,9 +310,8 @@ public class OdArray_OdRxValue_OdObjectsAllocator : global::System.IDisposable, 
     }
 
     private OdRxValue getitemcopy(int index) {
-      // The wrapper is created with ownership set to false, so disposing it does not free the
-      // native value.
-      OdRxValue ret = new OdRxValue(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdRxValue_OdObjectsAllocator_getitemcopy(swigCPtr, index), false);
+      // The wrapper is created with ownership set to true, so disposing it frees the native copy.
+      OdRxValue ret = new OdRxValue(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdRxValue_OdObjectsAllocator_getitemcopy(swigCPtr, index), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
