@@ -270,9 +270,9 @@ public class OdArray_odiv_DVO_featureId_OdObjectsAllocator : IDisposable, IEnume
   }
 
   public OdArray_odiv_DVO_featureId_OdObjectsAllocator GetRange(int index, int count) {
-    // Built with ownership false and not added to any transaction, so disposing the returned list
-    // never deletes its native array.
-    OdArray_odiv_DVO_featureId_OdObjectsAllocator ret = new OdArray_odiv_DVO_featureId_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_odiv_DVO_featureId_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+    // Built with ownership true, so disposing or finalizing the returned list deletes its native
+    // array.
+    OdArray_odiv_DVO_featureId_OdObjectsAllocator ret = new OdArray_odiv_DVO_featureId_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_odiv_DVO_featureId_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -298,8 +298,8 @@ public class OdArray_odiv_DVO_featureId_OdObjectsAllocator : IDisposable, IEnume
   }
 
   public static OdArray_odiv_DVO_featureId_OdObjectsAllocator Repeat(odiv_DVO_featureId value, int count) {
-    // Same ownership as GetRange: the returned wrapper does not own the native array.
-    OdArray_odiv_DVO_featureId_OdObjectsAllocator ret = new OdArray_odiv_DVO_featureId_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_odiv_DVO_featureId_OdObjectsAllocator_Repeat(odiv_DVO_featureId.getCPtr(value), count), false);
+    // Same ownership as GetRange: the returned wrapper owns the native array.
+    OdArray_odiv_DVO_featureId_OdObjectsAllocator ret = new OdArray_odiv_DVO_featureId_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_odiv_DVO_featureId_OdObjectsAllocator_Repeat(odiv_DVO_featureId.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
