@@ -331,9 +331,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
     public OdBoolArray GetRange(int index, int count) {
       IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdBoolArray_GetRange(swigCPtr, index, count);
-      // The range wrapper does not own its pointer and is not given to a transaction, so disposing
-      // it never frees native memory.
-      OdBoolArray ret = (cPtr == IntPtr.Zero) ? null : new OdBoolArray(cPtr, false);
+      // The range wrapper owns its pointer and is not given to a transaction. Only Dispose or the
+      // finalizer frees it.
+      OdBoolArray ret = (cPtr == IntPtr.Zero) ? null : new OdBoolArray(cPtr, true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
