@@ -334,9 +334,9 @@ public class OdDbGripDataArray : IDisposable, IEnumerable, System.Collections.Ge
   }
 
   public OdDbGripDataArray GetRange(int index, int count) {
-    // The result is created through the non-registering constructor with ownership false.
-    // Disposing it never deletes the native range.
-    OdDbGripDataArray ret = new OdDbGripDataArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbGripDataArray_GetRange(swigCPtr, index, count), false);
+    // The result is created through the non-registering constructor with ownership true.
+    // Disposing it deletes the native range.
+    OdDbGripDataArray ret = new OdDbGripDataArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbGripDataArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -362,8 +362,8 @@ public class OdDbGripDataArray : IDisposable, IEnumerable, System.Collections.Ge
   }
 
   public static OdDbGripDataArray Repeat(OdDbGripData value, int count) {
-    // Like GetRange, the result never deletes its native array when disposed.
-    OdDbGripDataArray ret = new OdDbGripDataArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbGripDataArray_Repeat(OdDbGripData.getCPtr(value), count), false);
+    // Like GetRange, the result deletes its native array when disposed.
+    OdDbGripDataArray ret = new OdDbGripDataArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbGripDataArray_Repeat(OdDbGripData.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
