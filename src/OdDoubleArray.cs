@@ -314,9 +314,9 @@ public OdDoubleArrayEnumerator GetEnumerator() {
   }
 
   public OdDoubleArray GetRange( int index, int count) {
-    // Created with cMemoryOwn false and not registered with any transaction, so disposing the
-    // result never deletes its native array.
-    OdDoubleArray ret = new OdDoubleArray(TD_RootIntegrated_GlobalsPINVOKE.OdDoubleArray_GetRange(swigCPtr, index, count), false);
+    // Created with cMemoryOwn true, so disposing or finalizing the result deletes its native
+    // array.
+    OdDoubleArray ret = new OdDoubleArray(TD_RootIntegrated_GlobalsPINVOKE.OdDoubleArray_GetRange(swigCPtr, index, count), true);
   if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -342,8 +342,8 @@ public OdDoubleArrayEnumerator GetEnumerator() {
   }
 
   public static OdDoubleArray Repeat(double value, int count) {
-    // As with GetRange, the returned wrapper does not own its native array.
-    OdDoubleArray ret = new OdDoubleArray(TD_RootIntegrated_GlobalsPINVOKE.OdDoubleArray_Repeat(value, count), false);
+    // As with GetRange, the returned wrapper owns its native array.
+    OdDoubleArray ret = new OdDoubleArray(TD_RootIntegrated_GlobalsPINVOKE.OdDoubleArray_Repeat(value, count), true);
   if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
