@@ -231,9 +231,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
   public OdDoubleValuesArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdDoubleValuesArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper is created without ownership, so disposing it never deletes its native
-    // array.
-    OdDoubleValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdDoubleValuesArray(cPtr, false);
+    // The returned wrapper owns its fresh native array, so disposing it deletes that array.
+    OdDoubleValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdDoubleValuesArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
