@@ -374,9 +374,14 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
 
     public OdEdCommandStackReactorArray GetRange(int index, int count) {
       global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdEdCommandStackReactorArray_GetRange(swigCPtr, index, count);
-      // The range wrapper is created non-owning and is not registered with any transaction. A zero
-      // native pointer yields null.
-      OdEdCommandStackReactorArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdEdCommandStackReactorArray(cPtr, false);
+      // The range wrapper owns the array when no transaction is active; otherwise an owning wrapper
+      // is registered with the transaction. A zero native pointer yields null.
+      MemoryTransaction memory_tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      OdEdCommandStackReactorArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdEdCommandStackReactorArray(cPtr, memory_tr == null);
+      if (ret != null && memory_tr != null)
+      {
+        memory_tr.AddObject(new OdEdCommandStackReactorArray(cPtr, true));
+      }
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
