@@ -245,7 +245,7 @@ public class OdFloatArray : IDisposable, IEnumerable
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdFloatArray_GetRange(swigCPtr, index, count);
     // The wrapper is built before the pending-exception check, so on a native failure it is
     // discarded and the exception is thrown instead of a value being returned.
-    OdFloatArray ret = (cPtr == IntPtr.Zero) ? null : new OdFloatArray(cPtr, false);
+    OdFloatArray ret = (cPtr == IntPtr.Zero) ? null : new OdFloatArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
