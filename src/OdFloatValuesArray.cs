@@ -307,12 +307,12 @@ public class OdFloatValuesArray : IDisposable, System.Collections.IEnumerable, S
   }
 
   /// <summary>
-  /// The returned wrapper does not own its native array and never deletes it, and it is not
+  /// The returned wrapper owns its native array and deletes it on Dispose, and it is not
   /// registered with any transaction. A zero pointer yields null.
   /// </summary>
   public  OdFloatValuesArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdFloatValuesArray_GetRange(swigCPtr, index, count);
-    OdFloatValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdFloatValuesArray(cPtr, false);
+    OdFloatValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdFloatValuesArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -339,7 +339,7 @@ public class OdFloatValuesArray : IDisposable, System.Collections.IEnumerable, S
 
   public static  OdFloatValuesArray Repeat(float value, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdFloatValuesArray_Repeat(value, count);
-    // Unlike GetRange, the result owns its native array and deletes it on Dispose. It is never
+    // Like GetRange, the result owns its native array and deletes it on Dispose. It is never
     // added to a transaction, whether or not one is current.
     OdFloatValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdFloatValuesArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
