@@ -335,9 +335,9 @@ public class OdGeCurve2dPtrArray : IDisposable, System.Collections.IEnumerable, 
   }
 
   public OdGeCurve2dPtrArray GetRange(int index, int count) {
-    // The result wraps the native array with cMemoryOwn false and is not registered with any
-    // transaction, so disposing it does not delete that native array.
-    OdGeCurve2dPtrArray ret = new OdGeCurve2dPtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeCurve2dPtrArray_GetRange(swigCPtr, index, count), false);
+    // The result wraps the native array with cMemoryOwn true, so disposing it deletes that
+    // native array.
+    OdGeCurve2dPtrArray ret = new OdGeCurve2dPtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeCurve2dPtrArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -363,8 +363,8 @@ public class OdGeCurve2dPtrArray : IDisposable, System.Collections.IEnumerable, 
   }
 
   public static OdGeCurve2dPtrArray Repeat(OdGeCurve2d value, int count) {
-    // Same ownership as GetRange: the returned wrapper does not own its native array.
-    OdGeCurve2dPtrArray ret = new OdGeCurve2dPtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeCurve2dPtrArray_Repeat(OdGeCurve2d.getCPtr(value), count), false);
+    // Same ownership as GetRange: the returned wrapper owns its native array.
+    OdGeCurve2dPtrArray ret = new OdGeCurve2dPtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeCurve2dPtrArray_Repeat(OdGeCurve2d.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
