@@ -332,9 +332,9 @@ public class OdGeMatrix2dArray : global::System.IDisposable
   }
 
   public OdGeMatrix2dArray GetRange(int index, int count) {
-    // The result is wrapped with ownership false and no transaction registration, so this wrapper
-    // never deletes the returned native array.
-    OdGeMatrix2dArray ret = new OdGeMatrix2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeMatrix2dArray_GetRange(swigCPtr, index, count), false);
+    // The result is wrapped with ownership true, so this wrapper deletes the returned native array
+    // on Dispose or finalization.
+    OdGeMatrix2dArray ret = new OdGeMatrix2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeMatrix2dArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -360,8 +360,8 @@ public class OdGeMatrix2dArray : global::System.IDisposable
   }
 
   public static OdGeMatrix2dArray Repeat(OdGeMatrix2d value, int count) {
-    // As with GetRange, the returned wrapper does not own its native array.
-    OdGeMatrix2dArray ret = new OdGeMatrix2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeMatrix2dArray_Repeat(OdGeMatrix2d.getCPtr(value), count), false);
+    // As with GetRange, the returned wrapper owns its native array.
+    OdGeMatrix2dArray ret = new OdGeMatrix2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeMatrix2dArray_Repeat(OdGeMatrix2d.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
