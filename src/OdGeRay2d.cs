@@ -40,9 +40,9 @@ public class OdGeRay2d : OdGeLinearEnt2d {
 
   public OdGeRay2d copy() {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdGeRay2d_copy(swigCPtr);
-    // A zero pointer yields null. The wrapper does not own the native object, so disposing it
-    // never frees that object.
-    OdGeRay2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGeRay2d(cPtr, false);
+    // A zero pointer yields null. The wrapper owns the native copy, so disposing it frees that
+    // object.
+    OdGeRay2d ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGeRay2d(cPtr, true);
     // Native errors are recorded rather than thrown, so this check must follow every native call.
     // A pending error discards the result already wrapped.
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
