@@ -61,6 +61,11 @@ public class OdGiDrawable : OdRxObject {
   /// this(...) runs first, so swigCPtr is already set when the director is connected.
   /// </summary>
   public OdGiDrawable() : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGiDrawable(), MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+    MemoryTransaction mTrans = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (null != mTrans)
+    {
+      mTrans.AddObject(new OdGiDrawable(swigCPtr.Handle, true));
+    }
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates<OdGiDrawable>(this);
   }
