@@ -118,6 +118,8 @@ public class OdGiDrawableTraits : OdRxObject {
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
     MemoryTransaction __mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (__mt != null)
+      __mt.AddObject(this);
   }
 
   /// <summary>
