@@ -272,11 +272,11 @@ public class OdGiEdge2dArray : IDisposable, IEnumerable, IList<OdGeCurve2d> {
   }
 
   /// <summary>
-  /// Wraps the returned native array with ownership false and registers it with no transaction,
+  /// Wraps the returned native array with ownership true and registers it with no transaction,
   /// unlike the public constructors.
   /// </summary>
   public OdGiEdge2dArray GetRange(int index, int count) {
-    OdGiEdge2dArray ret = new OdGiEdge2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiEdge2dArray_GetRange(swigCPtr, index, count), false);
+    OdGiEdge2dArray ret = new OdGiEdge2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiEdge2dArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -302,10 +302,10 @@ public class OdGiEdge2dArray : IDisposable, IEnumerable, IList<OdGeCurve2d> {
   }
 
   /// <summary>
-  /// Same non-owning, unregistered wrapper as GetRange.
+  /// Same owning, unregistered wrapper as GetRange.
   /// </summary>
   public static OdGiEdge2dArray Repeat(OdGeCurve2d value, int count) {
-    OdGiEdge2dArray ret = new OdGiEdge2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiEdge2dArray_Repeat(OdGeCurve2d.getCPtr(value), count), false);
+    OdGiEdge2dArray ret = new OdGiEdge2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiEdge2dArray_Repeat(OdGeCurve2d.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
