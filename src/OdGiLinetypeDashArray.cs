@@ -398,9 +398,8 @@ public class OdGiLinetypeDashArray : IDisposable, System.Collections.IEnumerable
   }
 
   public OdGiLinetypeDashArray GetRange(int index, int count) {
-    // The returned wrapper does not own its native array, so disposing it does not free that
-    // memory.
-    OdGiLinetypeDashArray ret = new OdGiLinetypeDashArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiLinetypeDashArray_GetRange(swigCPtr, index, count), false);
+    // The returned wrapper owns its native array, so disposing it frees that memory.
+    OdGiLinetypeDashArray ret = new OdGiLinetypeDashArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiLinetypeDashArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -427,9 +426,8 @@ public class OdGiLinetypeDashArray : IDisposable, System.Collections.IEnumerable
   }
 
   public static OdGiLinetypeDashArray Repeat(OdGiLinetypeDash value, int count) {
-    // The returned wrapper does not own its native array, so disposing it does not free that
-    // memory.
-    OdGiLinetypeDashArray ret = new OdGiLinetypeDashArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiLinetypeDashArray_Repeat(OdGiLinetypeDash.getCPtr(value), count), false);
+    // The returned wrapper owns its native array, so disposing it frees that memory.
+    OdGiLinetypeDashArray ret = new OdGiLinetypeDashArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiLinetypeDashArray_Repeat(OdGiLinetypeDash.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
