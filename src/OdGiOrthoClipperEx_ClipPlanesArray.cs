@@ -327,9 +327,8 @@ public class OdGiOrthoClipperEx_ClipPlanesArray : IDisposable, IEnumerable, ILis
   }
 
   public OdGiOrthoClipperEx_ClipPlanesArray GetRange(int index, int count) {
-    // The result is wrapped without ownership, so this wrapper never frees the native array it
-    // gets back.
-    OdGiOrthoClipperEx_ClipPlanesArray ret = new OdGiOrthoClipperEx_ClipPlanesArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoClipperEx_ClipPlanesArray_GetRange(swigCPtr, index, count), false);
+    // The result is wrapped with ownership, so this wrapper frees the native array it gets back.
+    OdGiOrthoClipperEx_ClipPlanesArray ret = new OdGiOrthoClipperEx_ClipPlanesArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoClipperEx_ClipPlanesArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -355,8 +354,8 @@ public class OdGiOrthoClipperEx_ClipPlanesArray : IDisposable, IEnumerable, ILis
   }
 
   public static OdGiOrthoClipperEx_ClipPlanesArray Repeat(OdGiOrthoClipperEx.ClipPlane value, int count) {
-    // Like GetRange, the returned array is wrapped without ownership.
-    OdGiOrthoClipperEx_ClipPlanesArray ret = new OdGiOrthoClipperEx_ClipPlanesArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoClipperEx_ClipPlanesArray_Repeat(OdGiOrthoClipperEx.ClipPlane.getCPtr(value), count), false);
+    // Like GetRange, the returned array is wrapped with ownership.
+    OdGiOrthoClipperEx_ClipPlanesArray ret = new OdGiOrthoClipperEx_ClipPlanesArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoClipperEx_ClipPlanesArray_Repeat(OdGiOrthoClipperEx.ClipPlane.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
