@@ -410,9 +410,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
         public OdGsModelArray GetRange(int index, int count)
         {
             global::System.IntPtr cPtr = QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_GlobalsPINVOKE.OdGsModelArray_GetRange(swigCPtr, index, count);
-            // The range wrapper is created as non-owning, so disposing it never frees native
-            // memory. A zero pointer yields null.
-            OdGsModelArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGsModelArray(cPtr, false);
+            // The range wrapper owns the new native array and frees it on Dispose or
+            // finalization. A zero pointer yields null.
+            OdGsModelArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGsModelArray(cPtr, true);
             // The wrapper is built before the pending-exception check, so a native failure still
             // throws here rather than returning a half-valid result.
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -446,7 +446,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
         public static OdGsModelArray Repeat(OdGsModel value, int count)
         {
             global::System.IntPtr cPtr = QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_GlobalsPINVOKE.OdGsModelArray_Repeat(OdGsModel.getCPtr(value), count);
-            // Unlike GetRange, the result owns its native array and frees it on Dispose or
+            // Like GetRange, the result owns its native array and frees it on Dispose or
             // finalization, whatever transaction is active.
             OdGsModelArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdGsModelArray(cPtr, true);
             if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
