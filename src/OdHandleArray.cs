@@ -311,9 +311,9 @@ public class OdHandleArray : global::System.IDisposable, global::System.Collecti
   }
 
   public OdHandleArray GetRange(int index, int count) {
-    // Wrapped with ownership false and not registered with any transaction, so this managed
-    // wrapper never deletes the returned native array.
-    OdHandleArray ret = new OdHandleArray(TD_RootIntegrated_GlobalsPINVOKE.OdHandleArray_GetRange(swigCPtr, index, count), false);
+    // Wrapped with ownership true, so this managed wrapper deletes the returned native array
+    // when it is disposed or finalized.
+    OdHandleArray ret = new OdHandleArray(TD_RootIntegrated_GlobalsPINVOKE.OdHandleArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -339,8 +339,8 @@ public class OdHandleArray : global::System.IDisposable, global::System.Collecti
   }
 
   public static OdHandleArray Repeat(OdDbHandle value, int count) {
-    // Same ownership as GetRange: the result does not own its native memory.
-    OdHandleArray ret = new OdHandleArray(TD_RootIntegrated_GlobalsPINVOKE.OdHandleArray_Repeat(OdDbHandle.getCPtr(value), count), false);
+    // Same ownership as GetRange: the result owns its native memory.
+    OdHandleArray ret = new OdHandleArray(TD_RootIntegrated_GlobalsPINVOKE.OdHandleArray_Repeat(OdDbHandle.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
