@@ -412,9 +412,9 @@ private object locker = new object();
   /// <param name="count">The number of elements in the range.</param>
   public OdInt16Array GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdInt16Array_GetRange(swigCPtr, index, count);
-    // The returned wrapper does not own its native array and never frees it. A zero pointer from
-    // the native side yields null.
-    OdInt16Array ret = (cPtr == IntPtr.Zero) ? null : new OdInt16Array(cPtr, false);
+    // The returned wrapper owns its native array and frees it on Dispose or finalization. A zero
+    // pointer from the native side yields null.
+    OdInt16Array ret = (cPtr == IntPtr.Zero) ? null : new OdInt16Array(cPtr, true);
     // The wrapper is created before the pending-error check. If an error is pending, the exception
     // is thrown and the wrapper is left unreturned.
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
@@ -472,7 +472,7 @@ private object locker = new object();
   /// <param name="count">The number of times to repeat the value.</param>
   public static OdInt16Array Repeat(short value, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdInt16Array_Repeat(value, count);
-    // Unlike GetRange, the result owns its native array and frees it on Dispose or finalization.
+    // Like GetRange, the result owns its native array and frees it on Dispose or finalization.
     OdInt16Array ret = (cPtr == IntPtr.Zero) ? null : new OdInt16Array(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
