@@ -343,9 +343,9 @@ public class OdInt64Array : global::System.IDisposable, global::System.Collectio
 
   public OdInt64Array GetRange(int index, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdInt64Array_GetRange(swigCPtr, index, count);
-    // The result wraps a native pointer without owning it, so disposing it never deletes that
-    // array. Returns null when native code returns a zero pointer.
-    OdInt64Array ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdInt64Array(cPtr, false);
+    // The result owns the new native array and deletes it on Dispose or finalization. Returns
+    // null when native code returns a zero pointer.
+    OdInt64Array ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdInt64Array(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -372,7 +372,7 @@ public class OdInt64Array : global::System.IDisposable, global::System.Collectio
 
   public static OdInt64Array Repeat(long value, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdInt64Array_Repeat(value, count);
-    // Unlike GetRange, the result owns its native array and deletes it on Dispose or finalization.
+    // Like GetRange, the result owns its native array and deletes it on Dispose or finalization.
     // It is never registered with a memory transaction.
     OdInt64Array ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdInt64Array(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
