@@ -385,9 +385,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
         /// </summary>
         public OdIntArray GetRange(int index, int count) {
           global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdIntArray_GetRange(swigCPtr, index, count);
-          // The returned wrapper is created with cMemoryOwn false, so it never deletes the native
-          // array it wraps; a zero pointer gives null.
-          OdIntArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdIntArray(cPtr, false);
+          // The returned wrapper is created with cMemoryOwn true, so it deletes the native
+          // array it wraps on Dispose or finalization; a zero pointer gives null.
+          OdIntArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdIntArray(cPtr, true);
           if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }
@@ -429,7 +429,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
         /// </summary>
         public static OdIntArray Repeat(int value, int count) {
           global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdIntArray_Repeat(value, count);
-          // Unlike GetRange, the result owns its native array and deletes it on Dispose or
+          // Like GetRange, the result owns its native array and deletes it on Dispose or
           // finalization; a zero pointer gives null.
           OdIntArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdIntArray(cPtr, true);
           if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
