@@ -326,9 +326,9 @@ public class OdRxClassPtrArray : IDisposable, System.Collections.IEnumerable, Sy
 
   public OdRxClassPtrArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdRxClassPtrArray_GetRange(swigCPtr, index, count);
-    // The result is created without ownership, so disposing it frees nothing. A zero pointer gives
-    // null.
-    OdRxClassPtrArray ret = (cPtr == IntPtr.Zero) ? null : new OdRxClassPtrArray(cPtr, false);
+    // The result owns its native array and is freed on disposal or finalization. A zero pointer
+    // gives null.
+    OdRxClassPtrArray ret = (cPtr == IntPtr.Zero) ? null : new OdRxClassPtrArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
