@@ -244,7 +244,7 @@ public class OdShortArray : IDisposable, IEnumerable, IList<short> {
   public OdShortArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdShortArray_GetRange(swigCPtr, index, count);
     // A zero pointer from native code yields null rather than an empty array.
-    OdShortArray ret = (cPtr == IntPtr.Zero) ? null : new OdShortArray(cPtr, false);
+    OdShortArray ret = (cPtr == IntPtr.Zero) ? null : new OdShortArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
