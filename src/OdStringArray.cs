@@ -342,9 +342,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     }
 
     public OdStringArray GetRange(int index, int count) {
-      // The returned wrapper does not own its native array, so disposing it never deletes that
-      // array.
-      OdStringArray ret = new OdStringArray(TD_RootIntegrated_GlobalsPINVOKE.OdStringArray_GetRange(swigCPtr, index, count), false);
+      // The returned wrapper owns its native array, so disposing it deletes that array.
+      OdStringArray ret = new OdStringArray(TD_RootIntegrated_GlobalsPINVOKE.OdStringArray_GetRange(swigCPtr, index, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -373,8 +372,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
     }
 
     public static OdStringArray Repeat(string value, int count) {
-      // As with GetRange, the new array is wrapped without ownership.
-      OdStringArray ret = new OdStringArray(TD_RootIntegrated_GlobalsPINVOKE.OdStringArray_Repeat(value, count), false);
+      // As with GetRange, the new array is wrapped with ownership.
+      OdStringArray ret = new OdStringArray(TD_RootIntegrated_GlobalsPINVOKE.OdStringArray_Repeat(value, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
