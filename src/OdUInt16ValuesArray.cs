@@ -326,8 +326,8 @@ public class OdUInt16ValuesArray : IDisposable, IEnumerable, System.Collections.
 
   public OdUInt16ValuesArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdUInt16ValuesArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper is created without ownership and never deletes its native list.
-    OdUInt16ValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdUInt16ValuesArray(cPtr, false);
+    // The returned wrapper owns its native list and deletes it on Dispose or finalization.
+    OdUInt16ValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdUInt16ValuesArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -354,7 +354,7 @@ public class OdUInt16ValuesArray : IDisposable, IEnumerable, System.Collections.
 
   public static OdUInt16ValuesArray Repeat(ushort value, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdUInt16ValuesArray_Repeat(value, count);
-    // Unlike GetRange, the result owns its native list and deletes it on Dispose or finalization.
+    // As with GetRange, the result owns its native list and deletes it on Dispose or finalization.
     OdUInt16ValuesArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdUInt16ValuesArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
