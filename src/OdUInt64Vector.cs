@@ -308,9 +308,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     }
 			public OdUInt64Vector GetRange(int index, int count) {
-      // The returned wrapper does not own its native memory, so disposing it never deletes that
+      // The returned wrapper owns its native memory, so disposing it deletes that
       // memory.
-      OdUInt64Vector ret = new OdUInt64Vector(TD_RootIntegrated_GlobalsPINVOKE.OdUInt64Vector_GetRange(swigCPtr, index, count), false);
+      OdUInt64Vector ret = new OdUInt64Vector(TD_RootIntegrated_GlobalsPINVOKE.OdUInt64Vector_GetRange(swigCPtr, index, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -331,9 +331,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     }
 			public static OdUInt64Vector Repeat(ulong value, int count) {
-      // The returned wrapper does not own its native memory, so disposing it never deletes that
+      // The returned wrapper owns its native memory, so disposing it deletes that
       // memory.
-      OdUInt64Vector ret = new OdUInt64Vector(TD_RootIntegrated_GlobalsPINVOKE.OdUInt64Vector_Repeat(value, count), false);
+      OdUInt64Vector ret = new OdUInt64Vector(TD_RootIntegrated_GlobalsPINVOKE.OdUInt64Vector_Repeat(value, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
