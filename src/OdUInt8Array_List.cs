@@ -156,9 +156,8 @@ public partial class OdUInt8Array {
     }
 
     public OdUInt8Array GetRange(int index, int count) {
-      // The result is wrapped with cMemoryOwn false and is not registered with any memory
-      // transaction, so disposing it never deletes its native array.
-      OdUInt8Array ret = new OdUInt8Array(TD_RootIntegrated_GlobalsPINVOKE.OdUInt8Array_GetRange(swigCPtr, index, count), false);
+      // The result is wrapped with cMemoryOwn true, so disposing it deletes its native array.
+      OdUInt8Array ret = new OdUInt8Array(TD_RootIntegrated_GlobalsPINVOKE.OdUInt8Array_GetRange(swigCPtr, index, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -184,9 +183,9 @@ public partial class OdUInt8Array {
     }
 
     public static OdUInt8Array Repeat(byte value, int count) {
-      // The result has the same ownership as GetRange: disposing it never deletes the native
+      // The result has the same ownership as GetRange: disposing it deletes the native
       // array.
-      OdUInt8Array ret = new OdUInt8Array(TD_RootIntegrated_GlobalsPINVOKE.OdUInt8Array_Repeat(value, count), false);
+      OdUInt8Array ret = new OdUInt8Array(TD_RootIntegrated_GlobalsPINVOKE.OdUInt8Array_Repeat(value, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
