@@ -52,6 +52,11 @@ public class OdEdPointTracker : OdEdInputTracker {
   /// swigCPtr.
   /// </summary>
   public OdEdPointTracker() : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdEdPointTracker(), MemoryManager.GetMemoryManager().GetCurrentTransaction() == null) {
+    MemoryTransaction mTrans = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (null != mTrans)
+    {
+      mTrans.AddObject(new OdEdPointTracker(swigCPtr.Handle, true));
+    }
     SwigDirectorConnect();
     DelegateHolder.OnHoldSwigDirectorDelegates(this);
   }

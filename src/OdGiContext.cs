@@ -167,10 +167,15 @@ SwigDelegateOdGiContext_50 swigDelegate50;
 
   /// <summary>
   /// The native object is owned only when no memory transaction is active. Inside a transaction the
-  /// wrapper is created non-owning, and Dispose will not delete the native object.
+  /// wrapper is created non-owning, and an owning one is handed to the transaction.
   /// </summary>
   public OdGiContext() : this(TD_RootIntegrated_GlobalsPINVOKE.new_OdGiContext(), MemoryManager.GetMemoryManager().GetCurrentTransaction() == null)
   {
+    MemoryTransaction mTrans = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (null != mTrans)
+    {
+      mTrans.AddObject(new OdGiContext(swigCPtr.Handle, true));
+    }
     // This must follow the chained constructor, because connecting uses swigCPtr, which is set
     // there. GetType() already yields the most-derived type at this point, so subclass overrides
     // are found even though the subclass constructor body has not run yet. A native callback
