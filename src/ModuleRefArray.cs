@@ -340,9 +340,8 @@ public class ModuleRefArray : IDisposable, System.Collections.IEnumerable
 
   public ModuleRefArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_GetRange(swigCPtr, index, count);
-    // The result does not own its native memory, so disposing it never frees that range. A zero
-    // pointer yields null.
-    ModuleRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ModuleRefArray(cPtr, false);
+    // The result owns its native memory and frees it on disposal. A zero pointer yields null.
+    ModuleRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ModuleRefArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -369,7 +368,7 @@ public class ModuleRefArray : IDisposable, System.Collections.IEnumerable
 
   public static ModuleRefArray Repeat(ModuleRef value, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.ModuleRefArray_Repeat(ModuleRef.getCPtr(value), count);
-    // Unlike GetRange, the result owns its native memory and frees it on disposal.
+    // Like GetRange, the result owns its native memory and frees it on disposal.
     ModuleRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ModuleRefArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -340,7 +340,7 @@ public class OdArray_OdGiMapper_OdObjectsAllocator : global::System.IDisposable,
 
   /// <exclude/>
   public OdArray_OdGiMapper_OdObjectsAllocator GetRange(int index, int count) {
-    OdArray_OdGiMapper_OdObjectsAllocator ret = new OdArray_OdGiMapper_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdGiMapper_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+    OdArray_OdGiMapper_OdObjectsAllocator ret = new OdArray_OdGiMapper_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdGiMapper_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -371,7 +371,7 @@ public class OdArray_OdGiMapper_OdObjectsAllocator : global::System.IDisposable,
 
   /// <exclude/>
   public static OdArray_OdGiMapper_OdObjectsAllocator Repeat(OdGiMapper value, int count) {
-    OdArray_OdGiMapper_OdObjectsAllocator ret = new OdArray_OdGiMapper_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdGiMapper_OdObjectsAllocator_Repeat(OdGiMapper.getCPtr(value), count), false);
+    OdArray_OdGiMapper_OdObjectsAllocator ret = new OdArray_OdGiMapper_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdGiMapper_OdObjectsAllocator_Repeat(OdGiMapper.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

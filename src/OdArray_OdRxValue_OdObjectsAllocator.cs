@@ -333,9 +333,9 @@ public class OdArray_OdRxValue_OdObjectsAllocator : global::System.IDisposable, 
     }
 
     public OdArray_OdRxValue_OdObjectsAllocator GetRange(int index, int count) {
-      // The result wraps a new native array with ownership set to false and is not registered with
+      // The result wraps a new native array with ownership set to true and is not registered with
       // any transaction.
-      OdArray_OdRxValue_OdObjectsAllocator ret = new OdArray_OdRxValue_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdRxValue_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+      OdArray_OdRxValue_OdObjectsAllocator ret = new OdArray_OdRxValue_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdRxValue_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -361,9 +361,9 @@ public class OdArray_OdRxValue_OdObjectsAllocator : global::System.IDisposable, 
     }
 
     public static OdArray_OdRxValue_OdObjectsAllocator Repeat(OdRxValue value, int count) {
-      // Like GetRange, the result is created with ownership set to false and no transaction
+      // Like GetRange, the result is created with ownership set to true and no transaction
       // registration.
-      OdArray_OdRxValue_OdObjectsAllocator ret = new OdArray_OdRxValue_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdRxValue_OdObjectsAllocator_Repeat(OdRxValue.getCPtr(value), count), false);
+      OdArray_OdRxValue_OdObjectsAllocator ret = new OdArray_OdRxValue_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_OdRxValue_OdObjectsAllocator_Repeat(OdRxValue.getCPtr(value), count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

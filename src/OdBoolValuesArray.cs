@@ -400,9 +400,9 @@ public class OdBoolValuesArray : IDisposable, IEnumerable, IList<bool>
 
   public OdBoolValuesArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdBoolValuesArray_GetRange(swigCPtr, index, count);
-    // The slice wrapper does not own its native array and is not registered with any transaction,
-    // so disposing it never frees that array; a zero pointer gives null.
-    OdBoolValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdBoolValuesArray(cPtr, false);
+    // The slice wrapper owns its native array and is not registered with any transaction, so
+    // disposing it frees that array; a zero pointer gives null.
+    OdBoolValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdBoolValuesArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -429,7 +429,7 @@ public class OdBoolValuesArray : IDisposable, IEnumerable, IList<bool>
 
   public static OdBoolValuesArray Repeat(bool value, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdBoolValuesArray_Repeat(value, count);
-    // Unlike GetRange, the result owns its native array and frees it on dispose or finalization;
+    // Like GetRange, the result owns its native array and frees it on dispose or finalization;
     // it is not registered with any transaction.
     OdBoolValuesArray ret = (cPtr == IntPtr.Zero) ? null : new OdBoolValuesArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();

@@ -322,8 +322,8 @@ public class OdCharArray : IDisposable, IEnumerable, IList<char>
 
   public OdCharArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdCharArray_GetRange(swigCPtr, index, count);
-    // The result does not own its pointer, so disposing it never frees the native range.
-    OdCharArray ret = (cPtr == IntPtr.Zero) ? null : new OdCharArray(cPtr, false);
+    // The result owns its pointer, so disposing it frees the native range.
+    OdCharArray ret = (cPtr == IntPtr.Zero) ? null : new OdCharArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -350,7 +350,7 @@ public class OdCharArray : IDisposable, IEnumerable, IList<char>
 
   public static OdCharArray Repeat(char value, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdCharArray_Repeat(value, count);
-    // Unlike GetRange, the result owns its native array, and no memory transaction is involved.
+    // Like GetRange, the result owns its native array, and no memory transaction is involved.
     OdCharArray ret = (cPtr == IntPtr.Zero) ? null : new OdCharArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -318,9 +318,9 @@ public class OdDbStubPtrArray : IDisposable, IEnumerable, IList<OdDbStub> {
   }
 
   public OdDbStubPtrArray GetRange(int index, int count) {
-    // The returned wrapper is created as non-owning and is not registered with the memory
+    // The returned wrapper is created as owning and is not registered with the memory
     // transaction.
-    OdDbStubPtrArray ret = new OdDbStubPtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbStubPtrArray_GetRange(swigCPtr, index, count), false);
+    OdDbStubPtrArray ret = new OdDbStubPtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbStubPtrArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -341,9 +341,9 @@ public class OdDbStubPtrArray : IDisposable, IEnumerable, IList<OdDbStub> {
   }
 
   public static OdDbStubPtrArray Repeat(OdDbStub value, int count) {
-    // As with GetRange, the result is non-owning and is not registered with the memory
+    // As with GetRange, the result is owning and is not registered with the memory
     // transaction.
-    OdDbStubPtrArray ret = new OdDbStubPtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbStubPtrArray_Repeat(OdDbStub.getCPtr(value).Handle, count), false);
+    OdDbStubPtrArray ret = new OdDbStubPtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdDbStubPtrArray_Repeat(OdDbStub.getCPtr(value).Handle, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -329,7 +329,7 @@ public class OdGeIntervalArray : IDisposable, System.Collections.IEnumerable, Sy
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
   public OdGeIntervalArray GetRange(int index, int count) {
-    OdGeIntervalArray ret = new OdGeIntervalArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeIntervalArray_GetRange(swigCPtr, index, count), false);
+    OdGeIntervalArray ret = new OdGeIntervalArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeIntervalArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -350,7 +350,7 @@ public class OdGeIntervalArray : IDisposable, System.Collections.IEnumerable, Sy
   }
 
   public static OdGeIntervalArray Repeat(OdGeInterval value, int count) {
-    OdGeIntervalArray ret = new OdGeIntervalArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeIntervalArray_Repeat(OdGeInterval.getCPtr(value), count), false);
+    OdGeIntervalArray ret = new OdGeIntervalArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeIntervalArray_Repeat(OdGeInterval.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

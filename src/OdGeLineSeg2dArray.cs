@@ -352,7 +352,7 @@ public class OdGeLineSeg2dArray : global::System.IDisposable, global::System.Col
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
   public OdGeLineSeg2dArray GetRange(int index, int count) {
-	OdGeLineSeg2dArray ret = new OdGeLineSeg2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeLineSeg2dArray_GetRange(swigCPtr, index, count), false);
+	OdGeLineSeg2dArray ret = new OdGeLineSeg2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeLineSeg2dArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -378,7 +378,7 @@ public class OdGeLineSeg2dArray : global::System.IDisposable, global::System.Col
  }
 
   public static OdGeLineSeg2dArray Repeat(OdGeLineSeg2d value, int count) {
-	OdGeLineSeg2dArray ret = new OdGeLineSeg2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeLineSeg2dArray_Repeat(OdGeLineSeg2d.getCPtr(value), count), false);
+	OdGeLineSeg2dArray ret = new OdGeLineSeg2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGeLineSeg2dArray_Repeat(OdGeLineSeg2d.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -362,11 +362,11 @@ public class OdGePoint2dArrayArray : IDisposable, System.Collections.IEnumerable
   }
 
   /// <summary>
-  /// The new array is wrapped with ownership false and is not registered with any memory
+  /// The new array is wrapped with ownership true and is not registered with any memory
   /// transaction.
   /// </summary>
   public OdGePoint2dArrayArray GetRange(int index, int count) {
-    OdGePoint2dArrayArray ret = new OdGePoint2dArrayArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2dArrayArray_GetRange(swigCPtr, index, count), false);
+    OdGePoint2dArrayArray ret = new OdGePoint2dArrayArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2dArrayArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -392,10 +392,10 @@ public class OdGePoint2dArrayArray : IDisposable, System.Collections.IEnumerable
   }
 
   /// <summary>
-  /// As with GetRange, the result is wrapped without ownership or transaction registration.
+  /// As with GetRange, the result is wrapped with ownership and without transaction registration.
   /// </summary>
   public static OdGePoint2dArrayArray Repeat(OdGePoint2dArray value, int count) {
-    OdGePoint2dArrayArray ret = new OdGePoint2dArrayArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2dArrayArray_Repeat(OdGePoint2dArray.getCPtr(value).Handle, count), false);
+    OdGePoint2dArrayArray ret = new OdGePoint2dArrayArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2dArrayArray_Repeat(OdGePoint2dArray.getCPtr(value).Handle, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

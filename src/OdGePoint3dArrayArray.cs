@@ -278,7 +278,7 @@ public class OdGePoint3dArrayArray : IDisposable, IEnumerable
   }
 
   public OdGePoint3dArrayArray GetRange(int index, int count) {
-    OdGePoint3dArrayArray ret = new OdGePoint3dArrayArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArrayArray_GetRange(swigCPtr, index, count), false);
+    OdGePoint3dArrayArray ret = new OdGePoint3dArrayArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArrayArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -304,7 +304,7 @@ public class OdGePoint3dArrayArray : IDisposable, IEnumerable
   }
 
   public static OdGePoint3dArrayArray Repeat(OdGePoint3dArray value, int count) {
-    OdGePoint3dArrayArray ret = new OdGePoint3dArrayArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArrayArray_Repeat(OdGePoint3dArray.getCPtr(value).Handle, count), false);
+    OdGePoint3dArrayArray ret = new OdGePoint3dArrayArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArrayArray_Repeat(OdGePoint3dArray.getCPtr(value).Handle, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -340,9 +340,9 @@ public class OdGiDrawablePtrArray : IDisposable, IEnumerable
   }
 
   public OdGiDrawablePtrArray GetRange(int index, int count) {
-    // Created with cMemoryOwn false and not registered with a transaction, so disposing the result
-    // never deletes its native array.
-    OdGiDrawablePtrArray ret = new OdGiDrawablePtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawablePtrArray_GetRange(swigCPtr, index, count), false);
+    // Created with cMemoryOwn true and not registered with a transaction, so disposing the result
+    // deletes its native array.
+    OdGiDrawablePtrArray ret = new OdGiDrawablePtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawablePtrArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -369,7 +369,7 @@ public class OdGiDrawablePtrArray : IDisposable, IEnumerable
 
   public static OdGiDrawablePtrArray Repeat(OdGiDrawable value, int count) {
     // The same ownership applies as for GetRange.
-    OdGiDrawablePtrArray ret = new OdGiDrawablePtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawablePtrArray_Repeat(OdGiDrawable.getCPtr(value), count), false);
+    OdGiDrawablePtrArray ret = new OdGiDrawablePtrArray(TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawablePtrArray_Repeat(OdGiDrawable.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

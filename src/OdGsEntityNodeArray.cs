@@ -315,9 +315,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     }
 
     public OdGsEntityNodeArray GetRange(int index, int count) {
-      // The slice is wrapped with cMemoryOwn false, so disposing the returned array never deletes
-      // its native storage.
-      OdGsEntityNodeArray ret = new OdGsEntityNodeArray(TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_GetRange(swigCPtr, index, count), false);
+      // The slice is wrapped with cMemoryOwn true, so disposing the returned array deletes its
+      // native storage.
+      OdGsEntityNodeArray ret = new OdGsEntityNodeArray(TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_GetRange(swigCPtr, index, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -338,9 +338,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
     }
 
     public static OdGsEntityNodeArray Repeat(OdGsEntityNode value, int count) {
-      // Like GetRange, the result is wrapped with cMemoryOwn false and bypasses the transaction
+      // Like GetRange, the result is wrapped with cMemoryOwn true and bypasses the transaction
       // ownership rule.
-      OdGsEntityNodeArray ret = new OdGsEntityNodeArray(TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Repeat(OdGsEntityNode.getCPtr(value), count), false);
+      OdGsEntityNodeArray ret = new OdGsEntityNodeArray(TD_RootIntegrated_GlobalsPINVOKE.OdGsEntityNodeArray_Repeat(OdGsEntityNode.getCPtr(value), count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -330,9 +330,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
   public OdShortArray GetRange(int index, int count) {
     IntPtr tmpRet = TD_RootIntegrated_GlobalsPINVOKE.OdInt16ValuesArray_GetRange(swigCPtr, index, count);
-    // The range is wrapped without ownership, so disposing the result never frees its native
-    // memory.
-    OdShortArray ret = (tmpRet == IntPtr.Zero) ? null : new OdShortArray(tmpRet, false);
+    // The range is wrapped with ownership, so disposing the result frees its native memory.
+    OdShortArray ret = (tmpRet == IntPtr.Zero) ? null : new OdShortArray(tmpRet, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -359,7 +358,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
   public static OdShortArray Repeat(short value, int count) {
     IntPtr tmpRet = TD_RootIntegrated_GlobalsPINVOKE.OdInt16ValuesArray_Repeat(value, count);
-    // Unlike GetRange, this result owns its native array and frees it on dispose or finalization.
+    // Like GetRange, this result owns its native array and frees it on dispose or finalization.
     OdShortArray ret = (tmpRet == IntPtr.Zero) ? null : new OdShortArray(tmpRet, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -344,12 +344,12 @@ public  class OdInt32ValuesArray : IDisposable, IEnumerable, IList<int>
   }
 
   /// <summary>
-  /// The returned list does not own its native storage, so disposing it frees nothing. A zero
-  /// native pointer yields null.
+  /// The returned list owns its native storage and frees it on Dispose. A zero native pointer
+  /// yields null.
   /// </summary>
   public OdLongArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdInt32ValuesArray_GetRange(swigCPtr, index, count);
-    OdLongArray ret = (cPtr == IntPtr.Zero) ? null : new OdLongArray(cPtr, false);
+    OdLongArray ret = (cPtr == IntPtr.Zero) ? null : new OdLongArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -375,7 +375,7 @@ public  class OdInt32ValuesArray : IDisposable, IEnumerable, IList<int>
   }
 
   /// <summary>
-  /// Unlike GetRange, the result owns its storage and frees it on Dispose. A zero native pointer
+  /// Like GetRange, the result owns its storage and frees it on Dispose. A zero native pointer
   /// yields null.
   /// </summary>
   public static OdLongArray Repeat(int value, int count) {

@@ -217,7 +217,7 @@ using System.Runtime.InteropServices;
 
   public OdLongArray GetRange(int index, int count) {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdLongArray_GetRange(swigCPtr, index, count);
-    OdLongArray ret = (cPtr == IntPtr.Zero) ? null : new OdLongArray(cPtr, false);
+    OdLongArray ret = (cPtr == IntPtr.Zero) ? null : new OdLongArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

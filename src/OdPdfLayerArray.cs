@@ -367,9 +367,9 @@ public class OdPdfLayerArray : IDisposable, System.Collections.IEnumerable
 
   /** \details */
   public OdPdfLayerArray GetRange(int index, int count) {
-    // The result is created with ownership false and is not registered with any transaction, so
-    // disposing it does not delete its native list.
-    OdPdfLayerArray ret = new OdPdfLayerArray(TD_RootIntegrated_GlobalsPINVOKE.OdPdfLayerArray_GetRange(swigCPtr, index, count), false);
+    // The result is created with ownership true and is not registered with any transaction, so
+    // disposing it deletes its native list.
+    OdPdfLayerArray ret = new OdPdfLayerArray(TD_RootIntegrated_GlobalsPINVOKE.OdPdfLayerArray_GetRange(swigCPtr, index, count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -400,8 +400,8 @@ public class OdPdfLayerArray : IDisposable, System.Collections.IEnumerable
 
   /** \details */
   public static OdPdfLayerArray Repeat(pdf_layer value, int count) {
-    // As with GetRange, the returned wrapper does not own the native list it refers to.
-    OdPdfLayerArray ret = new OdPdfLayerArray(TD_RootIntegrated_GlobalsPINVOKE.OdPdfLayerArray_Repeat(pdf_layer.getCPtr(value), count), false);
+    // As with GetRange, the returned wrapper owns the native list it refers to.
+    OdPdfLayerArray ret = new OdPdfLayerArray(TD_RootIntegrated_GlobalsPINVOKE.OdPdfLayerArray_Repeat(pdf_layer.getCPtr(value), count), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

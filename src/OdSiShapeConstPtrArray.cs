@@ -226,7 +226,7 @@ if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_Root
 
   public OdSiShapeConstPtrArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdSiShapeConstPtrArray_GetRange(swigCPtr, index, count);
-    OdSiShapeConstPtrArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdSiShapeConstPtrArray(cPtr, false);
+    OdSiShapeConstPtrArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdSiShapeConstPtrArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

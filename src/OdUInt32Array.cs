@@ -282,7 +282,7 @@ public class OdUInt32Array : IDisposable, IEnumerable
 
   public OdUInt32Array GetRange(int index, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdUInt32Array_GetRange(swigCPtr, index, count);
-    OdUInt32Array ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdUInt32Array(cPtr, false);
+    OdUInt32Array ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdUInt32Array(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

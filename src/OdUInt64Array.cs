@@ -324,9 +324,8 @@ public OdUInt64ArrayEnumerator(OdUInt64Array collection) {
 
     public OdUInt64Array GetRange(int index, int count) {
       IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdUInt64Array_GetRange(swigCPtr, index, count);
-      // The returned wrapper is created without ownership, so disposing it does not delete its
-      // native array.
-      OdUInt64Array ret = (cPtr == IntPtr.Zero) ? null : new OdUInt64Array(cPtr, false);
+      // The returned wrapper is created with ownership, so disposing it deletes its native array.
+      OdUInt64Array ret = (cPtr == IntPtr.Zero) ? null : new OdUInt64Array(cPtr, true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -353,7 +352,7 @@ public OdUInt64ArrayEnumerator(OdUInt64Array collection) {
 
     public static OdUInt64Array Repeat(ulong value, int count) {
       IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdUInt64Array_Repeat(value, count);
-      // Unlike GetRange, the returned wrapper owns its native array and deletes it on Dispose.
+      // Like GetRange, the returned wrapper owns its native array and deletes it on Dispose.
       OdUInt64Array ret = (cPtr == IntPtr.Zero) ? null : new OdUInt64Array(cPtr, true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;

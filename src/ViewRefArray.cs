@@ -324,9 +324,8 @@ public class ViewRefArray : IDisposable, IEnumerable, IList<ViewRef>
 
   public ViewRefArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.ViewRefArray_GetRange(swigCPtr, index, count);
-    // A zero pointer becomes null. The result does not own its native array, unlike the one from
-    // Repeat, which does.
-    ViewRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ViewRefArray(cPtr, false);
+    // A zero pointer becomes null. The result owns its native array, like the one from Repeat.
+    ViewRefArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new ViewRefArray(cPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

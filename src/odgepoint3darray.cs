@@ -325,9 +325,9 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
         }
 
         public OdGePoint3dArray GetRange(int index, int count) {
-          // The returned wrapper is created with cMemoryOwn false, so disposing it does not free
-          // the native result.
-          OdGePoint3dArray ret = new OdGePoint3dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArray_GetRange(swigCPtr, index, count), false);
+          // The returned wrapper is created with cMemoryOwn true, so disposing it frees the native
+          // result.
+          OdGePoint3dArray ret = new OdGePoint3dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArray_GetRange(swigCPtr, index, count), true);
           if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }
@@ -353,8 +353,8 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
         }
 
         public static OdGePoint3dArray Repeat(OdGePoint3d value, int count) {
-          // As with GetRange, the wrapper does not own the native array it receives.
-          OdGePoint3dArray ret = new OdGePoint3dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArray_Repeat(OdGePoint3d.getCPtr(value), count), false);
+          // As with GetRange, the wrapper owns the native array it receives.
+          OdGePoint3dArray ret = new OdGePoint3dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArray_Repeat(OdGePoint3d.getCPtr(value), count), true);
           if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
         }

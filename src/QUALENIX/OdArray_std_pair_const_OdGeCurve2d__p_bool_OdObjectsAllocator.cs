@@ -247,9 +247,9 @@ public class OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator : Sys
     }
 
     public OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator GetRange(int index, int count) {
-      // The returned wrapper does not own its native array and is not registered with any
-      // transaction, so disposing it never deletes the array.
-      OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator ret = new OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator_GetRange(swigCPtr, index, count), false);
+      // The returned wrapper owns its native array and is not registered with any transaction, so
+      // disposing it deletes the array.
+      OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator ret = new OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator_GetRange(swigCPtr, index, count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -270,8 +270,8 @@ public class OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator : Sys
     }
 
     public static OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator Repeat(std_pair_const_OdGeCurve2d__p_bool value, int count) {
-      // As with GetRange, the result is a non-owning wrapper.
-      OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator ret = new OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator_Repeat(std_pair_const_OdGeCurve2d__p_bool.getCPtr(value), count), false);
+      // As with GetRange, the result is an owning wrapper.
+      OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator ret = new OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator(TD_RootIntegrated_GlobalsPINVOKE.OdArray_std_pair_const_OdGeCurve2d__p_bool_OdObjectsAllocator_Repeat(std_pair_const_OdGeCurve2d__p_bool.getCPtr(value), count), true);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
