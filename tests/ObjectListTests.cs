@@ -37,6 +37,8 @@ public class ObjectListTests {
     Assert.True((bool)list.Remove((dynamic)make(1)));
     Assert.Equal(read(make(2)), read(list[0]));
     Assert.Equal(1, (int)list.Count);
+    ValueListTests.Released(list.GetRange(0, 1));
+    ValueListTests.Released(((object)list).GetType().GetMethod("Repeat").Invoke(null, new[] { make(2), 2 }));
     list.Dispose();
     Assert.Equal(read(make(1)), read(copy.GetValue(0)));
   }
@@ -53,6 +55,8 @@ public class ObjectListTests {
     Assert.False((bool)list.Contains((dynamic)b));
     Assert.True((bool)list.Remove((dynamic)a));
     Assert.Equal(1, (int)list.Count);
+    ValueListTests.Released(list.GetRange(0, 1));
+    ValueListTests.Released(((object)list).GetType().GetMethod("Repeat").Invoke(null, new[] { a, 2 }));
   }
 
   [Fact]

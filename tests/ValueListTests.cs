@@ -46,6 +46,16 @@ public class ValueListTests {
     Assert.Equal(expected.Cast<object>(), seen);
   }
 
+  // GetRange and Repeat hand out a fresh native list: disposing its wrapper releases it, which a
+  // borrowed alias then sees.
+  internal static void Released(object owner) {
+    Type type = owner.GetType();
+    var ptr = (System.Runtime.InteropServices.HandleRef)type.GetMethod("getCPtr").Invoke(null, new[] { owner });
+    dynamic alias = Activator.CreateInstance(type, ptr.Handle, false);
+    ((IDisposable)owner).Dispose();
+    Assert.Throws<InvalidOperationException>(() => (int)alias.Count);
+  }
+
   // Walks every operation of a list against a List<object> that models it.
   static void Walk(Type type, Func<int, object> v) {
     var model = new List<object> { v(1), v(2), v(3) };
@@ -72,6 +82,7 @@ public class ValueListTests {
     list.InsertRange(0, list.GetRange(0, 2)); model.InsertRange(0, model.GetRange(0, 2));
     list.SetRange(1, range); model[1] = r[0]; model[2] = r[1];
     Same(list, model);
+    Released(range);
     list.RemoveRange(2, 3); model.RemoveRange(2, 3);
     list.Reverse(); model.Reverse();
     list.Reverse(1, 2); model.Reverse(1, 2);
@@ -79,6 +90,7 @@ public class ValueListTests {
 
     dynamic repeated = type.GetMethod("Repeat").Invoke(null, new[] { v(7), 3 });
     Same(repeated, new List<object> { v(7), v(7), v(7) });
+    Released(repeated);
 
     var copy = Array.CreateInstance(v(1).GetType(), model.Count + 1);
     list.CopyTo((dynamic)copy, 1);
