@@ -333,10 +333,10 @@ public class OdGePoint2dArrayArray : IDisposable, System.Collections.IEnumerable
   }
 
   /// <summary>
-  /// The returned wrapper is created with ownership false, so disposing it never frees the element.
+  /// The returned wrapper owns the fresh copy, so disposing it frees that copy.
   /// </summary>
   private OdGePoint2dArray getitemcopy(int index) {
-    OdGePoint2dArray ret = new OdGePoint2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2dArrayArray_getitemcopy(swigCPtr, index), false);
+    OdGePoint2dArray ret = new OdGePoint2dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint2dArrayArray_getitemcopy(swigCPtr, index), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -256,7 +256,7 @@ public class OdGePoint3dArrayArray : IDisposable, IEnumerable
   }
 
   private OdGePoint3dArray getitemcopy(int index) {
-    OdGePoint3dArray ret = new OdGePoint3dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArrayArray_getitemcopy(swigCPtr, index), false);
+    OdGePoint3dArray ret = new OdGePoint3dArray(TD_RootIntegrated_GlobalsPINVOKE.OdGePoint3dArrayArray_getitemcopy(swigCPtr, index), true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
