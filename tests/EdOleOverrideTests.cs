@@ -35,7 +35,7 @@ public class EdOleOverrideTests {
   }
 
   [Fact]
-  public void J31_InputTrackers() {
+  public void InputTrackers() {
     using (var tracker = new IntegerSpy()) {
       Assert.Equal(2, Track(tracker, 7, 0, 0));
       Assert.Equal("add OdGsView;value 7;remove;", tracker.log);
@@ -83,7 +83,7 @@ public class EdOleOverrideTests {
   class Primitive : OdGsCullingPrimitive { public HandleRef GetInterfaceCPtr() => new HandleRef(this, IntPtr.Zero); }
 
   [Fact]
-  public void J33_CommandCallbacks() {
+  public void CommandCallbacks() {
     using (var database = new OdByteData(new byte[] { 1 }))
     using (var context = new OdEdCommandContext_Internal(OdHost_newCommandContext(OdRxObject.getCPtr(database)), true)) {
       Assert.Equal(Handle(database), Handle(context.baseDatabase()));
@@ -194,7 +194,7 @@ public class EdOleOverrideTests {
   }
 
   [Fact]
-  public void J32_OleStorageRoundTrip() {
+  public void OleStorageRoundTrip() {
     byte[] text = Encoding.UTF8.GetBytes("Grüße aus dem Speicher");
     byte[] raw;
     using (var storage = NewStorage(new byte[0])) {
@@ -225,7 +225,7 @@ public class EdOleOverrideTests {
   }
 
   [Fact]
-  public void J34_UnknownCommandMadeAndDisposed() {
+  public void UnknownCommandMadeAndDisposed() {
     var command = new OdEdUnknownCommand();
     command.Dispose();
     command.Dispose();

@@ -41,7 +41,7 @@ public class GiConveyorContextTests {
   }
 
   [Fact]
-  public void J29_ConveyorStagesConfiguredAndReadBack() {
+  public void ConveyorStagesConfiguredAndReadBack() {
     OdGiXYProjector projector = OdGiXYProjector.createObject();
     projector.disable();
     Assert.False(projector.isEnabled());
@@ -100,7 +100,7 @@ public class GiConveyorContextTests {
   }
 
   [Fact]
-  public void J30_DrawingContextDefaultsAndSubclassAnswers() {
+  public void DrawingContextDefaultsAndSubclassAnswers() {
     var plain = new OdGiContext();
     Assert.Equal(1.0, Ask(plain, "commonLinetypeScale"));
     Assert.Equal(0, Ask(plain, "isPlotGeneration"));

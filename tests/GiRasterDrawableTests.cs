@@ -24,7 +24,7 @@ public class GiRasterDrawableTests {
   }
 
   [Fact]
-  public void J23_RasterCopyAndHolderOfCallerPixels() {
+  public void RasterCopyAndHolderOfCallerPixels() {
     var image = Image(2, 2, Pixels());
     OdGiRasterImage copy = OdGiRasterImageBGRA32Copy.createObject(image, OdGiRasterImage_TransparencyMode.kTransparency8Bit);
     OdGiRasterImage holder = OdGiRasterImageBGRA32Holder.createObject(image);
@@ -52,7 +52,7 @@ public class GiRasterDrawableTests {
   }
 
   [Fact]
-  public void J24_ColourInvertedView() {
+  public void ColourInvertedView() {
     OdGiRasterImage inverted = OdGiInversionRasterTransformer.createObject(OdGiRasterImageBGRA32Copy.createObject(Image(2, 2, Pixels())));
     Assert.IsType<OdGiInversionRasterTransformer>(inverted);
     Assert.Equal(2u, inverted.pixelHeight());
@@ -61,7 +61,7 @@ public class GiRasterDrawableTests {
   }
 
   [Fact]
-  public void J25_BlackAndWhiteViewWithThreshold() {
+  public void BlackAndWhiteViewWithThreshold() {
     var greys = new byte[] { 50, 50, 50, 7, 200, 200, 200, 9 };
     var mono = (OdGiMonochromaticRasterTransformer)OdGiMonochromaticRasterTransformer.createObject(OdGiRasterImageBGRA32Copy.createObject(Image(2, 1, greys)), 100);
     Assert.Equal(100, mono.threshold());
@@ -91,7 +91,7 @@ public class GiRasterDrawableTests {
   }
 
   [Fact]
-  public void J26_ManagedRasterImages() {
+  public void ManagedRasterImages() {
     OdGiRasterImage inverted = OdGiInversionRasterTransformer.createObject(new TwoPixels());
     Assert.Equal(2u, inverted.pixelWidth());
     Assert.Equal(new byte[] { 245, 235, 225, 255, 255, 255, 255, 128 }, inverted.scanLines());
@@ -145,7 +145,7 @@ public class GiRasterDrawableTests {
   }
 
   [Fact]
-  public void J27_CustomDrawables() {
+  public void CustomDrawables() {
     var shape = new Shape();
     var traits = Traits(1);
     Assert.False(shape.worldDraw(WorldDraw()));
@@ -180,7 +180,7 @@ public class GiRasterDrawableTests {
   }
 
   [Fact]
-  public void J28_DrawingAttributes() {
+  public void DrawingAttributes() {
     var style = new OdGiTextStyle();
     style.setTextSize(2.5);
     style.setFileName("romans.shx");
