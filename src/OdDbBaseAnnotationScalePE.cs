@@ -87,7 +87,7 @@ public class OdDbBaseAnnotationScalePE : OdRxObject {
   /// avoid re-entering itself.
   /// </summary>
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseAnnotationScalePE_queryXSwigExplicitOdDbBaseAnnotationScalePE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseAnnotationScalePE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseAnnotationScalePE_queryXSwigExplicitOdDbBaseAnnotationScalePE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseAnnotationScalePE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

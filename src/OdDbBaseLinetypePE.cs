@@ -72,7 +72,7 @@ public class OdDbBaseLinetypePE : global::QUALENIX.Kernel.TD_RootIntegrated.OdRx
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseLinetypePE_queryXSwigExplicitOdDbBaseLinetypePE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseLinetypePE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseLinetypePE_queryXSwigExplicitOdDbBaseLinetypePE(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdDbBaseLinetypePE_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -168,7 +168,7 @@ public class OdDbBaseLinetypePE : global::QUALENIX.Kernel.TD_RootIntegrated.OdRx
   [return: MarshalAs(UnmanagedType.LPWStr)]
   private string SwigDirectorMethodname(IntPtr obj) {
     // The native caller keeps ownership of obj, so the wrapper is created non-owning.
-    return name((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), obj, false));
+    return name(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), obj, false));
   }
 
   public delegate IntPtr SwigDelegateOdDbBaseLinetypePE_0(IntPtr protocolClass);

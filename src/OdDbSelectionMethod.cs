@@ -86,7 +86,7 @@ public class OdDbSelectionMethod : OdRxObject {
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdDbSelectionMethod_queryXSwigExplicitOdDbSelectionMethod(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdDbSelectionMethod_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdDbSelectionMethod_queryXSwigExplicitOdDbSelectionMethod(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdDbSelectionMethod_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -160,7 +160,7 @@ public class OdDbSelectionMethod : OdRxObject {
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     try {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (OdEdEmptyInput e) {
           TD_RootIntegrated_Globals.throw_native_OdError(e);
         } catch (OdEdOtherInput e) {

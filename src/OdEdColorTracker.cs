@@ -155,7 +155,7 @@ public class OdEdColorTracker : OdEdInputTracker {
     // again natively. OdError types become native errors and any other exception is passed as its
     // text.
     try {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (OdEdEmptyInput csEx) {
       TD_RootIntegrated_Globals.throw_native_OdError(csEx);
     } catch (OdEdOtherInput csEx) {

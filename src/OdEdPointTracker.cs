@@ -186,7 +186,7 @@ public class OdEdPointTracker : OdEdInputTracker {
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     try {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

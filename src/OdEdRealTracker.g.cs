@@ -56,7 +56,7 @@ public class OdEdRealTracker : OdEdInputTracker {
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject),SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdEdRealTracker_queryXSwigExplicitOdEdRealTracker(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdEdRealTracker_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)),false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject),SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdEdRealTracker_queryXSwigExplicitOdEdRealTracker(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdEdRealTracker_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)),false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -876,7 +876,7 @@ SwigDelegateOdGiContext_50 swigDelegate50;
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     try {
       // pSource is wrapped non-owning.
-      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {
@@ -1233,7 +1233,7 @@ SwigDelegateOdGiContext_50 swigDelegate50;
     try {
       // pBaseDb is wrapped non-owning through the factory. strMatName arrives as UTF-16 through
       // LPWStr marshalling.
-      return OdDbStub.getCPtr(getStubByMatName(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pBaseDb, false) as OdRxObject, strMatName)).Handle;
+      return OdDbStub.getCPtr(getStubByMatName(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pBaseDb, false), strMatName)).Handle;
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
       return IntPtr.Zero;
@@ -1252,7 +1252,7 @@ SwigDelegateOdGiContext_50 swigDelegate50;
   private IntPtr SwigDirectorMethodgetStubByMaterialId(IntPtr pBaseDb, ulong materialId) {
     try {
       // pBaseDb is wrapped non-owning, and materialId passes through unchanged.
-      return OdDbStub.getCPtr(getStubByMaterialId(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pBaseDb, false) as OdRxObject, materialId)).Handle;
+      return OdDbStub.getCPtr(getStubByMaterialId(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pBaseDb, false), materialId)).Handle;
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
       return IntPtr.Zero;

@@ -94,7 +94,7 @@ public class OdGiConveyorNode : OdRxObject {
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same recursion guard as in isA, applied to queryX.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiConveyorNode_queryXSwigExplicitOdGiConveyorNode(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiConveyorNode_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiConveyorNode_queryXSwigExplicitOdGiConveyorNode(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiConveyorNode_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

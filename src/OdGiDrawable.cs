@@ -72,7 +72,7 @@ public class OdGiDrawable : OdRxObject {
    
   public static OdGiDrawable cast(OdRxObject pObj) {
     MemoryTransaction curTransaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr ret = (IntPtr)(TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawable_cast(OdRxObject.getCPtr(pObj)));
+    IntPtr ret = TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawable_cast(OdRxObject.getCPtr(pObj));
     OdGiDrawable mo = null;
     if (curTransaction != null)
     {
@@ -121,7 +121,7 @@ public class OdGiDrawable : OdRxObject {
 
   public static OdGiDrawable createObject() {
     MemoryTransaction curTransaction = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr ret = (IntPtr)(TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawable_createObject());
+    IntPtr ret = TD_RootIntegrated_GlobalsPINVOKE.OdGiDrawable_createObject();
     OdGiDrawable mo = null;
     if (curTransaction != null)
     {

@@ -189,7 +189,7 @@ public class OdGiGeometryRecorderPlayer : OdRxObject {
     // Exceptions must not unwind through native frames. Od errors are rethrown as native errors,
     // and anything else is passed on as its ToString text.
     try {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (OdEdEmptyInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e);
     } catch (OdError e) { TD_RootIntegrated_Globals.throw_native_OdError(e);

@@ -70,7 +70,7 @@ public class OdGiMaterialTexture : OdRxObject {
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiMaterialTexture_queryXSwigExplicitOdGiMaterialTexture(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiMaterialTexture_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false) as OdRxObject;
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiMaterialTexture_queryXSwigExplicitOdGiMaterialTexture(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiMaterialTexture_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -154,7 +154,7 @@ public class OdGiMaterialTexture : OdRxObject {
     // Managed exceptions must not cross into native code, so they are turned into native errors
     // here. OdError types keep their type, and anything else is passed on as text.
     try {
-      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch(Exception ex) {
       if (ex is OdEdEmptyInput) TD_RootIntegrated_Globals.throw_native_OdError(ex);
       else if (ex is OdEdOtherInput) TD_RootIntegrated_Globals.throw_native_OdError(ex);

@@ -145,12 +145,12 @@ static OdGiRasterImage createObject(OdGiRasterImage pOrig) {
     // so callers cast it to the concrete type.
     if (memoryTransaction != null)
     {
-      memoryTransaction.AddObject((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true));
-      ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, false);
+      memoryTransaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true));
+      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, false);
     }
     else
     {
-      ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true);
+      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true);
     }
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

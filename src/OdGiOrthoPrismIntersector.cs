@@ -123,9 +123,9 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
 		// This uses the same routing as isA. The explicit variant keeps base.queryX() from
 		// re-entering a managed override.
 		if (SwigDerivedClassHasMethod("queryX", swigMethodTypes0))
-			ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoPrismIntersector_queryXSwigExplicitOdGiOrthoPrismIntersector(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+			ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoPrismIntersector_queryXSwigExplicitOdGiOrthoPrismIntersector(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
 		else
-			ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoPrismIntersector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+			ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdGiOrthoPrismIntersector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
 		if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
 		return ret;
 	}
@@ -383,7 +383,7 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
 		// native frames that invoked this callback. OdError types go through throw_native_OdError.
 		// Any other exception is passed on only as its ToString() text.
 		try {
-  copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+  copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
 } catch(OdEdEmptyInput e) {
   TD_RootIntegrated_Globals.throw_native_OdError(e);
 } catch(OdEdOtherInput e) {

@@ -72,7 +72,7 @@ public class OdGiProceduralTexture : OdGiMaterialTexture {
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same override check as isA, for the same reason.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiProceduralTexture_queryXSwigExplicitOdGiProceduralTexture(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiProceduralTexture_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiProceduralTexture_queryXSwigExplicitOdGiProceduralTexture(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiProceduralTexture_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

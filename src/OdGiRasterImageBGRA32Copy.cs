@@ -130,9 +130,9 @@ public class OdGiRasterImageBGRA32Copy : OdGiRasterImageBGRA32Holder {
          if(tr != null) {
       tr.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true));
       // The result is null if the wrapper created for the pointer is not an OdRxObject.
-      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, false) as OdRxObject;
+      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, false);
     } else {
-      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true) as OdRxObject;
+      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true);
     }
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -267,7 +267,7 @@ public class OdGiRasterImageBGRA32Copy : OdGiRasterImageBGRA32Holder {
      // ToString text.
      try {
     // The source wrapper does not own the native object, which stays with the native caller.
-    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+    copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
         } catch (OdEdEmptyInput e) {
     TD_RootIntegrated_Globals.throw_native_OdError(e);
   } catch (OdEdOtherInput e) {

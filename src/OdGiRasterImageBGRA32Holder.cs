@@ -93,10 +93,10 @@ public class OdGiRasterImageBGRA32Holder : OdGiRasterImageBGRA32 {
     OdRxObject ret = null;
     if (mt != null) {
       mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(TD_RootIntegrated.OdRxObject), intPtr, true));
-      ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(TD_RootIntegrated.OdRxObject), intPtr, false);
+      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(TD_RootIntegrated.OdRxObject), intPtr, false);
     }
     else
-      ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(TD_RootIntegrated.OdRxObject), intPtr, true);
+      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(TD_RootIntegrated.OdRxObject), intPtr, true);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -103,7 +103,7 @@ public class OdGiRectIntersDetector : OdGiConveyorNode {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same split as isA: the explicit entry point keeps base.queryX() from re-entering a managed
     // override through the director.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiRectIntersDetector_queryXSwigExplicitOdGiRectIntersDetector(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiRectIntersDetector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiRectIntersDetector_queryXSwigExplicitOdGiRectIntersDetector(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiRectIntersDetector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -339,7 +339,7 @@ public class OdGiRectIntersDetector : OdGiConveyorNode {
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     try {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     }
     catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);

@@ -77,7 +77,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same rule as isA: an overriding subclass gets the explicit native base implementation, so
     // the call does not come back into itself.
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiSelector_queryXSwigExplicitOdGiSelector(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiSelector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiSelector_queryXSwigExplicitOdGiSelector(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiSelector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -175,7 +175,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated
   /// </summary>
   private void SwigDirectorMethodcopyFrom(IntPtr pSource) {
     try {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (OdEdEmptyInput e) {
       QUALENIX.Kernel.TD_RootIntegrated.TD_RootIntegrated_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -97,7 +97,7 @@ public class OdGiTextStyleTraits : OdGiDrawableTraits {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same choice as in isA, so that a subclass override calling base.queryX does not loop back
     // into itself.
-    OdRxObject __ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiTextStyleTraits_queryXSwigExplicitOdGiTextStyleTraits(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiTextStyleTraits_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject __ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiTextStyleTraits_queryXSwigExplicitOdGiTextStyleTraits(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiTextStyleTraits_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return __ret;
   }

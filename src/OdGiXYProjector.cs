@@ -84,7 +84,7 @@ public class OdGiXYProjector : OdGiConveyorNode {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // The explicit variant is used for the same reason as in isA: the native call must not loop
     // back into a managed queryX override.
-    OdRxObject RESULT_0 = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiXYProjector_queryXSwigExplicitOdGiXYProjector(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiXYProjector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false) as OdRxObject;
+    OdRxObject RESULT_0 = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), ((SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_RootIntegrated_GlobalsPINVOKE.OdGiXYProjector_queryXSwigExplicitOdGiXYProjector(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdGiXYProjector_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return RESULT_0;
   }
@@ -211,7 +211,7 @@ public class OdGiXYProjector : OdGiConveyorNode {
     // native error here, with the most specific types caught first and anything else passed on as
     // its string form.
     try {
-      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -120,7 +120,7 @@ MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     // Exceptions must not unwind into the native caller, so each one is turned into a native
     // error. The specific OdError types are caught before the general ones.
     try {
-      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -147,7 +147,7 @@ public class OdGsSimpleParam : OdRxObject {
       // No managed exception may propagate into native code. Each one is passed to the native side
       // instead, and any other kind is sent as its text.
       try {
-        copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+        copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
       } catch (OdEdEmptyInput throw_param) {
         TD_RootIntegrated_Globals.throw_native_OdError(throw_param);
       } catch (OdEdOtherInput throw_param) {

@@ -54,13 +54,13 @@ public class OdRxAlternateLocalizedNameAttribute : OdRxLocalizedNameAttribute {
     OdRxAlternateLocalizedNameAttribute ret = null;
     if (memoryTransaction_ != null) {
       memoryTransaction_.AddObject((OdRxAlternateLocalizedNameAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAlternateLocalizedNameAttribute), (global::System.IntPtr)cPtr, (bool)true));
+        typeof(OdRxAlternateLocalizedNameAttribute), cPtr, true));
       ret = (OdRxAlternateLocalizedNameAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAlternateLocalizedNameAttribute), (global::System.IntPtr)cPtr, (bool)false);
+        typeof(OdRxAlternateLocalizedNameAttribute), cPtr, false);
     }
     else {
       ret = (OdRxAlternateLocalizedNameAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAlternateLocalizedNameAttribute), (global::System.IntPtr)cPtr, (bool)true);
+        typeof(OdRxAlternateLocalizedNameAttribute), cPtr, true);
     }
     // A native error is raised only after wrapping, so inside a transaction the owning wrapper is
     // already registered when the exception is thrown.
@@ -73,7 +73,7 @@ public class OdRxAlternateLocalizedNameAttribute : OdRxLocalizedNameAttribute {
   /// </summary>
   new public static OdRxClass desc() {
     OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(
-      typeof(OdRxClass), (global::System.IntPtr)(TD_RootIntegrated_GlobalsPINVOKE.OdRxAlternateLocalizedNameAttribute_desc()), (bool)false);
+      typeof(OdRxClass), TD_RootIntegrated_GlobalsPINVOKE.OdRxAlternateLocalizedNameAttribute_desc(), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -84,14 +84,14 @@ public class OdRxAlternateLocalizedNameAttribute : OdRxLocalizedNameAttribute {
   /// </summary>
   public override OdRxClass isA() {
     OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(
-      typeof(OdRxClass), (global::System.IntPtr)(TD_RootIntegrated_GlobalsPINVOKE.OdRxAlternateLocalizedNameAttribute_isA(swigCPtr)), (bool)false);
+      typeof(OdRxClass), TD_RootIntegrated_GlobalsPINVOKE.OdRxAlternateLocalizedNameAttribute_isA(swigCPtr), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(
-      typeof(OdRxObject), (global::System.IntPtr)(TD_RootIntegrated_GlobalsPINVOKE.OdRxAlternateLocalizedNameAttribute_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), (bool)false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(
+      typeof(OdRxObject), TD_RootIntegrated_GlobalsPINVOKE.OdRxAlternateLocalizedNameAttribute_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -102,13 +102,13 @@ public class OdRxAlternateLocalizedNameAttribute : OdRxLocalizedNameAttribute {
     OdRxAlternateLocalizedNameAttribute ret = null;
     if (memoryTransaction_ != null) {
       memoryTransaction_.AddObject((OdRxAlternateLocalizedNameAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAlternateLocalizedNameAttribute), (global::System.IntPtr)cPtr, (bool)true));
+        typeof(OdRxAlternateLocalizedNameAttribute), cPtr, true));
       ret = (OdRxAlternateLocalizedNameAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAlternateLocalizedNameAttribute), (global::System.IntPtr)cPtr, (bool)false);
+        typeof(OdRxAlternateLocalizedNameAttribute), cPtr, false);
     }
     else {
       ret = (OdRxAlternateLocalizedNameAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAlternateLocalizedNameAttribute), (global::System.IntPtr)cPtr, (bool)true);
+        typeof(OdRxAlternateLocalizedNameAttribute), cPtr, true);
     }
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -124,13 +124,13 @@ public class OdRxAlternateLocalizedNameAttribute : OdRxLocalizedNameAttribute {
     OdRxAttribute ret = null;
     if (memoryTransaction_ != null) {
       memoryTransaction_.AddObject((OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)true));
+        typeof(OdRxAttribute), cPtr, true));
       ret = (OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)false);
+        typeof(OdRxAttribute), cPtr, false);
     }
     else {
       ret = (OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)true);
+        typeof(OdRxAttribute), cPtr, true);
     }
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -142,13 +142,13 @@ public class OdRxAlternateLocalizedNameAttribute : OdRxLocalizedNameAttribute {
     OdRxAttribute ret = null;
     if (memoryTransaction_ != null) {
       memoryTransaction_.AddObject((OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)true));
+        typeof(OdRxAttribute), cPtr, true));
       ret = (OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)false);
+        typeof(OdRxAttribute), cPtr, false);
     }
     else {
       ret = (OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)true);
+        typeof(OdRxAttribute), cPtr, true);
     }
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

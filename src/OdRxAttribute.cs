@@ -38,13 +38,13 @@ public class OdRxAttribute : OdRxObject {
     OdRxAttribute ret = null;
     if (memoryTransaction_ != null) {
       memoryTransaction_.AddObject((OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)true));
+        typeof(OdRxAttribute), cPtr, true));
       ret = (OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)false);
+        typeof(OdRxAttribute), cPtr, false);
     }
     else {
       ret = (OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)true);
+        typeof(OdRxAttribute), cPtr, true);
     }
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -52,7 +52,7 @@ public class OdRxAttribute : OdRxObject {
 
   new public static OdRxClass desc() {
     OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(
-      typeof(OdRxClass), (global::System.IntPtr)(TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_desc()), (bool)false);
+      typeof(OdRxClass), TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_desc(), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -62,14 +62,14 @@ public class OdRxAttribute : OdRxObject {
     // from the override reaches the native implementation instead of dispatching back into the
     // override and recursing. queryX follows the same rule.
     OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(
-      typeof(OdRxClass), (global::System.IntPtr)((SwigDerivedClassHasMethod("isA", swigMethodTypes1))? TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_isASwigExplicitOdRxAttribute(swigCPtr): TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_isA(swigCPtr)), (bool)false);
+      typeof(OdRxClass), (global::System.IntPtr)((SwigDerivedClassHasMethod("isA", swigMethodTypes1))? TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_isASwigExplicitOdRxAttribute(swigCPtr): TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_isA(swigCPtr)), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(
-      typeof(OdRxObject), (global::System.IntPtr)((SwigDerivedClassHasMethod("queryX", swigMethodTypes0))? TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_queryXSwigExplicitOdRxAttribute(swigCPtr, OdRxClass.getCPtr(protocolClass)): TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), (bool)false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(
+      typeof(OdRxObject), (global::System.IntPtr)((SwigDerivedClassHasMethod("queryX", swigMethodTypes0))? TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_queryXSwigExplicitOdRxAttribute(swigCPtr, OdRxClass.getCPtr(protocolClass)): TD_RootIntegrated_GlobalsPINVOKE.OdRxAttribute_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -80,13 +80,13 @@ public class OdRxAttribute : OdRxObject {
     OdRxAttribute ret = null;
     if (memoryTransaction_ != null) {
       memoryTransaction_.AddObject((OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)true));
+        typeof(OdRxAttribute), cPtr, true));
       ret = (OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)false);
+        typeof(OdRxAttribute), cPtr, false);
     }
     else {
       ret = (OdRxAttribute)Helpers.odrxCreateObjectInternalUniversal(
-        typeof(OdRxAttribute), (global::System.IntPtr)cPtr, (bool)true);
+        typeof(OdRxAttribute), cPtr, true);
     }
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

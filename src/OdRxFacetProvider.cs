@@ -75,7 +75,7 @@ public class OdRxFacetProvider : OdRxObject {
 
     public override OdRxObject queryX(OdRxClass protocolClass) {
       // This makes the same explicit-versus-virtual choice as isA, for the same reason.
-      OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_RootIntegrated_GlobalsPINVOKE.OdRxFacetProvider_queryXSwigExplicitOdRxFacetProvider(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdRxFacetProvider_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+      OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0)) ? TD_RootIntegrated_GlobalsPINVOKE.OdRxFacetProvider_queryXSwigExplicitOdRxFacetProvider(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdRxFacetProvider_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
       if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -161,7 +161,7 @@ public class OdRxFacetProvider : OdRxObject {
       // No managed exception may unwind into native code. OdError-family exceptions are rethrown
       // as native errors, and any other exception is rethrown as its ToString text.
       try {
-        copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+        copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
       } catch (OdEdEmptyInput e) {
         TD_RootIntegrated_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {
@@ -177,7 +177,7 @@ public class OdRxFacetProvider : OdRxObject {
       try {
         // All three arguments are wrapped without ownership, so the native caller still owns them.
         // Classes added to facets land in the caller's native array.
-        getFacets((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pO, false), (OdRxMemberQueryContext)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxMemberQueryContext), pContext, false), new OdRxClassPtrArray(facets, false));
+        getFacets(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pO, false), (OdRxMemberQueryContext)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxMemberQueryContext), pContext, false), new OdRxClassPtrArray(facets, false));
       } catch (OdEdEmptyInput e) {
         TD_RootIntegrated_Globals.throw_native_OdError(e);
       } catch (OdEdOtherInput e) {

@@ -82,7 +82,7 @@ public class OdRxIterator : OdRxObject {
   }
 
   public override OdRxObject queryX(OdRxClass protocolClass) {
-    OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdRxIterator_queryXSwigExplicitOdRxIterator(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdRxIterator_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdRxIterator_queryXSwigExplicitOdRxIterator(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdRxIterator_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -125,10 +125,10 @@ public class OdRxIterator : OdRxObject {
     IntPtr cPtr = TD_RootIntegrated_GlobalsPINVOKE.OdRxIterator_getObject(swigCPtr);
     OdRxObject ret = null;
     if (__mt != null) {
-      __mt.AddObject((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true));
-      ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, false);
+      __mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true));
+      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, false);
     } else {
-      ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true);
+      ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true);
     }
     if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -201,7 +201,7 @@ public class OdRxIterator : OdRxObject {
     // Managed exceptions must not unwind through native frames, so each is converted into a native
     // error. OdError types pass as errors, anything else as its text.
     try {
-      copyFrom(	    (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(	    Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } 
     catch (OdEdEmptyInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e);}
     catch (OdEdOtherInput e) { TD_RootIntegrated_Globals.throw_native_OdError(e);}

@@ -69,7 +69,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
 
       public override OdRxObject queryX(OdRxClass protocolClass) {
           // Makes the same explicit-or-virtual choice as isA, here for queryX.
-          OdRxObject ret = (OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdRxModule_queryXSwigExplicitOdRxModule(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdRxModule_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
+          OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? TD_RootIntegrated_GlobalsPINVOKE.OdRxModule_queryXSwigExplicitOdRxModule(swigCPtr, OdRxClass.getCPtr(protocolClass)) : TD_RootIntegrated_GlobalsPINVOKE.OdRxModule_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
           if (TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_RootIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
           return ret;
       }     
@@ -184,7 +184,7 @@ namespace QUALENIX.Kernel.TD_RootIntegrated {
         // natively. OdError kinds keep their error value, and anything else is passed on as its
         // text. The catches go from specific to general.
         try {
-        copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+        copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
         } catch (OdEdEmptyInput e) {
           TD_RootIntegrated_Globals.throw_native_OdError(e);
         } catch (OdEdOtherInput e) {

@@ -136,7 +136,7 @@ public class OdRxProtocolReactor : OdRxObject {
     // Managed exceptions must not cross into native code, so each is turned into a native error.
     // Any other exception is passed on as its text.
     try {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     } catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
     } catch (OdEdOtherInput e) {

@@ -119,7 +119,7 @@ public class OdTimeProvider : OdRxModule {
     // A managed exception must not unwind through native frames, so it is rethrown on the native
     // side; specific error types are caught before OdError and System.Exception.
     try {
-      copyFrom((OdRxObject)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
+      copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
     }catch (OdEdEmptyInput e) {
       TD_RootIntegrated_Globals.throw_native_OdError(e);
     }catch (OdEdOtherInput e) {
