@@ -283,7 +283,7 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
 	public delegate void SwigDelegateOdGiOrthoPrismIntersector_12(global::System.IntPtr points, bool bClipLowerZ, double dLowerZ);
 	public delegate void SwigDelegateOdGiOrthoPrismIntersector_13(global::System.IntPtr points, bool bClipLowerZ);
 	public delegate void SwigDelegateOdGiOrthoPrismIntersector_14(global::System.IntPtr points);
-	public delegate void SwigDelegateOdGiOrthoPrismIntersector_15(global::System.IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ);
+	public delegate void SwigDelegateOdGiOrthoPrismIntersector_15(global::System.IntPtr points, ref bool bClipLowerZ, ref double dLowerZ, ref bool bClipUpperZ, ref double dUpperZ);
 	public delegate void SwigDelegateOdGiOrthoPrismIntersector_16(global::System.IntPtr deviations);
 	public delegate void SwigDelegateOdGiOrthoPrismIntersector_17(global::System.IntPtr pDeviation);
 	public delegate void SwigDelegateOdGiOrthoPrismIntersector_18(global::System.IntPtr pDrawCtx);
@@ -547,7 +547,7 @@ public class OdGiOrthoPrismIntersector : OdGiConveyorNode {
 }
 	}
 
-	private void SwigDirectorMethodget(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ) {
+	private void SwigDirectorMethodget(IntPtr points, ref bool bClipLowerZ, ref double dLowerZ, ref bool bClipUpperZ, ref double dUpperZ) {
 		try {
   get(new OdGePoint2dArray(points, true), out bClipLowerZ, out dLowerZ, out bClipUpperZ, out dUpperZ);
 } catch(OdEdEmptyInput e) {

@@ -548,7 +548,7 @@ public class OdGiRectIntersDetector : OdGiConveyorNode {
     }
   }
 
-  private void SwigDirectorMethodget(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ) {
+  private void SwigDirectorMethodget(IntPtr points, ref bool bClipLowerZ, ref double dLowerZ, ref bool bClipUpperZ, ref double dUpperZ) {
     try {
       get(new OdGePoint2dArray(points, true), out bClipLowerZ, out dLowerZ, out bClipUpperZ, out dUpperZ);
     }
@@ -666,7 +666,7 @@ public class OdGiRectIntersDetector : OdGiConveyorNode {
   public delegate void SwigDelegateOdGiRectIntersDetector_12(IntPtr points, bool bClipLowerZ, double dLowerZ);
   public delegate void SwigDelegateOdGiRectIntersDetector_13(IntPtr points, bool bClipLowerZ);
   public delegate void SwigDelegateOdGiRectIntersDetector_14(IntPtr points);
-  public delegate void SwigDelegateOdGiRectIntersDetector_15(IntPtr points, bool bClipLowerZ, double dLowerZ, bool bClipUpperZ, double dUpperZ);
+  public delegate void SwigDelegateOdGiRectIntersDetector_15(IntPtr points, ref bool bClipLowerZ, ref double dLowerZ, ref bool bClipUpperZ, ref double dUpperZ);
   public delegate void SwigDelegateOdGiRectIntersDetector_16(IntPtr deviations);
   public delegate void SwigDelegateOdGiRectIntersDetector_17(IntPtr pDeviation);
   public delegate void SwigDelegateOdGiRectIntersDetector_18(IntPtr pDrawCtx);
