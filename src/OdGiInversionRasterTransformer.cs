@@ -356,7 +356,7 @@ public class OdGiInversionRasterTransformer : OdGiRasterImageWrapper {
     return pixelHeight();
   }
 
-  private int SwigDirectorMethoddefaultResolution(double xPelsPerUnit, double yPelsPerUnit) {
+  private int SwigDirectorMethoddefaultResolution(out double xPelsPerUnit, out double yPelsPerUnit) {
     return (int)defaultResolution(out xPelsPerUnit, out yPelsPerUnit);
   }
 
@@ -395,7 +395,7 @@ public class OdGiInversionRasterTransformer : OdGiRasterImageWrapper {
     } catch (System.Exception ex) {
       TD_RootIntegrated_Globals.throw_native_exception_string(ex.ToString());
     } finally {
-    bytes = Helpers.MarshalbyteFixedArray(bytes_);
+    Helpers.CopybyteFixedArray(bytes_, bytes);
     }
   }
 
@@ -437,7 +437,7 @@ public class OdGiInversionRasterTransformer : OdGiRasterImageWrapper {
     } catch (System.Exception ex) {
       TD_RootIntegrated_Globals.throw_native_exception_string(ex.ToString());
     } finally {
-    scnLines = Helpers.MarshalbyteFixedArray(scnLines_);
+    Helpers.CopybyteFixedArray(scnLines_, scnLines);
     }
   }
 
@@ -606,7 +606,7 @@ public class OdGiInversionRasterTransformer : OdGiRasterImageWrapper {
     public delegate uint SwigDelegateOdGiInversionRasterTransformer_27(uint color);
     public delegate uint SwigDelegateOdGiInversionRasterTransformer_3();
     public delegate uint SwigDelegateOdGiInversionRasterTransformer_4();
-    public delegate int SwigDelegateOdGiInversionRasterTransformer_5(double xPelsPerUnit, double yPelsPerUnit);
+    public delegate int SwigDelegateOdGiInversionRasterTransformer_5(out double xPelsPerUnit, out double yPelsPerUnit);
     public delegate uint SwigDelegateOdGiInversionRasterTransformer_6();
     public delegate uint SwigDelegateOdGiInversionRasterTransformer_7();
     public delegate int SwigDelegateOdGiInversionRasterTransformer_8();

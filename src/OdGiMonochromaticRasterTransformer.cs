@@ -331,7 +331,7 @@ static OdGiMonochromaticRasterTransformer createObject() {
     return pixelHeight();
   }
 
-  private int SwigDirectorMethoddefaultResolution(double xPelsPerUnit, double yPelsPerUnit) {
+  private int SwigDirectorMethoddefaultResolution(out double xPelsPerUnit, out double yPelsPerUnit) {
     return (int)defaultResolution(out xPelsPerUnit, out yPelsPerUnit);
   }
 
@@ -357,7 +357,7 @@ static OdGiMonochromaticRasterTransformer createObject() {
 
   private void SwigDirectorMethodpaletteData(IntPtr bytes) {
     // The native buffer is copied into a managed array for the override. The finally block
-    // marshals whatever array the override left, on success and on failure alike.
+    // copies whatever array the override left back into it, on success and on failure alike.
     byte[] bytes_ = Helpers.UnMarshalbyteFixedArray((IntPtr)bytes);
     try {
       paletteData(ref bytes_);
@@ -374,7 +374,7 @@ static OdGiMonochromaticRasterTransformer createObject() {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
     }
     finally {
-      bytes = (IntPtr)Helpers.MarshalbyteFixedArray(bytes_);
+      Helpers.CopybyteFixedArray(bytes_, bytes);
     }
   }
 
@@ -427,7 +427,7 @@ static OdGiMonochromaticRasterTransformer createObject() {
       TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
     }
     finally {
-      scnLines = (IntPtr)Helpers.MarshalbyteFixedArray(scnLines_);
+      Helpers.CopybyteFixedArray(scnLines_, scnLines);
     }
   }
 
@@ -567,7 +567,7 @@ static OdGiMonochromaticRasterTransformer createObject() {
   public delegate void SwigDelegateOdGiMonochromaticRasterTransformer_2(IntPtr pSource);
   public delegate uint SwigDelegateOdGiMonochromaticRasterTransformer_3();
   public delegate uint SwigDelegateOdGiMonochromaticRasterTransformer_4();
-  public delegate int SwigDelegateOdGiMonochromaticRasterTransformer_5(double xPelsPerUnit, double yPelsPerUnit);
+  public delegate int SwigDelegateOdGiMonochromaticRasterTransformer_5(out double xPelsPerUnit, out double yPelsPerUnit);
   public delegate uint SwigDelegateOdGiMonochromaticRasterTransformer_6();
   public delegate uint SwigDelegateOdGiMonochromaticRasterTransformer_7();
   public delegate int SwigDelegateOdGiMonochromaticRasterTransformer_8();

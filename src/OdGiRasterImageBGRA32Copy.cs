@@ -290,7 +290,7 @@ public class OdGiRasterImageBGRA32Copy : OdGiRasterImageBGRA32Holder {
   }
 
 	// virtual OdGiRasterImage_DefaultResolution defaultResolution(double& xPelsPerUnit, double& yPelsPerUnit) const;
-  private int SwigDirectorMethoddefaultResolution(double xPelsPerUnit, double yPelsPerUnit) {
+  private int SwigDirectorMethoddefaultResolution(out double xPelsPerUnit, out double yPelsPerUnit) {
     return (int)defaultResolution(out xPelsPerUnit, out yPelsPerUnit);
   }
 
@@ -336,9 +336,9 @@ public class OdGiRasterImageBGRA32Copy : OdGiRasterImageBGRA32Holder {
     TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
   }
   finally {
-    // Runs whether or not the override threw, so the edited array is marshalled back even after an
-    // error has been passed to native code.
-    bytes = Helpers.MarshalbyteFixedArray(bytes_out_0);
+    // Runs whether or not the override threw, so the edited array is copied back into the native
+    // buffer even after an error has been passed to native code.
+    Helpers.CopybyteFixedArray(bytes_out_0, bytes);
   }
 }
 
@@ -392,7 +392,7 @@ public class OdGiRasterImageBGRA32Copy : OdGiRasterImageBGRA32Holder {
     TD_RootIntegrated_Globals.throw_native_exception_string(e.ToString());
   }
   finally {
-    scnLines = Helpers.MarshalbyteFixedArray(scnLines_out_0);
+    Helpers.CopybyteFixedArray(scnLines_out_0, scnLines);
   }
 }
 
@@ -556,7 +556,7 @@ public class OdGiRasterImageBGRA32Copy : OdGiRasterImageBGRA32Holder {
   public delegate void SwigDelegateOdGiRasterImageBGRA32Copy_2(IntPtr pSource);
   public delegate uint SwigDelegateOdGiRasterImageBGRA32Copy_3();
   public delegate uint SwigDelegateOdGiRasterImageBGRA32Copy_4();
-  public delegate int SwigDelegateOdGiRasterImageBGRA32Copy_5(double xPelsPerUnit, double yPelsPerUnit);
+  public delegate int SwigDelegateOdGiRasterImageBGRA32Copy_5(out double xPelsPerUnit, out double yPelsPerUnit);
   public delegate uint SwigDelegateOdGiRasterImageBGRA32Copy_6();
   public delegate uint SwigDelegateOdGiRasterImageBGRA32Copy_7();
   public delegate int SwigDelegateOdGiRasterImageBGRA32Copy_8();

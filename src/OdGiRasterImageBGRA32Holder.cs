@@ -172,7 +172,7 @@ public class OdGiRasterImageBGRA32Holder : OdGiRasterImageBGRA32 {
   public delegate IntPtr SwigDelegateOdGiRasterImageBGRA32Holder_1();
   public delegate uint SwigDelegateOdGiRasterImageBGRA32Holder_3();
   public delegate uint SwigDelegateOdGiRasterImageBGRA32Holder_4();
-  public delegate int SwigDelegateOdGiRasterImageBGRA32Holder_5(double xPelsPerUnit, double yPelsPerUnit);
+  public delegate int SwigDelegateOdGiRasterImageBGRA32Holder_5(out double xPelsPerUnit, out double yPelsPerUnit);
   public delegate uint SwigDelegateOdGiRasterImageBGRA32Holder_6();
   public delegate uint SwigDelegateOdGiRasterImageBGRA32Holder_7();
   public delegate int SwigDelegateOdGiRasterImageBGRA32Holder_8();
@@ -308,7 +308,7 @@ public class OdGiRasterImageBGRA32Holder : OdGiRasterImageBGRA32 {
     return pixelHeight();
   }
 
-  private int SwigDirectorMethoddefaultResolution(double xPelsPerUnit, double yPelsPerUnit) {
+  private int SwigDirectorMethoddefaultResolution(out double xPelsPerUnit, out double yPelsPerUnit) {
     return (int)defaultResolution(out xPelsPerUnit, out yPelsPerUnit);
   }
 
@@ -347,7 +347,7 @@ public class OdGiRasterImageBGRA32Holder : OdGiRasterImageBGRA32 {
         } catch (global::System.Exception e) {
            TD_RootIntegrated_Globals.throw_native_exception_string((e).ToString());
         } finally {
-          bytes = Helpers.MarshalbyteFixedArray(bytes_arr);
+          Helpers.CopybyteFixedArray(bytes_arr, bytes);
         }
       }
   }
@@ -395,7 +395,7 @@ public class OdGiRasterImageBGRA32Holder : OdGiRasterImageBGRA32 {
         } catch (global::System.Exception e) {
            TD_RootIntegrated_Globals.throw_native_exception_string((e).ToString());
         } finally {
-          scnLines = Helpers.MarshalbyteFixedArray(scnLines_arr);
+          Helpers.CopybyteFixedArray(scnLines_arr, scnLines);
         }
       }
   }

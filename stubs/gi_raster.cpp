@@ -38,6 +38,7 @@ struct OdGiRasterObj : OdRxObj {
   virtual uint32_t scanLineSize();
   virtual Bytes lines() = 0;  // all scan lines, the first row first
   virtual OdGiPixelFormatInfo* format() { return &od_bgra; }
+  virtual int32_t resolution(double* x, double* y) { *x = *y = 0; return 0; }  // kNone
 };
 
 // The virtual members as native callers reach them: the managed override where one is connected.
@@ -53,6 +54,7 @@ static uint32_t r_depth(OdGiRasterObj* o) OD_VIRTUAL(uint32_t, "colorDepth", dep
 static uint32_t r_numColors(OdGiRasterObj* o) OD_VIRTUAL(uint32_t, "numColors", numColors())
 static uint32_t r_color(OdGiRasterObj* o, uint32_t i) OD_VIRTUAL(uint32_t, "color", color(i), i)
 static uint32_t r_scanLineSize(OdGiRasterObj* o) OD_VIRTUAL(uint32_t, "scanLineSize", scanLineSize())
+static int32_t r_resolution(OdGiRasterObj* o, double* x, double* y) OD_VIRTUAL(int32_t, "defaultResolution", resolution(x, y), x, y)
 static OdGiPixelFormatInfo* r_format(OdGiRasterObj* o) {
   void* r = nullptr;
   return od_override<void*>(o, "pixelFormat", r) && r ? (OdGiPixelFormatInfo*)r : o->format();
@@ -120,6 +122,7 @@ struct OdGiTransformerObj : OdRxData<OdGiTransformerObj, OdGiRasterObj> {
   uint32_t color(uint32_t i) override;
   uint32_t scanLineSize() override { return original() ? r_scanLineSize(original()) : 0; }
   OdGiPixelFormatInfo* format() override { return original() ? r_format(original()) : &od_bgra; }
+  int32_t resolution(double* x, double* y) override { return original() ? r_resolution(original(), x, y) : OdGiRasterObj::resolution(x, y); }
   Bytes lines() override;
 };
 static uint32_t r_xform(OdGiTransformerObj* o, uint32_t c) OD_VIRTUAL(uint32_t, "colorXform", xform(c), c)
@@ -186,7 +189,7 @@ OD_RASTER(void*, scanLines__SWIG_2, {
 })
 OD_EXPORT int32_t CSharp_OdGiRasterImage_defaultResolution(OdRxObj* p, double* x, double* y) {
   *x = *y = 0;
-  G(int32_t, od_raster(p); return 0 /* kNone */);
+  G(int32_t, auto o = od_raster(p); return o ? o->resolution(x, y) : 0);
 }
 OD_EXPORT uint32_t CSharp_OdGiRasterImage_color(OdRxObj* p, uint32_t i) { G(uint32_t, auto o = od_raster(p); return o ? o->color(i) : 0); }
 static void od_palette(OdGiRasterObj* o, void* b) {

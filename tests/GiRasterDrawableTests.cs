@@ -89,6 +89,19 @@ public class GiRasterDrawableTests {
   class KeepRed : OdGiInversionRasterTransformer {
     protected override uint colorXform(uint color) => color & 0xFF0000FF;
   }
+  static OdGiRasterImage_Units Scanned(out double x, out double y) { x = 300; y = 150; return OdGiRasterImage_Units.kInch; }
+  class ScannedCopy : OdGiRasterImageBGRA32Copy {
+    public override OdGiRasterImage_Units defaultResolution(out double x, out double y) => Scanned(out x, out y);
+  }
+  class ScannedHolder : OdGiRasterImageBGRA32Holder {
+    public override OdGiRasterImage_Units defaultResolution(out double x, out double y) => Scanned(out x, out y);
+  }
+  class ScannedInversion : OdGiInversionRasterTransformer {
+    public override OdGiRasterImage_Units defaultResolution(out double x, out double y) => Scanned(out x, out y);
+  }
+  class ScannedMonochrome : OdGiMonochromaticRasterTransformer {
+    public override OdGiRasterImage_Units defaultResolution(out double x, out double y) => Scanned(out x, out y);
+  }
 
   [Fact]
   public void ManagedRasterImages() {
@@ -104,6 +117,11 @@ public class GiRasterDrawableTests {
     var keepRed = new KeepRed();
     keepRed.copyFrom(inverted);
     Assert.Equal(new byte[] { 0, 0, 30, 255, 0, 0, 0, 128 }, keepRed.scanLines());
+    // A view reads its original's resolution through the original's override.
+    foreach (var scanned in new OdGiRasterImage[] { new ScannedCopy(), new ScannedHolder(), new ScannedInversion(), new ScannedMonochrome() }) {
+      Assert.Equal(OdGiRasterImage_Units.kInch, OdGiInversionRasterTransformer.createObject(scanned).defaultResolution(out double x, out double y));
+      Assert.Equal((300.0, 150.0), (x, y));
+    }
   }
 
   [Fact]
